@@ -1,6 +1,5 @@
 using FontAwesome.Sharp;
 using QRCoder;
-using Restaurant_Management_System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Drawing2D;

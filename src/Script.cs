@@ -15,11 +15,8 @@ using System.Data.SqlTypes;
 using FluentFTP;
 using System.IO.Compression;
 using System.Net.Http.Headers;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 using MessageBox = System.Windows.Forms.MessageBox;
 using Environment = System.Environment;
-using Text = OpenQA.Selenium.Interactions.Internal.Text;
 using System.Net.NetworkInformation;
 
 namespace HotelManagement
