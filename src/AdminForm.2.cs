@@ -8,7 +8,6 @@ using System.IO;
 using System.Net.NetworkInformation;
 using Image = System.Drawing.Image;
 using Color = System.Drawing.Color;
-using RestaurantManagement;
 
 
 namespace HotelManagement

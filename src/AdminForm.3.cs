@@ -12,28 +12,19 @@ using FluentFTP;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using HotelManagement.Bill;
-using HotelManagement.Dashboard;
-using HotelManagement.Graphs;
 using HotelManagement.Kitchen;
-using HotelManagement.Kitchenmodule;
 using HotelManagement.Purchase;
 using HotelManagement.Report;
 using HotelManagement.Setting;
-using HotelManagement.Wastage;
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
-using RestaurantManagement.Administrator;
-using RestaurantManagement.Redeem;
 using Action = System.Action;
 using Application = System.Windows.Forms.Application;
 using Button = System.Windows.Forms.Button;
 using MessageBox = System.Windows.Forms.MessageBox;
 using System.Management;
 using System.Data.SqlClient;
-using RestaurantManagement.Activation;
 using static HotelManagement.Database;
 using Timer = System.Windows.Forms.Timer;
 
@@ -78,7 +69,6 @@ namespace HotelManagement
                 subsubmenu.Visible = false;
         }
 
-        private Form activeForm;
 
         /// <summary>
         /// Only one child screen is hosted at a time. The previous one is closed before the new one

@@ -1,16 +1,12 @@
 using Guna.UI2.WinForms;
 using HotelManagement.Bill;
-using HotelManagement.Bill.AdvanceOrder;
-using HotelManagement.Code;
 using HotelManagement.Graph;
 using HotelManagement.Kitchen;
 using HotelManagement.Properties;
 using HotelManagement.Purchase;
 using HotelManagement.Report;
-using HotelManagement.Report.AdvancedCustomize;
 using HotelManagement.Setting;
 using HotelManagement.Stock;
-using HotelManagement.Stock.Admin;
 using System;
 using System.Data.SqlClient;
 using System.Diagnostics;

@@ -3,18 +3,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using RFusionBackRes;
 using FontAwesome.Sharp;
-using DaysheetPrintThermal;
 using RFusionExport;
 using Guna.UI2.WinForms;
 using System.Net.NetworkInformation;
-using static DaysheetPrintThermal.DaysheetPrint;
 using ToolTip = System.Windows.Forms.ToolTip;
 using Control = System.Windows.Forms.Control;
-using HotelManagement.Connection;
-using HotelManagament.WebSocketServicer;
 using System.IO.Compression;
 using System.Windows.Forms.DataVisualization.Charting;
-using BackupServicer;
 using System.Net.Http;
 
 namespace HotelManagement

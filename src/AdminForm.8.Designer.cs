@@ -1,6 +1,5 @@
 using Guna.UI2.WinForms;
 using System.Windows.Forms.DataVisualization.Charting;
-using Guna.UI2.WinForms.Suite;
 
 namespace HotelManagement
 {

@@ -13,7 +13,6 @@ using System.Net.Mail;
 using System.IO.Compression;
 using System.Security.Cryptography.X509Certificates;
 using HotelManagement.Setting;
-using RFClient;
 
 namespace HotelManagement
 {

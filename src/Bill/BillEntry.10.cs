@@ -6,7 +6,6 @@ using System.Management;
 using System.Net.Mail;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using HotelManagement.StockReports;
 
 namespace HotelManagement.Bill
 {

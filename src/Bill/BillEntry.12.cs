@@ -9,7 +9,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using static HotelManagement.Bill.BillEntry;
-using static HotelManagement.Reports;
 
 namespace HotelManagement.Bill
 {

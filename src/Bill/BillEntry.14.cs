@@ -8,12 +8,10 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using HotelManagement;
-using HotelManagement.SMS;
 using Button = System.Windows.Forms.Button;
 using ListBox = System.Windows.Forms.ListBox;
 using TextBox = System.Windows.Forms.TextBox;
 using FontAwesome.Sharp;
-using HotelManagement.Layout;
 using HotelManagement.Properties;
 using Guna.UI2.WinForms;
 using HotelManagement.Bill;
@@ -22,15 +20,6 @@ using System.Net.Http;
 using System.Management;
 using QRCoder;
 using System.Linq;
-using Microsoft.Web.WebView2.Core;
-using Config.Net;
-using HotelManagement.Models;
-using HotelManagement.Configuration;
-using HotelManagement.UI;
-using HotelManagement.Enums;
-using HotelManagement.Utilities;
-using RFusion;
-using HotelManagement.Handler;
 
 namespace HotelManagement.Bill
 {

@@ -10,7 +10,6 @@ using System.Drawing.Printing;
 using HotelManagement.Bill;
 using HotelManagement.Properties;
 
-using RestaurantManagement;
 
 
 using System.Globalization;

@@ -1,9 +1,6 @@
 namespace HotelManagement.Bill
 {
     using FontAwesome.Sharp;
-    using RestaurantManagement;
-    using RestaurantManagement.Bill;
-    using RestaurantManagement.QuickBill;
     using System;
     using System.Data.SqlClient;
     using System.Drawing.Printing;

@@ -2,7 +2,6 @@ using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using Newtonsoft.Json;
 using QRCoder;
-using RFusion;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

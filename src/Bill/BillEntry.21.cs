@@ -5,27 +5,16 @@ using System.Drawing;
 using System.Windows.Forms;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using HotelManagement.Administrator;
-using HotelManagement.Catagory;
-using HotelManagement.Class;
-using HotelManagement.kitchen;
 using HotelManagement.Properties;
-using HotelManagement.Sales;
-using HotelManagement.Login;
 using System.Drawing.Printing;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.ComponentModel.Design;
-using RestaurantManagement;
 using Combobox = Guna.UI2.WinForms.Guna2ComboBox;
 
 using Control = System.Windows.Forms.Control;
-using HotelManagement.Bill.SeriesUpdate;
 using System.Runtime.CompilerServices;
-using RestaurantManagement.Dine_In;
-using RestaurantManagement.Dine_In.Table;
 using HotelManagement.Bill;
-using RestaurantManagement.Dine_In.Table.DynamicMenu;
 #endregion
 
 namespace HotelManagement.Bill

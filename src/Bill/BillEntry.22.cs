@@ -1,5 +1,3 @@
-using RestaurantManagement.Class;
-using RestaurantManagement.frmOrders;
 using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;

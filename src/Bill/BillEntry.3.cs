@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using HotelManagement.Printer;
 using FontStyle = System.Drawing.FontStyle;
 namespace HotelManagement.Bill
 {

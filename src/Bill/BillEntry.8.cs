@@ -1,24 +1,8 @@
 #region Designer
 
-using DynamicThermalPrinter;
 using Guna.UI2.WinForms;
-using HotelManagement.Aadhaar;
-using HotelManagement.bill_print;
 using HotelManagement.Bill;
-using HotelManagement.KotServices;
-using HotelManagement.Masters;
-using HotelManagement.MasterSettings;
-using HotelManagement.Restaurant;
-using HotelManagement.Utils;
-using HotelManagement.Utils.Helpers;
-using MyPOS.Printing;
-using MyPOS.Sets;
 using PdfSharp.Pdf;
-using PriroTec_K.Helpers;
-using PRIROTECDLL.PriroTec;
-using RJCodeAdvance;
-using RJCodeAdvance.RJControls;
-using RJControls;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
@@ -29,7 +13,6 @@ using System.Linq;
 using System.Media;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using static MyPOS.Printing.KOTPrint;
 using MessageBox = System.Windows.Forms.MessageBox;
 using Newtonsoft.Json;
 using Control = System.Windows.Forms.Control;

@@ -1,6 +1,5 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using HotelManagement.Food;
 using QRCoder;
 using System;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static HotelManagement.Food.select_SupNew;
 
 namespace HotelManagement.Bill
 {

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Globalization;
-using RestaurantManagement.AppCode;
-using HotelManagement.AppCode;
 
 namespace HotelManagement.Bill
 {
@@ -411,7 +409,7 @@ namespace HotelManagement.Bill
             // written in words.
             decimal aintwords = Convert.ToDecimal(FinalAmount_txt.Text);
             string afinalround11 = aintwords.ToString("00");
-            string afinalround110 = ConvertNumbertoWords(Convert.ToInt32(afinalround11));
+            string afinalround110 = BillEntry.ConvertNumbertoWords(Convert.ToInt32(afinalround11));
             e.Graphics.DrawString("Amount In Words :  " + afinalround110 + "   Only", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 982));
 
             // en-IN grouping uses lakh-style groups. For example, 1234567.5 formats as

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using HotelManagement.Properties;
-using HotelManagement.Tables;
 using QRCoder;
 
 namespace HotelManagement.Bill
@@ -293,7 +292,7 @@ namespace HotelManagement.Bill
             // and 7.4 becomes "07". The amount in words therefore uses the rounded rupee value. An
             // amount beyond the Int32 range throws in the conversion below.
             string value = d5.ToString("00");
-            string str = ConvertNumbertoWords(Convert.ToInt32(value));
+            string str = BillEntry.ConvertNumbertoWords(Convert.ToInt32(value));
             e.Graphics.DrawString("Amount In Words :  " + str + " Only", new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(20, 675));
             double value2 = Convert.ToDouble(FinalAmount_txt.Text);
             string s7 = string.Format(new CultureInfo("en-IN"), "{0:N}", value2);

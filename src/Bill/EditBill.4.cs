@@ -5,12 +5,8 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using HotelManagement.Forms;
-using HotelManagement.MS_Access;
-using HotelManagement.Clases;
 using System.IO;
 using System.Threading;
-using HotelManagement.API;
 
 namespace HotelManagement.Bill
 {

@@ -1,5 +1,4 @@
 using FontAwesome.Sharp;
-using HotelManagement.Reports;
 using System;
 using System.Data.SqlClient;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Config.Net.Stores;
 using FluentFTP;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;

@@ -1,6 +1,4 @@
-using HotelManagement.Classes;
 using static HotelManagement.Bill.EditBill;
-using static HotelManagement.Classes.DocPrinter;
 
 namespace HotelManagement.Bill
 {

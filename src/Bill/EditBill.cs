@@ -229,7 +229,6 @@ namespace HotelManagement.Bill
         private PrintDocument A4Print;
         private Guna.UI2.WinForms.Guna2GradientButton PartyRefresh_btn;
         private PrintDocument A5Print;
-        private IContainer components;
         /// <summary>
         /// Opens one saved bill identified by bill number and bill date. When bno is empty the form
         /// only focuses the bill number box so the user can type one and press Enter. The lookup

@@ -365,7 +365,7 @@ namespace HotelManagement.Bill
             // format, so 1234.50 becomes 1235. That integer must fit in an int.
             decimal tax1 = Convert.ToDecimal(FinalAmount_txt.Text);
             string tax2 = tax1.ToString("00");
-            string DepartmentType = ConvertNumbertoWords(Convert.ToInt32(tax2));
+            string DepartmentType = BillEntry.ConvertNumbertoWords(Convert.ToInt32(tax2));
 
             e.Graphics.DrawString(("Amount In Words :  " + DepartmentType + "   Only"), new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 982));
 

@@ -11,7 +11,6 @@ using System.Management;
 using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using static HotelManagement.Bill.POS_Billing;
 
 namespace HotelManagement.Bill
 {
@@ -338,7 +337,7 @@ namespace HotelManagement.Bill
             // example, 1234.50 becomes 1235, so the amount in words can differ from the printed
             // figure by up to 0.50.
             string adjamount = totalamount.ToString("00");
-            String amountinword = ConvertNumbertoWords(Convert.ToInt32(adjamount));
+            String amountinword = BillEntry.ConvertNumbertoWords(Convert.ToInt32(adjamount));
 
 
             e.Graphics.DrawString("Amount In Words :  " + amountinword + " Only", new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(20, 675));

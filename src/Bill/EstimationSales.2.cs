@@ -1,4 +1,3 @@
-using RetailApp.Login;
 using System;
 using System.Data;
 using System.Data.SqlClient;

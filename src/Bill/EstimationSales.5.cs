@@ -11,15 +11,6 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.NetworkInformation;
 
-using HotelManagement.Data;
-using HotelManagement.Interface;
-using Action = HotelManagement.Data.Action;
-using Bill;
-using HotelManagement.BackupAndRestore;
-using RestaurantManagement.Forms;
-using HotelManagement.SMS;
-using RestaurantManagement.OnlineRestaurant;
-using RestaurantManagement.Properties;
 
 
 

@@ -5,8 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using QRCoder;
-using HotelManagement.License;
-using HotelManagement.UserControl;
 using System.Data.SqlClient;
 
 namespace HotelManagement.Bill

@@ -146,5 +146,10 @@ namespace HotelManagement.Bill
                 Contact_txt.Focus();
             }
         }
+        public static class printer
+        {
+            [System.Runtime.InteropServices.DllImport("Winspool.drv", EntryPoint = "SetDefaultPrinter")]
+            public static extern bool SetDefaultPrinter(string printer);
+        }
     }
 }

@@ -1,6 +1,4 @@
 using FontAwesome.Sharp;
-using HotelManagement.Options;
-using HotelManagement.Restaurant;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -17,13 +15,9 @@ using System.Drawing.Drawing2D;
 using System.Data.SqlClient;
 using QRCoder;
 using System.Net.Http;
-using Microsoft.Web.WebView2.Core;
 using System.Security.Policy;
-using RFusionAppBackRes;
 using DataGridViewRow = System.Windows.Forms.DataGridViewRow;
 using Label = System.Windows.Forms.Label;
-using HotelManagement.SetingsFile;
-using HotelManagement.BackgroundBillRunner;
 
 namespace HotelManagement.Bill
 {

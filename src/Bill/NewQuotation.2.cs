@@ -1,8 +1,5 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using HotelManagement.Approvalpages;
-using HotelManagement.CommandKOT;
-using HotelManagement.presentation;
 using Newtonsoft.Json;
 using QRCoder;
 using System;

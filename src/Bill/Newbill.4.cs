@@ -1,4 +1,3 @@
-using HotelManagement.Master;
 using System;
 using System.Drawing;
 using System.Data.SqlClient;

@@ -500,5 +500,10 @@ namespace HotelManagement.Bill
             }
             base.Dispose(disposing);
         }
+        public static class printer
+        {
+            [System.Runtime.InteropServices.DllImport("Winspool.drv", EntryPoint = "SetDefaultPrinter")]
+            public static extern bool SetDefaultPrinter(string printer);
+        }
     }
 }

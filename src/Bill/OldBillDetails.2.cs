@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using HotelManagement.Billing;
-using HotelManagement.UserControl;
 using QRCoder;
 
 namespace HotelManagement.Bill

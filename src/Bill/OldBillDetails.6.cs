@@ -414,7 +414,7 @@ namespace HotelManagement.Bill
             // outside the Int32 range.
             decimal finalzA = Convert.ToDecimal(FinalAmount_txt.Text);
             string finalAS = finalzA.ToString("00");
-            string AmountWords = ConvertNumbertoWords(Convert.ToInt32(finalAS));
+            string AmountWords = BillEntry.ConvertNumbertoWords(Convert.ToInt32(finalAS));
             e.Graphics.DrawString("Amount In Words :  " + AmountWords + "   Only", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 982));
 
             // For tax-excluding bills the first summary line is the pre-tax amount. Otherwise it

@@ -333,7 +333,7 @@ namespace HotelManagement.Bill
             // 1234.50 becomes "1234" or "1235" by the rounding rule of ToString, not a cut-off.
             // Convert.ToInt32 will throw when the amount is above Int32.MaxValue.
             String cal_txt = cal.ToString("00");
-            string words = ConvertNumbertoWords(Convert.ToInt32(cal_txt));
+            string words = BillEntry.ConvertNumbertoWords(Convert.ToInt32(cal_txt));
             e.Graphics.DrawString("Amount In Words :  " + words + " Only", new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, 675));           
             double text_conv2 = Convert.ToDouble(FinalAmount_txt.Text);
             string s5 = string.Format(new CultureInfo("en-IN"), "{0:N}", text_conv2);           

@@ -1,5 +1,4 @@
 using Guna.UI2.WinForms;
-using HotelManagement.Class;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -314,7 +313,7 @@ namespace HotelManagement.Bill
             // number in the current culture, or Convert.ToDecimal throws.
             decimal num21 = Convert.ToDecimal(FinalAmount_txt.Text);
             string text7 = num21.ToString("00");
-            string text8 = ConvertNumbertoWords(Convert.ToInt32(text7));
+            string text8 = BillEntry.ConvertNumbertoWords(Convert.ToInt32(text7));
             e.Graphics.DrawString("Amount In Words :  " + text8 + "   Only", new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(40, 982));
             double value = Convert.ToDouble(FinalAmount_txt.Text);
             string text9 = string.Format(new CultureInfo("en-IN"), "{0:N}", value);

@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 using System.Timers;
 using FontAwesome.Sharp;
 using Formatting = Newtonsoft.Json.Formatting;
-using HotelManagement.Element.Bill;
-using HotelManagement.UI.Admin.FoodMenu;
-using HotelManagement.BarCodeForm;
 using Guna.UI2.WinForms;
 using Color = System.Drawing.Color;
 

@@ -13,23 +13,9 @@ using System.Net.Http.Headers;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using HotelManagement.Class;
-using HotelManagement.Design;
-using HotelManagement.Order;
-using Microsoft.Web.WebView2.WinForms;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
-using RawPrint;
-using RawPrint.MM3Inch;
-using RawPrint.MM4Inch;
-using RestaurantManagement.All_Print;
-using RestaurantManagement.AllPrint;
-using RestaurantManagement.Class;
-using RestaurantManagement.Forms;
-using RestaurantManagement.Order;
-using RestaurantManagement.Report;
-using RestaurantManagement.WhatsApp;
 
 namespace HotelManagement.Bill
 {

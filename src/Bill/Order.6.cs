@@ -9,7 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.IO;
-using _1_Simple_Backup_Restore;
 
 namespace HotelManagement.Bill
 {

@@ -1,16 +1,9 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using HotelManagement;
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Support.UI;
 using QRCoder;
-using RestaurantManagement;
-using RestaurantManagement.Bill;
-using RestaurantManagement.Report;
 using System;
 using System.ComponentModel;
 using System.Data;

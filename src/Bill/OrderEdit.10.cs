@@ -1,7 +1,4 @@
-using HotelManagement.Customer;
 using PdfSharp.Pdf.IO;
-using RestaurantManagement;
-using RFusion;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -375,7 +372,7 @@ namespace HotelManagement.Bill
             // The "00" format rounds to a whole number before it is turned into words, so 1234.60
             // becomes "1235". The printed grand total keeps its decimals.
             string amo2 = amo1.ToString("00");
-            string amo = ConvertNumbertoWords(Convert.ToInt32(amo2));
+            string amo = BillEntry.ConvertNumbertoWords(Convert.ToInt32(amo2));
 
             e.Graphics.DrawString("Amount In Words :  " + amo + "   Only", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 982));
             double totalAmount = Convert.ToDouble(FinalAmount_txt.Text);

@@ -1,8 +1,4 @@
 using Guna.UI2.WinForms;
-using HotelManagement.Connection;
-using HotelManagement.DataBase;
-using HotelManagement.Main;
-using HotelManagement.Order_Foods;
 using HotelManagement.Properties;
 using System;
 using System.Data.SqlClient;

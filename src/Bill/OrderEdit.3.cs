@@ -1,5 +1,3 @@
-using HotelManagement.MasterForm;
-using SeleniumExtras.WaitHelpers;
 using System;
 using System.Data.SqlClient;
 using System.IO;
@@ -16,7 +14,6 @@ using System.Drawing.Printing;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Microsoft.Web.WebView2.Core;
 using FluentFTP;
 using System.Net.Mail;
 namespace HotelManagement.Bill

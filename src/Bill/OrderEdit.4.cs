@@ -1,7 +1,5 @@
-using HotelManagement.UserInterface.Store.PettyCashRegister;
 using PdfSharp.Drawing;
 using PdfSharp.Drawing.Layout;
-using RestaurantManagement.UserInterface.Bill.Terminal.pop;
 using System;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
@@ -17,7 +15,6 @@ using Microsoft.Win32;
 using System.Management;
 using QRCoder;
 using System.Security.Cryptography;
-using RestaurantManagement.UserInterface.Bill.QrCodePayment;
 
 
 

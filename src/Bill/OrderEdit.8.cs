@@ -8,8 +8,6 @@ using System.Management;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using QRCoder;
-using RestaurantManagement.Bill;
-using RestaurantManagement.Dashboard;
 
 namespace HotelManagement.Bill
 {

@@ -1,4 +1,3 @@
-using DGVPrinterHelper;
 using Guna.UI2.WinForms;
 using HotelManagement.Properties;
 using System;
@@ -11,7 +10,6 @@ namespace HotelManagement.Bill
 {
     public partial class OrderEdit : Form
     {
-        private Guna2TextBox DiscountPrer_txt;
 
         /// <summary>
         /// Draws one page of the narrow receipt. Vertical position is kept in g for the header and

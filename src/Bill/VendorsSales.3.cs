@@ -4,10 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
-using HotelManagement.AddMenu;
-using HotelManagement.adminallvendoor;
-using static HotelManagement.MasterClass;
-using RestaurantManagement;
 
 namespace HotelManagement.Bill
 {

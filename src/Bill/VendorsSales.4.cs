@@ -6,8 +6,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using RFusionExport;
 using System.Net.Http;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using static System.Net.Mime.MediaTypeNames;

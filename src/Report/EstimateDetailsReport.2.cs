@@ -11,31 +11,6 @@ namespace HotelManagement.Report
 {
     public partial class EstimateDetailsReport : Form
     {
-        Image logoimg;
-        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
-        private Guna.UI2.WinForms.Guna2TextBox BillTableNo_tbl;
-        private Guna.UI2.WinForms.Guna2TextBox Time_txt;
-        private Guna.UI2.WinForms.Guna2TextBox CustomerName_txt;
-        private Guna.UI2.WinForms.Guna2TextBox BillNo_txt;
-        private Guna.UI2.WinForms.Guna2TextBox RedeemAmt_txt;
-        private Guna.UI2.WinForms.Guna2TextBox FinalAmount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Discount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Sgstvalue_txt;
-        private Guna.UI2.WinForms.Guna2TextBox GstValue_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Grand_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Count_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Commision_txt;
-        string shopname, gstno, address, area2, place, shopcontact, fssai;
-        string UPI, MerchantName, qrstatus, qramtstatus, gst;
-        string PayType, SalesType, Supplier, CusContact;
-        string paymentType;
-        string fintaxables;
-        string taxgststatus;
-        /// <summary>
-        /// This is the grid row cursor for the item loop. It is kept as a field so its value lasts
-        /// between PrintPage calls, and it is set back to 0 at the end of each page.
-        /// </summary>
-        int i;
         private void Print2Inch_PrintPage(object sender, PrintPageEventArgs e)
         {
             // The shop fields are loaded again on every page, so changes to the shop details show
@@ -462,11 +437,6 @@ namespace HotelManagement.Report
 
 
 
-        /// <summary>
-        /// This is shared by every right-hand column string drawn above. Any alignment it carries
-        /// comes from outside this method.
-        /// </summary>
-        StringFormat format = new StringFormat();
     }
 
 

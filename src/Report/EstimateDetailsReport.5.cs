@@ -1,12 +1,5 @@
-using AutoUpdaterConfig;
 using FontAwesome.Sharp;
-using HotelManagement.BO.DomainObjects;
-using HotelManagement.BO.POJO;
-using HotelManagement.Commons;
-using HotelManagement.Facade;
-using HotelManagement.Forms;
 using HotelManagement.Properties;
-using HotelManagement.TableUI;
 using System;
 using System.CodeDom.Compiler;
 using System.Drawing.Imaging;

@@ -1,4 +1,3 @@
-using HotelManagement.Database;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -316,7 +315,7 @@ namespace HotelManagement.Report
             // amount in words drops the paise. For example, 1234.50 becomes "1235", and 1234.49
             // becomes "1234".
             string MainTamountt = MainTamount.ToString("00");
-            string amountinwords = ConvertNumbertoWords(Convert.ToInt32(MainTamountt));
+            string amountinwords = Bill.BillEntry.ConvertNumbertoWords(Convert.ToInt32(MainTamountt));
             e.Graphics.DrawString("Amount In Words :  " + amountinwords + " Only", new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, 675));
 
             double OrgDeposit = Convert.ToDouble(FinalAmount_txt.Text);

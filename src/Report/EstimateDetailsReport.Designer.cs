@@ -1,5 +1,3 @@
-using HotelManagement.Repository;
-using SyvoTo.Repository;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -352,7 +350,7 @@ namespace HotelManagement.Report
 
 
 
-            e.Graphics.DrawString("Amount In Words :  " + ConvertNumbertoWords(Convert.ToInt32(formattedNumber)) + "   Only", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 982));
+            e.Graphics.DrawString("Amount In Words :  " + Bill.BillEntry.ConvertNumbertoWords(Convert.ToInt32(formattedNumber)) + "   Only", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 982));
 
 
             double Rs = Convert.ToDouble(FinalAmount_txt.Text);

@@ -1,4 +1,3 @@
-using RFusionExport.RdlcExport;
 using System;
 using System.ComponentModel;
 using System.Data;
