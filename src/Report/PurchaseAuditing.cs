@@ -1,6 +1,5 @@
 using Guna.UI2.WinForms;
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -194,9 +193,7 @@ namespace HotelManagement.Report
             // rows fill rows 5 to 14, row 15 stays blank, and the totals land on row 16.
             int num4 = this.dataGridView1.Rows.Count + 5;
             object value1 = (object)Missing.Value;
-            // The created COM object is cast to the Excel Application interface, so the class id
-            // must name a server that implements it. Otherwise the cast throws.
-            Excel._Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            Excel._Application application = new Microsoft.Office.Interop.Excel.Application();
             Excel._Workbook workbook = application.Workbooks.Add((object)System.Type.Missing);
             Excel._Worksheet worksheet = (Excel._Worksheet)null;
             worksheet = (Excel._Worksheet)workbook.Sheets["Sheet1"];
