@@ -1,6 +1,7 @@
 using FluentFTP;
 using Newtonsoft.Json;
 using System;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Threading.Tasks;
@@ -82,7 +83,7 @@ namespace HotelManagement
             // The file name begins with the trail id, which lets DeleteAllPreviousFiles find this
             // account's earlier bills on the next send.
             string fileName = trailId + " - " + status + " - Bill No - " + billno + ".pdf";
-            string localFilePath = @"C:\Velnomex\Software\PdfFiles\" + status + @"\" + fileName;
+            string localFilePath = Path.Combine(@"C:\Velnomex\Software\PdfFiles\" + status + @"\", fileName);
             string ftpUrl = $"ftp://{ftpHost}{ftpFolder}{fileName}";
             // The folder is joined as stored, with no separator added. Only the delete step
             // normalizes a trailing slash, so the stored folder has to end with "/" for these
@@ -109,7 +110,7 @@ namespace HotelManagement
 
         public async Task SendPdfViaWhatsApp(string phoneNumber, string pdfUrl, string cusname, string billno, string amount, string shopname, string messages)
         {
-            string apiUrl = "https://wa.messaging.example/api/send";
+            string apiUrl = ConfigurationManager.AppSettings["WhatsAppApiUrl"];
 
             string instanceId = Instance;
             string accessToken = token;
@@ -157,7 +158,7 @@ namespace HotelManagement
             // Reloads the gateway credentials on each call, because this path does not go through
             // CreatePDFFolderAsync.
             instance();
-            string apiUrl = "https://wa.messaging.example/api/send";
+            string apiUrl = ConfigurationManager.AppSettings["WhatsAppApiUrl"];
 
             string instanceId = Instance;
             string accessToken = token;

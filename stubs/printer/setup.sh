@@ -10,7 +10,7 @@ QUEUE=PDF
 
 # Every job's file goes to one folder, whoever prints; the job id in the name keeps files apart.
 conf=/etc/cups/cups-pdf.conf
-for kv in "Out $PDF_OUT" "AnonDirName $PDF_OUT" "Label 2"; do
+for kv in "Out $PDF_OUT" "AnonDirName $PDF_OUT" "Label 2" "AnonUMask 0000" "UserUMask 0000"; do
     key=${kv%% *}
     sed -i "/^#\{0,1\}$key[ \t]/d" "$conf"
     echo "$kv" >> "$conf"
