@@ -851,13 +851,11 @@ namespace HotelManagement.Report
             this.guna2CustomGradientPanel1.Name = "guna2CustomGradientPanel1";
             this.guna2CustomGradientPanel1.Size = new Size(1060, 75);
             this.guna2CustomGradientPanel1.TabIndex = 218;
-            this.dateTimePicker2.CalendarMonthBackground = Color.Transparent;
             this.dateTimePicker2.Font = new Font("Cambria", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.dateTimePicker2.Location = new Point(217, 36);
             this.dateTimePicker2.Name = "dateTimePicker2";
             this.dateTimePicker2.Size = new Size(200, 26);
             this.dateTimePicker2.TabIndex = 1;
-            this.dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             this.dateTimePicker1.Font = new Font("Cambria", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.dateTimePicker1.Location = new Point(12, 36);
             this.dateTimePicker1.Name = "dateTimePicker1";
