@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("HotelManagement.Tests")]
+
 namespace HotelManagement
 {
     static class Program
@@ -8,6 +10,7 @@ namespace HotelManagement
         [STAThread]
         static void Main()
         {
+            FontResolver.Use();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new login());

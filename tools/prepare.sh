@@ -5,3 +5,7 @@ set -eu
 here="$(cd "$(dirname "$0")/.." && pwd)"
 # login writes date formats to HKCU\Control Panel\International; Mono keeps HKCU under ~/.mono/registry.
 mkdir -p "$HOME/.mono/registry/CurrentUser/control panel/international"
+# The printer (a CUPS queue writing PDF files), the FTP server and the WhatsApp API stand-in.
+sh "$here/stubs/printer/setup.sh"
+bash "$here/stubs/ftp/setup.sh"
+bash "$here/stubs/whatsapp-api/start.sh"
