@@ -1,13 +1,11 @@
 using System;
 using System.Linq;
 using System.Data.SqlClient;
-using Guna.UI2.WinForms;
 using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Forms;
 using QRCoder;
 using System.Drawing;
-using RFusionExport;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Management;

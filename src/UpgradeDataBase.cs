@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
@@ -19,7 +20,7 @@ namespace HotelManagement
                 bool isOnline = NetworkInterface.GetIsNetworkAvailable();
                 if (isOnline)
                 {
-                    con1 = new SqlConnection("server=203.0.113.10;database=restaurant_db;user=<DB_USER>;password=<DB_PASSWORD>;MultipleActiveResultSets=True");
+                    con1 = new SqlConnection(ConfigurationManager.ConnectionStrings["LicenceServer"].ConnectionString);
                     // Open failures are swallowed, so callers must check con1 state before use.
                     con1.Open();
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Net.Mail;
@@ -39,7 +40,7 @@ namespace HotelManagement.Setting
             try
             {
                 // Create a new connection for this operation
-                rcon = new SqlConnection("Data Source=203.0.113.10;Initial Catalog=ph00000000000_velnomex;User Id=Report;Password=<password>;MultipleActiveResultSets=True");
+                rcon = new SqlConnection(ConfigurationManager.ConnectionStrings["MobileAppReport"].ConnectionString);
                 rcon.Open();
 
                 // First, read the trail ID from TrailUserRegistration_tbl
@@ -89,7 +90,7 @@ namespace HotelManagement.Setting
 
         private void mobileappcount()
         {
-            SqlConnection con5 = new SqlConnection("Data Source=203.0.113.10;Initial Catalog=ph00000000000_velnomex;User Id=Report;Password=<password>;MultipleActiveResultSets=True");
+            SqlConnection con5 = new SqlConnection(ConfigurationManager.ConnectionStrings["MobileAppReport"].ConnectionString);
             try
             {
                 // Open the connection
@@ -158,7 +159,7 @@ namespace HotelManagement.Setting
 
         private static void attach()
         {
-            string connectionString = @"server=203.0.113.20;database=MobileAppConnect;user=Mobile_App;password=<password>;MultipleActiveResultSets=True";
+            string connectionString = ConfigurationManager.ConnectionStrings["MobileAppConnect"].ConnectionString;
             string scriptFilePath = @"C:/Velnomex/Software/RestaurantManagement/Script/MobileAppConnect.sql";
 
             // Check if the file exists
@@ -222,7 +223,7 @@ namespace HotelManagement.Setting
             try
             {
 
-                con1 = new SqlConnection("Data Source=203.0.113.10;Initial Catalog=ph00000000000_velnomex;User Id=Report;Password=<password>;MultipleActiveResultSets=True");
+                con1 = new SqlConnection(ConfigurationManager.ConnectionStrings["MobileAppReport"].ConnectionString);
                 con1.Open();
 
                 // Read from the first table to get the column names
@@ -296,7 +297,7 @@ namespace HotelManagement.Setting
             DialogResult result = MessageBox.Show("Are you sure you want to cancel the MobileAppConnect and delete all records with the current trail ID?", "Confirm Exit", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (result == DialogResult.Yes)
             {
-                string connectionString = "server=203.0.113.10;database=MobileAppConnect;user=MobileApp;password=<password>;MultipleActiveResultSets=True";
+                string connectionString = ConfigurationManager.ConnectionStrings["MobileAppConnect"].ConnectionString;
 
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
