@@ -13,9 +13,9 @@ namespace System.Data.SqlClient
             Connection = connection;
         }
 
-        public string CommandText { get; set; }
+        public string CommandText { get; }
 
-        public SqlConnection Connection { get; set; }
+        public SqlConnection Connection { get; }
 
         public SqlParameterCollection Parameters { get; } = new SqlParameterCollection();
 

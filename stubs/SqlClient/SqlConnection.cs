@@ -30,7 +30,7 @@ namespace System.Data.SqlClient
             ConnectionString = connectionString;
         }
 
-        public string ConnectionString { get; set; }
+        public string ConnectionString { get; }
 
         public ConnectionState State => db == null ? ConnectionState.Closed : ConnectionState.Open;
 

@@ -14,7 +14,7 @@ namespace System.Data.SqlClient
         {
         }
 
-        public SqlCommand SelectCommand { get; set; }
+        public SqlCommand SelectCommand { get; }
 
         public int Fill(DataTable dataTable)
         {

@@ -6,11 +6,8 @@ namespace System.Data.SqlClient
 {
     public sealed class SqlException : DbException
     {
-        internal SqlException(string message, int number) : base(message)
+        internal SqlException(string message, int number) : base(message, number)
         {
-            Number = number;
         }
-
-        public int Number { get; }
     }
 }

@@ -57,18 +57,40 @@ namespace HotelManagement.Tests
         [Fact]
         public void PositionalInsertFillsTheColumnsAfterTheIdentity()
         {
-            SqlCommand insert = new SqlCommand("insert into LogReport_tbl values(@username,@dt,'Login',@phnno)", Database.con);
-            insert.Parameters.AddWithValue("@username", "ADMIN");
-            insert.Parameters.AddWithValue("@dt", DateTime.Now.ToString("yyyy-MM-dd"));
-            insert.Parameters.AddWithValue("@phnno", "T1");
+            // BillEntry's sale line; Script.cs turned qty from bigint into float.
+            SqlCommand insert = new SqlCommand("insert into SaleDetails_tbl values(@docno,@dt,@item,@rate,@qty,@amount,@retailrate,@retail,@cgst,@sgst,@serialno,@sgstper,@cgstper,@makingcost,'Normal',@serialnumber,@trailid)", Database.con);
+            foreach (string name in new[] { "@rate", "@amount", "@retailrate", "@retail", "@cgst", "@sgst", "@serialno", "@sgstper", "@cgstper", "@makingcost", "@serialnumber" })
+            {
+                insert.Parameters.AddWithValue(name, 0m);
+            }
+            insert.Parameters.AddWithValue("@docno", "T11");
+            insert.Parameters.AddWithValue("@dt", DateTime.Today.ToString("yyyy-MM-dd"));
+            insert.Parameters.AddWithValue("@item", "Tea");
+            insert.Parameters.AddWithValue("@qty", 1.5m);
+            insert.Parameters.AddWithValue("@trailid", "T1");
             insert.ExecuteNonQuery();
 
-            SqlDataReader dr = new SqlCommand("select * from LogReport_tbl", Database.con).ExecuteReader();
+            SqlDataReader dr = new SqlCommand("select * from SaleDetails_tbl", Database.con).ExecuteReader();
             Assert.True(dr.Read());
             Assert.True(Convert.ToInt64(dr[0]) > 0);
-            Assert.Equal("ADMIN", dr[1]);
-            Assert.Equal("Login", dr["action"]);
+            Assert.Equal("T11", dr[1]);
+            Assert.Equal(DateTime.Today, dr["dt"]);
+            Assert.Equal("Tea", dr["Itemname"]);
+            Assert.Equal(1.5, dr["qty"]);
+            Assert.Equal("Normal", dr["status"]);
             Assert.Equal("T1", dr["trialid"]);
+        }
+
+        [Fact]
+        public void BackupConnectionStringNamesTheSameDatabase()
+        {
+            // AdminForm's and RestoreBackup's LocalDB connection string.
+            SqlConnection local = new SqlConnection(@"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=|DataDirectory|\HotelManagement.mdf;Integrated Security=True;MultipleActiveResultSets=True;");
+            local.Open();
+            new SqlCommand("insert into LogReport_tbl values('ADMIN','2024-05-01','Login','')", Database.con).ExecuteNonQuery();
+
+            Assert.Equal(1L, new SqlCommand("select count(*) from LogReport_tbl", local).ExecuteScalar());
+            local.Close();
         }
 
         [Fact]
