@@ -1,8 +1,5 @@
-using System;
-using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
-using System.Net.NetworkInformation;
 
 namespace HotelManagement
 {
@@ -21,21 +18,11 @@ namespace HotelManagement
                 con = new SqlConnection(Properties.Settings.Default.HotelManagementConnectionString);
                 con.Open();
             }
-            try
-            {
-                // con1 is the licence server (connection string "LicenceServer"), opened as UpgradeDataBase.db()
-                // opens it: only when some network interface is up, and a refusal leaves it unopened.
-                bool isOnline = NetworkInterface.GetIsNetworkAvailable();
-                if (isOnline)
-                {
-                    con1 = new SqlConnection(ConfigurationManager.ConnectionStrings["LicenceServer"].ConnectionString);
-                    con1.Open();
-                }
-            }
-            catch (Exception)
-            {
-
-            }
+            // con1 is the licence server, opened as UpgradeDataBase opens it: only when some network
+            // interface is up, and a refusal leaves it unopened.
+            UpgradeDataBase upgrade = new UpgradeDataBase();
+            upgrade.db();
+            con1 = UpgradeDataBase.con1;
         }
     }
 }
