@@ -11,7 +11,6 @@
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Common;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;

@@ -4,7 +4,6 @@
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Text;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -83,7 +82,8 @@ namespace System.Data.SqlClient
             m = Regex.Match(s, @"^INSERT\s+INTO\s+" + Name + @"\s*VALUES\s*\((.*)\)$", Options);
             if (m.Success)
             {
-                // SQL Server fills the columns after the identity column, in order.
+                // SQL Server fills the columns after the identity column, in order. A shorter list fills the
+                // first of them here, where SQL Server would refuse it.
                 List<string> columns = Columns(Unquote(m.Groups[1].Value), db).Where(c => !c.Identity).Select(c => "[" + c.Name + "]").Take(Split(m.Groups[2].Value).Count).ToList();
                 if (columns.Count > 0)
                 {
