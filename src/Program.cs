@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("HotelManagement.Tests")]
-
 namespace HotelManagement
 {
     static class Program

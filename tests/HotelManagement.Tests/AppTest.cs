@@ -14,7 +14,8 @@ namespace HotelManagement.Tests
     /// <summary>
     /// Base of the tests: each test gets a fresh database in its own temporary data folder, opened and upgraded
     /// as login's constructor does (Database.db, then Script.Scripts). The MessageBoxes the code shows are
-    /// answered with <see cref="Answer"/> and their texts kept in <see cref="Messages"/>.
+    /// answered with <see cref="Answer"/> and their texts kept in <see cref="Messages"/>; a file dialog gets the
+    /// name in <see cref="SaveAs"/> and is accepted.
     /// </summary>
     public abstract class AppTest : IDisposable
     {
@@ -23,6 +24,7 @@ namespace HotelManagement.Tests
 
         protected readonly List<string> Messages = new List<string>();
         protected DialogResult Answer = DialogResult.OK;
+        protected string SaveAs;
         protected readonly string DataFolder;
         readonly Timer closer = new Timer { Interval = 50 };
 
@@ -41,12 +43,33 @@ namespace HotelManagement.Tests
 
         void CloseMessageBoxes()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == MessageBoxForm).ToList())
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
-                Messages.Add((string)MessageText.GetValue(form));
-                form.DialogResult = Answer;
-                form.Close();
+                if (form.GetType() == MessageBoxForm)
+                {
+                    Messages.Add((string)MessageText.GetValue(form));
+                    form.DialogResult = Answer;
+                    form.Close();
+                    continue;
+                }
+                // Mono's file dialog: a name box and a Save or Open button.
+                var all = Flatten(form).ToList();
+                var name = all.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                var accept = all.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
+                if (SaveAs != null && name != null && accept != null)
+                {
+                    name.Text = SaveAs;
+                    accept.PerformClick();
+                }
             }
+        }
+
+        static IEnumerable<Control> Flatten(Control control)
+        {
+            yield return control;
+            foreach (Control child in control.Controls)
+                foreach (var c in Flatten(child))
+                    yield return c;
         }
 
         /// <summary>Lets the forms' events and timers run for a while.</summary>

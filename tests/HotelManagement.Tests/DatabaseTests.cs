@@ -12,22 +12,8 @@ namespace HotelManagement.Tests
     // The program's start (login's constructor: Database.db() then Script.Scripts()) on a data folder of
     // its own, and the T-SQL forms the program sends, through the SqlClient stand-in (the program's own
     // System.Data.SqlClient types, reached through the reference's alias hm).
-    public class DatabaseTests : IDisposable
+    public class DatabaseTests : AppTest
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "hm-db-" + Guid.NewGuid().ToString("N"));
-
-        public DatabaseTests()
-        {
-            Environment.SetEnvironmentVariable("HOTELMANAGEMENT_DATAFOLDER", folder);
-            Start();
-        }
-
-        public void Dispose()
-        {
-            Database.con.Close();
-            Directory.Delete(folder, true);
-        }
-
         private static void Start()
         {
             new Database().db();

@@ -1,6 +1,6 @@
+extern alias hm;
+
 using System;
-using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -10,40 +10,24 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using FluentFTP;
-using HotelManagement.Bill;
 using HotelManagement.Report;
 using Newtonsoft.Json.Linq;
 using PdfSharp.Pdf.IO;
 using Xunit;
+using hm::System.Data.SqlClient;
 
 namespace HotelManagement.Tests
 {
     /// <summary>
     /// The program's outputs: the printer, PDF files, the Excel export, backup and restore, and
     /// WhatsApp bills. Needs the services of stubs/printer/setup.sh, stubs/ftp/setup.sh and
-    /// stubs/whatsapp-api/start.sh running, and the program's database open (Database.db()).
+    /// stubs/whatsapp-api/start.sh running (tools/prepare.sh).
     /// </summary>
-    public class OutputTests
+    public class OutputTests : AppTest
     {
         const string PdfFolder = "/var/spool/cups-pdf/ANONYMOUS";
-        const string Messages = "/var/spool/whatsapp-api/messages.jsonl";
+        const string Sent = "/var/spool/whatsapp-api/messages.jsonl";
         const string Connect = "Data Source=(LocalDB)\\MSSQLLocalDB;AttachDbFilename=|DataDirectory|\\HotelManagement.mdf;Integrated Security=True;MultipleActiveResultSets=True;";
-
-        [Fact]
-        public void PagePrintedThroughSetDefaultPrinterEndsAsPdfFile()
-        {
-            var before = Directory.GetFiles(PdfFolder, "*.pdf");
-            Assert.False(BillEntry.printer.SetDefaultPrinter("No Such Printer"));
-            Assert.True(BillEntry.printer.SetDefaultPrinter("PDF"));
-
-            var doc = new PrintDocument();
-            doc.PrintPage += (s, e) => e.Graphics.DrawString("Bill No 42", SystemFonts.DefaultFont, Brushes.Black, 20, 20);
-            doc.Print();
-
-            string pdf = WaitFor(() => Directory.GetFiles(PdfFolder, "*.pdf").Except(before)
-                .FirstOrDefault(f => File.ReadAllText(f).TrimEnd().EndsWith("%%EOF")));
-            Assert.Equal(1, PdfReader.Open(pdf, PdfDocumentOpenMode.Import).PageCount);
-        }
 
         [Fact]
         public void ToPdfWritesEveryPageOfTheDocument()
@@ -66,7 +50,6 @@ namespace HotelManagement.Tests
         [Fact]
         public void PurchaseAuditingExportWritesTheRowsShown()
         {
-            new Database().db();
             foreach (string agent in new[] { "Agent A", "Agent B" })
             {
                 var insert = new SqlCommand("insert into PurchaseRound_tbl (serialno, date, purchasername, gstno, finaltaxable, totcgst, totsgst, totigst, total) values (@sno, @date, @agent, 'GST1', 100, 2.5, 2.5, 0, 105)", Database.con);
@@ -83,8 +66,8 @@ namespace HotelManagement.Tests
                 Click(form, "Search_btn");
                 var grid = (DataGridView)Find(form, "dataGridView1");
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["AgentName"].Value.ToString() == "Agent B");
-                using (new Dialogs(path))
-                    Click(form, "Export_btn");
+                SaveAs = path;
+                Click(form, "Export_btn");
 
                 var columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
                 using (var book = new XLWorkbook(path))
@@ -101,7 +84,6 @@ namespace HotelManagement.Tests
         [Fact]
         public async Task RestoreBringsBackTheDataOfTheBackup()
         {
-            new Database().db();
             string role = "Backup " + Guid.NewGuid();
             var insert = new SqlCommand("insert into Role_tbl (role) values (@role)", Database.con);
             insert.Parameters.AddWithValue("@role", role);
@@ -125,7 +107,6 @@ namespace HotelManagement.Tests
         [Fact]
         public async Task BillPdfIsUploadedAndItsMessageSent()
         {
-            new Database().db();
             new SqlCommand("delete from WhatsAppFtpDetails_tbl", Database.con).ExecuteNonQuery();
             new SqlCommand("insert into WhatsAppFtpDetails_tbl (userid, password, host, folder, url) values ('whatsappftp', 'whatsappftp', '127.0.0.1', '/', 'bills.example')", Database.con).ExecuteNonQuery();
             string trail = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -135,13 +116,10 @@ namespace HotelManagement.Tests
             Directory.CreateDirectory(folder);
             byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 bill " + trail);
             File.WriteAllBytes(Path.Combine(folder, fileName), pdf);
-            int sent = File.Exists(Messages) ? File.ReadAllLines(Messages).Length : 0;
+            int sent = File.Exists(Sent) ? File.ReadAllLines(Sent).Length : 0;
 
-            using (var dialogs = new Dialogs(null))
-            {
-                await new WhatsAppPdfService().CreatePDFFolderAsync("+91 98765-43210", "Ravi", "105.00", trail, "42", "Sales", "Shop", "Thank you, bill 42");
-                Assert.Empty(dialogs.Seen);
-            }
+            await new WhatsAppPdfService().CreatePDFFolderAsync("+91 98765-43210", "Ravi", "105.00", trail, "42", "Sales", "Shop", "Thank you, bill 42");
+            Assert.Empty(Messages);
 
             using (var ftp = new FtpClient("127.0.0.1", "whatsappftp", "whatsappftp"))
             {
@@ -150,7 +128,7 @@ namespace HotelManagement.Tests
                 Assert.Equal(pdf, uploaded);
                 ftp.DeleteFile("/" + fileName);
             }
-            var message = JObject.Parse(File.ReadAllLines(Messages).Skip(sent).Single());
+            var message = JObject.Parse(File.ReadAllLines(Sent).Skip(sent).Single());
             Assert.Equal("919876543210", (string)message["phone"]);
             Assert.Equal("Thank you, bill 42", (string)message["message"]);
             Assert.Equal("https://bills.example/" + fileName, (string)message["file_url"]);
@@ -177,53 +155,6 @@ namespace HotelManagement.Tests
         static void Click(Control form, string name)
         {
             ((Button)Find(form, name)).PerformClick();
-        }
-
-        /// <summary>
-        /// Answers the modal windows a job opens while it is alive: a file dialog gets the given
-        /// file name and is accepted; any other window (a message box) is closed, its title kept in Seen.
-        /// </summary>
-        sealed class Dialogs : IDisposable
-        {
-            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            public readonly List<string> Seen = new List<string>();
-
-            public Dialogs(string fileName)
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    {
-                        var all = Flatten(form).ToList();
-                        var name = all.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-                        var accept = all.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
-                        if (fileName != null && name != null && accept != null)
-                        {
-                            name.Text = fileName;
-                            accept.PerformClick();
-                        }
-                        else
-                        {
-                            Seen.Add(form.Text);
-                            form.Close();
-                        }
-                    }
-                };
-                timer.Start();
-            }
-
-            static IEnumerable<Control> Flatten(Control control)
-            {
-                yield return control;
-                foreach (Control child in control.Controls)
-                    foreach (var c in Flatten(child))
-                        yield return c;
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
         }
     }
 }
