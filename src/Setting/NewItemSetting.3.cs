@@ -198,8 +198,11 @@ namespace HotelManagement.Setting
         {
             try
             {
-                foreach (DataGridViewRow dr in dataGridView1.Rows)
+                // Walked by index: loading the name below re-runs the search, which rebinds the
+                // grid, and Mono's row enumerator refuses a collection changed under it.
+                for (int r = 0; r < dataGridView1.Rows.Count; r++)
                 {
+                    DataGridViewRow dr = dataGridView1.Rows[r];
                     // Only a selected code cell (column 0) triggers a load. A click on any other
                     // column in the row does nothing.
                     if (Convert.ToBoolean(dr.Cells[0].Selected) == true)
