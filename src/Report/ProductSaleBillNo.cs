@@ -33,8 +33,8 @@ namespace HotelManagement.Report
 					string text3 = "select count(*) from SaleDetails_tbl where Itemname=@name and dt between @from and @to";
 					SqlCommand sqlCommand2 = new SqlCommand(text3, Database.con);
 					sqlCommand2.Parameters.AddWithValue("@name", text2);
-					sqlCommand2.Parameters.AddWithValue("@from", this.dateTimePicker1.Text);
-					sqlCommand2.Parameters.AddWithValue("@to", this.dateTimePicker2.Text);
+					sqlCommand2.Parameters.AddWithValue("@from", this.dateTimePicker1.Value.Date);
+					sqlCommand2.Parameters.AddWithValue("@to", this.dateTimePicker2.Value.Date);
 					SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader();
 					if (sqlDataReader2.Read())
 					{
@@ -50,8 +50,8 @@ namespace HotelManagement.Report
 							string text5 = "select billno from SaleDetails_tbl where Itemname=@name and dt between @from and @to";
 							SqlCommand sqlCommand3 = new SqlCommand(text5, Database.con);
 							sqlCommand3.Parameters.AddWithValue("@name", text2);
-							sqlCommand3.Parameters.AddWithValue("@from", this.dateTimePicker1.Text);
-							sqlCommand3.Parameters.AddWithValue("@to", this.dateTimePicker2.Text);
+							sqlCommand3.Parameters.AddWithValue("@from", this.dateTimePicker1.Value.Date);
+							sqlCommand3.Parameters.AddWithValue("@to", this.dateTimePicker2.Value.Date);
 							SqlDataReader sqlDataReader3 = sqlCommand3.ExecuteReader();
 							while (sqlDataReader3.Read())
 							{
