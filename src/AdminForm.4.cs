@@ -372,6 +372,7 @@ namespace HotelManagement
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new CategorySetting(trailid));
         }
         
         /// <summary>
