@@ -124,3 +124,6 @@ INSERT INTO [dbo].[ItemSno_tbl]([sno]) VALUES (0)
 GO
 INSERT INTO [dbo].[PurchaseSno_tbl]([serialno]) VALUES (0)
 GO
+-- CategorySetting: the expense categories it keeps and offers to the expense entry.
+CREATE TABLE [dbo].[ExpenseCategory_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[name] [nvarchar](max) NULL)
+GO

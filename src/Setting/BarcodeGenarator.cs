@@ -128,7 +128,9 @@ namespace HotelManagement.Setting
         private static void DrawCode39(Graphics g, string text, float x, float y, float width, float height)
         {
             // A character is 6 narrow and 3 wide (3x) elements plus one narrow gap: 16 narrows.
-            float narrow = Math.Min(width / (text.Length * 16), 3);
+            // Ten narrows of white each side keep a scanner from reading the next label's bars.
+            float narrow = Math.Min(width / (text.Length * 16 + 20), 3);
+            x += narrow * 10;
             foreach (char c in text)
             {
                 string p;

@@ -1,7 +1,7 @@
 // Stand-in for Microsoft.Office.Interop.Excel, which drives an installed Excel through COM. It
 // keeps only the members the program's exports call (Report/PurchaseAuditing.cs,
-// Setting/NewItemSetting.2.cs and .4.cs) and does their work on a ClosedXML workbook, so SaveAs
-// writes a real .xlsx file. As in Excel, a new workbook holds one sheet, "Sheet1", and rows,
+// Setting/NewItemSetting.2.cs and .4.cs) and its item import reads (Setting/Migration.cs), and
+// does their work on a ClosedXML workbook, so SaveAs writes a real .xlsx file and Open reads one. As in Excel, a new workbook holds one sheet, "Sheet1", and rows,
 // columns and sheet numbers count from 1. Colours are taken as a System.Drawing.Color or as an
 // OLE colour number (ColorTranslator.ToOle).
 using System;
@@ -45,6 +45,14 @@ namespace Microsoft.Office.Interop.Excel
             open.Add(book);
             return book;
         }
+
+        /// <summary>Opens an .xlsx file.</summary>
+        public Workbook Open(string Filename)
+        {
+            var book = new Workbook(this, new XLWorkbook(Filename));
+            open.Add(book);
+            return book;
+        }
     }
 
     public interface _Workbook
@@ -58,12 +66,17 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook : _Workbook
     {
         readonly Workbooks owner;
-        internal readonly XLWorkbook Book = new XLWorkbook();
+        internal readonly XLWorkbook Book;
 
-        internal Workbook(Workbooks owner)
+        internal Workbook(Workbooks owner) : this(owner, new XLWorkbook())
+        {
+            Book.Worksheets.Add("Sheet1");
+        }
+
+        internal Workbook(Workbooks owner, XLWorkbook book)
         {
             this.owner = owner;
-            Book.Worksheets.Add("Sheet1");
+            Book = book;
             Sheets = new Sheets(this);
         }
 
@@ -196,6 +209,22 @@ namespace Microsoft.Office.Interop.Excel
         {
             get { return new Range(range.Cell(Convert.ToInt32(RowIndex), Convert.ToInt32(ColumnIndex)).AsRange()); }
             set { range.Cell(Convert.ToInt32(RowIndex), Convert.ToInt32(ColumnIndex)).Value = XLCellValue.FromObject(value); }
+        }
+
+        /// <summary>The first cell's value as Excel gives it: null when blank, text, a bool, or a number (dates too).</summary>
+        public object Value2
+        {
+            get
+            {
+                XLCellValue value = range.FirstCell().Value;
+                if (value.IsBlank)
+                    return null;
+                if (value.IsText)
+                    return value.GetText();
+                if (value.IsBoolean)
+                    return value.GetBoolean();
+                return value.GetUnifiedNumber();
+            }
         }
 
         public Range EntireColumn => new Range(range.Worksheet.Range(1, range.RangeAddress.FirstAddress.ColumnNumber, XLHelper.MaxRowNumber, range.RangeAddress.LastAddress.ColumnNumber));
