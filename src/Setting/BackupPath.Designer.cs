@@ -30,7 +30,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(20, 15);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
             this.guna2HtmlLabel2.Size = new System.Drawing.Size(300, 30);
@@ -42,7 +42,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(20, 67);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(60, 26);
@@ -57,7 +57,7 @@ namespace HotelManagement.Setting
             this.StorePath_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.StorePath_txt.DefaultText = "";
             this.StorePath_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.StorePath_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.StorePath_txt.ForeColor = System.Drawing.Color.Black;
             this.StorePath_txt.Location = new System.Drawing.Point(90, 65);
             this.StorePath_txt.Name = "StorePath_txt";
             this.StorePath_txt.PasswordChar = '\0';

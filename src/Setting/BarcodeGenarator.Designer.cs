@@ -36,7 +36,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(20, 15);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(300, 30);
@@ -48,7 +48,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(20, 67);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
             this.guna2HtmlLabel2.Size = new System.Drawing.Size(140, 26);
@@ -65,7 +65,7 @@ namespace HotelManagement.Setting
             this.Item_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.Item_combo.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Item_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Item_combo.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Item_combo.ForeColor = System.Drawing.Color.Black;
             this.Item_combo.ItemHeight = 24;
             this.Item_combo.Location = new System.Drawing.Point(170, 65);
             this.Item_combo.Name = "Item_combo";
@@ -77,7 +77,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel3.Location = new System.Drawing.Point(20, 107);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
             this.guna2HtmlLabel3.Size = new System.Drawing.Size(140, 26);
@@ -92,7 +92,7 @@ namespace HotelManagement.Setting
             this.Code_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Code_txt.DefaultText = "";
             this.Code_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Code_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Code_txt.ForeColor = System.Drawing.Color.Black;
             this.Code_txt.Location = new System.Drawing.Point(170, 105);
             this.Code_txt.Name = "Code_txt";
             this.Code_txt.PasswordChar = '\0';
@@ -106,7 +106,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel4.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel4.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel4.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel4.Location = new System.Drawing.Point(20, 147);
             this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
             this.guna2HtmlLabel4.Size = new System.Drawing.Size(140, 26);
@@ -121,7 +121,7 @@ namespace HotelManagement.Setting
             this.Amount_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Amount_txt.DefaultText = "";
             this.Amount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Amount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Amount_txt.ForeColor = System.Drawing.Color.Black;
             this.Amount_txt.Location = new System.Drawing.Point(170, 145);
             this.Amount_txt.Name = "Amount_txt";
             this.Amount_txt.PasswordChar = '\0';
@@ -135,7 +135,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel5.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel5.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel5.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel5.Location = new System.Drawing.Point(20, 187);
             this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
             this.guna2HtmlLabel5.Size = new System.Drawing.Size(140, 26);
@@ -150,7 +150,7 @@ namespace HotelManagement.Setting
             this.Qty_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Qty_txt.DefaultText = "";
             this.Qty_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Qty_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Qty_txt.ForeColor = System.Drawing.Color.Black;
             this.Qty_txt.Location = new System.Drawing.Point(170, 185);
             this.Qty_txt.Name = "Qty_txt";
             this.Qty_txt.PasswordChar = '\0';

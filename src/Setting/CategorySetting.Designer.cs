@@ -33,7 +33,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(20, 15);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(400, 30);
@@ -45,10 +45,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(20, 67);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
-            this.guna2HtmlLabel2.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel2.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel2.TabIndex = 1;
             this.guna2HtmlLabel2.TabStop = false;
             this.guna2HtmlLabel2.Text = "Category Name";
@@ -60,8 +60,8 @@ namespace HotelManagement.Setting
             this.Name_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Name_txt.DefaultText = "";
             this.Name_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Name_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.Name_txt.Location = new System.Drawing.Point(190, 65);
+            this.Name_txt.ForeColor = System.Drawing.Color.Black;
+            this.Name_txt.Location = new System.Drawing.Point(210, 65);
             this.Name_txt.Name = "Name_txt";
             this.Name_txt.PasswordChar = '\0';
             this.Name_txt.PlaceholderText = "";

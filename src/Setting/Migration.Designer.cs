@@ -31,7 +31,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(20, 15);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(300, 30);
@@ -43,7 +43,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(20, 67);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
             this.guna2HtmlLabel2.Size = new System.Drawing.Size(120, 26);
@@ -58,7 +58,7 @@ namespace HotelManagement.Setting
             this.Path_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Path_txt.DefaultText = "";
             this.Path_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Path_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Path_txt.ForeColor = System.Drawing.Color.Black;
             this.Path_txt.Location = new System.Drawing.Point(150, 65);
             this.Path_txt.Name = "Path_txt";
             this.Path_txt.PasswordChar = '\0';

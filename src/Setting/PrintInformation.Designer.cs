@@ -58,7 +58,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(20, 15);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(300, 30);
@@ -70,7 +70,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(20, 67);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
             this.guna2HtmlLabel2.Size = new System.Drawing.Size(110, 26);
@@ -85,7 +85,7 @@ namespace HotelManagement.Setting
             this.ShopName_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.ShopName_txt.DefaultText = "";
             this.ShopName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.ShopName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ShopName_txt.ForeColor = System.Drawing.Color.Black;
             this.ShopName_txt.Location = new System.Drawing.Point(140, 65);
             this.ShopName_txt.Name = "ShopName_txt";
             this.ShopName_txt.PasswordChar = '\0';
@@ -98,7 +98,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel3.Location = new System.Drawing.Point(20, 107);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
             this.guna2HtmlLabel3.Size = new System.Drawing.Size(110, 26);
@@ -113,7 +113,7 @@ namespace HotelManagement.Setting
             this.DoorNo_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.DoorNo_txt.DefaultText = "";
             this.DoorNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.DoorNo_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.DoorNo_txt.ForeColor = System.Drawing.Color.Black;
             this.DoorNo_txt.Location = new System.Drawing.Point(140, 105);
             this.DoorNo_txt.Name = "DoorNo_txt";
             this.DoorNo_txt.PasswordChar = '\0';
@@ -126,7 +126,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel4.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel4.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel4.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel4.Location = new System.Drawing.Point(20, 147);
             this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
             this.guna2HtmlLabel4.Size = new System.Drawing.Size(110, 26);
@@ -141,7 +141,7 @@ namespace HotelManagement.Setting
             this.Area_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Area_txt.DefaultText = "";
             this.Area_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Area_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Area_txt.ForeColor = System.Drawing.Color.Black;
             this.Area_txt.Location = new System.Drawing.Point(140, 145);
             this.Area_txt.Name = "Area_txt";
             this.Area_txt.PasswordChar = '\0';
@@ -154,7 +154,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel5.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel5.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel5.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel5.Location = new System.Drawing.Point(20, 187);
             this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
             this.guna2HtmlLabel5.Size = new System.Drawing.Size(110, 26);
@@ -169,7 +169,7 @@ namespace HotelManagement.Setting
             this.Area2_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Area2_txt.DefaultText = "";
             this.Area2_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Area2_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Area2_txt.ForeColor = System.Drawing.Color.Black;
             this.Area2_txt.Location = new System.Drawing.Point(140, 185);
             this.Area2_txt.Name = "Area2_txt";
             this.Area2_txt.PasswordChar = '\0';
@@ -182,7 +182,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel6.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel6.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel6.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel6.Location = new System.Drawing.Point(20, 227);
             this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
             this.guna2HtmlLabel6.Size = new System.Drawing.Size(110, 26);
@@ -197,7 +197,7 @@ namespace HotelManagement.Setting
             this.City_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.City_txt.DefaultText = "";
             this.City_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.City_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.City_txt.ForeColor = System.Drawing.Color.Black;
             this.City_txt.Location = new System.Drawing.Point(140, 225);
             this.City_txt.Name = "City_txt";
             this.City_txt.PasswordChar = '\0';
@@ -210,7 +210,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel7.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel7.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel7.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel7.Location = new System.Drawing.Point(20, 267);
             this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
             this.guna2HtmlLabel7.Size = new System.Drawing.Size(110, 26);
@@ -225,7 +225,7 @@ namespace HotelManagement.Setting
             this.Pincode_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Pincode_txt.DefaultText = "";
             this.Pincode_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Pincode_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Pincode_txt.ForeColor = System.Drawing.Color.Black;
             this.Pincode_txt.Location = new System.Drawing.Point(140, 265);
             this.Pincode_txt.Name = "Pincode_txt";
             this.Pincode_txt.PasswordChar = '\0';
@@ -238,7 +238,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel8.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel8.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel8.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel8.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel8.Location = new System.Drawing.Point(20, 307);
             this.guna2HtmlLabel8.Name = "guna2HtmlLabel8";
             this.guna2HtmlLabel8.Size = new System.Drawing.Size(110, 26);
@@ -253,7 +253,7 @@ namespace HotelManagement.Setting
             this.Contact_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Contact_txt.DefaultText = "";
             this.Contact_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Contact_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Contact_txt.ForeColor = System.Drawing.Color.Black;
             this.Contact_txt.Location = new System.Drawing.Point(140, 305);
             this.Contact_txt.Name = "Contact_txt";
             this.Contact_txt.PasswordChar = '\0';
@@ -266,7 +266,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel9.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel9.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel9.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel9.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel9.Location = new System.Drawing.Point(20, 347);
             this.guna2HtmlLabel9.Name = "guna2HtmlLabel9";
             this.guna2HtmlLabel9.Size = new System.Drawing.Size(110, 26);
@@ -281,7 +281,7 @@ namespace HotelManagement.Setting
             this.GstNo_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.GstNo_txt.DefaultText = "";
             this.GstNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.GstNo_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GstNo_txt.ForeColor = System.Drawing.Color.Black;
             this.GstNo_txt.Location = new System.Drawing.Point(140, 345);
             this.GstNo_txt.Name = "GstNo_txt";
             this.GstNo_txt.PasswordChar = '\0';
@@ -294,7 +294,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel10.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel10.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel10.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel10.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel10.Location = new System.Drawing.Point(20, 387);
             this.guna2HtmlLabel10.Name = "guna2HtmlLabel10";
             this.guna2HtmlLabel10.Size = new System.Drawing.Size(110, 26);
@@ -309,7 +309,7 @@ namespace HotelManagement.Setting
             this.Fssai_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Fssai_txt.DefaultText = "";
             this.Fssai_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Fssai_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Fssai_txt.ForeColor = System.Drawing.Color.Black;
             this.Fssai_txt.Location = new System.Drawing.Point(140, 385);
             this.Fssai_txt.Name = "Fssai_txt";
             this.Fssai_txt.PasswordChar = '\0';
@@ -322,7 +322,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel11.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel11.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel11.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel11.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel11.Location = new System.Drawing.Point(430, 67);
             this.guna2HtmlLabel11.Name = "guna2HtmlLabel11";
             this.guna2HtmlLabel11.Size = new System.Drawing.Size(110, 26);
@@ -339,7 +339,7 @@ namespace HotelManagement.Setting
             this.Size_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Size_combo.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Size_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Size_combo.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Size_combo.ForeColor = System.Drawing.Color.Black;
             this.Size_combo.ItemHeight = 24;
             this.Size_combo.Items.AddRange(new object[] { "2Inch", "3Inch", "4Inch", "A4", "A5", "A4Print", "A5Print" });
             this.Size_combo.Location = new System.Drawing.Point(550, 65);
@@ -352,7 +352,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel12.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel12.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel12.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel12.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel12.Location = new System.Drawing.Point(430, 107);
             this.guna2HtmlLabel12.Name = "guna2HtmlLabel12";
             this.guna2HtmlLabel12.Size = new System.Drawing.Size(110, 26);
@@ -367,7 +367,7 @@ namespace HotelManagement.Setting
             this.ShopX_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.ShopX_txt.DefaultText = "";
             this.ShopX_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.ShopX_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ShopX_txt.ForeColor = System.Drawing.Color.Black;
             this.ShopX_txt.Location = new System.Drawing.Point(550, 105);
             this.ShopX_txt.Name = "ShopX_txt";
             this.ShopX_txt.PasswordChar = '\0';
@@ -380,7 +380,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel13.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel13.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel13.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel13.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel13.Location = new System.Drawing.Point(430, 147);
             this.guna2HtmlLabel13.Name = "guna2HtmlLabel13";
             this.guna2HtmlLabel13.Size = new System.Drawing.Size(110, 26);
@@ -395,7 +395,7 @@ namespace HotelManagement.Setting
             this.AreaX_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.AreaX_txt.DefaultText = "";
             this.AreaX_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.AreaX_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.AreaX_txt.ForeColor = System.Drawing.Color.Black;
             this.AreaX_txt.Location = new System.Drawing.Point(550, 145);
             this.AreaX_txt.Name = "AreaX_txt";
             this.AreaX_txt.PasswordChar = '\0';
@@ -408,7 +408,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel14.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel14.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel14.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel14.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel14.Location = new System.Drawing.Point(430, 187);
             this.guna2HtmlLabel14.Name = "guna2HtmlLabel14";
             this.guna2HtmlLabel14.Size = new System.Drawing.Size(110, 26);
@@ -423,7 +423,7 @@ namespace HotelManagement.Setting
             this.Area2X_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Area2X_txt.DefaultText = "";
             this.Area2X_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Area2X_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Area2X_txt.ForeColor = System.Drawing.Color.Black;
             this.Area2X_txt.Location = new System.Drawing.Point(550, 185);
             this.Area2X_txt.Name = "Area2X_txt";
             this.Area2X_txt.PasswordChar = '\0';
@@ -436,7 +436,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel15.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel15.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel15.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel15.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel15.Location = new System.Drawing.Point(430, 227);
             this.guna2HtmlLabel15.Name = "guna2HtmlLabel15";
             this.guna2HtmlLabel15.Size = new System.Drawing.Size(110, 26);
@@ -451,7 +451,7 @@ namespace HotelManagement.Setting
             this.CityX_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.CityX_txt.DefaultText = "";
             this.CityX_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.CityX_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.CityX_txt.ForeColor = System.Drawing.Color.Black;
             this.CityX_txt.Location = new System.Drawing.Point(550, 225);
             this.CityX_txt.Name = "CityX_txt";
             this.CityX_txt.PasswordChar = '\0';
@@ -464,7 +464,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel16.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel16.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel16.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel16.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel16.Location = new System.Drawing.Point(430, 267);
             this.guna2HtmlLabel16.Name = "guna2HtmlLabel16";
             this.guna2HtmlLabel16.Size = new System.Drawing.Size(110, 26);
@@ -479,7 +479,7 @@ namespace HotelManagement.Setting
             this.ContactX_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.ContactX_txt.DefaultText = "";
             this.ContactX_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.ContactX_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ContactX_txt.ForeColor = System.Drawing.Color.Black;
             this.ContactX_txt.Location = new System.Drawing.Point(550, 265);
             this.ContactX_txt.Name = "ContactX_txt";
             this.ContactX_txt.PasswordChar = '\0';
@@ -492,7 +492,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel17.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel17.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel17.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel17.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel17.Location = new System.Drawing.Point(430, 307);
             this.guna2HtmlLabel17.Name = "guna2HtmlLabel17";
             this.guna2HtmlLabel17.Size = new System.Drawing.Size(110, 26);
@@ -507,7 +507,7 @@ namespace HotelManagement.Setting
             this.GstX_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.GstX_txt.DefaultText = "";
             this.GstX_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.GstX_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GstX_txt.ForeColor = System.Drawing.Color.Black;
             this.GstX_txt.Location = new System.Drawing.Point(550, 305);
             this.GstX_txt.Name = "GstX_txt";
             this.GstX_txt.PasswordChar = '\0';

@@ -35,7 +35,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(20, 15);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(400, 30);
@@ -47,10 +47,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(20, 67);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
-            this.guna2HtmlLabel2.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel2.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel2.TabIndex = 1;
             this.guna2HtmlLabel2.TabStop = false;
             this.guna2HtmlLabel2.Text = "Category Name";
@@ -62,8 +62,8 @@ namespace HotelManagement.Setting
             this.Category_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Category_txt.DefaultText = "";
             this.Category_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Category_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.Category_txt.Location = new System.Drawing.Point(190, 65);
+            this.Category_txt.ForeColor = System.Drawing.Color.Black;
+            this.Category_txt.Location = new System.Drawing.Point(210, 65);
             this.Category_txt.Name = "Category_txt";
             this.Category_txt.PasswordChar = '\0';
             this.Category_txt.PlaceholderText = "";
@@ -75,10 +75,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel3.Location = new System.Drawing.Point(20, 107);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
-            this.guna2HtmlLabel3.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel3.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel3.TabIndex = 3;
             this.guna2HtmlLabel3.TabStop = false;
             this.guna2HtmlLabel3.Text = "Kitchen";
@@ -92,9 +92,9 @@ namespace HotelManagement.Setting
             this.Kitchen_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.Kitchen_combo.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Kitchen_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Kitchen_combo.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Kitchen_combo.ForeColor = System.Drawing.Color.Black;
             this.Kitchen_combo.ItemHeight = 24;
-            this.Kitchen_combo.Location = new System.Drawing.Point(190, 105);
+            this.Kitchen_combo.Location = new System.Drawing.Point(210, 105);
             this.Kitchen_combo.Name = "Kitchen_combo";
             this.Kitchen_combo.Size = new System.Drawing.Size(250, 30);
             this.Kitchen_combo.TabIndex = 4;

@@ -45,7 +45,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(20, 15);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(400, 30);
@@ -57,10 +57,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(20, 67);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
-            this.guna2HtmlLabel2.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel2.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel2.TabIndex = 1;
             this.guna2HtmlLabel2.TabStop = false;
             this.guna2HtmlLabel2.Text = "Product Name";
@@ -72,8 +72,8 @@ namespace HotelManagement.Setting
             this.Name_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Name_txt.DefaultText = "";
             this.Name_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Name_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.Name_txt.Location = new System.Drawing.Point(190, 65);
+            this.Name_txt.ForeColor = System.Drawing.Color.Black;
+            this.Name_txt.Location = new System.Drawing.Point(210, 65);
             this.Name_txt.Name = "Name_txt";
             this.Name_txt.PasswordChar = '\0';
             this.Name_txt.PlaceholderText = "";
@@ -85,10 +85,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel3.Location = new System.Drawing.Point(20, 107);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
-            this.guna2HtmlLabel3.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel3.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel3.TabIndex = 3;
             this.guna2HtmlLabel3.TabStop = false;
             this.guna2HtmlLabel3.Text = "Category";
@@ -102,9 +102,9 @@ namespace HotelManagement.Setting
             this.Category_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.Category_combo.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Category_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Category_combo.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Category_combo.ForeColor = System.Drawing.Color.Black;
             this.Category_combo.ItemHeight = 24;
-            this.Category_combo.Location = new System.Drawing.Point(190, 105);
+            this.Category_combo.Location = new System.Drawing.Point(210, 105);
             this.Category_combo.Name = "Category_combo";
             this.Category_combo.Size = new System.Drawing.Size(250, 30);
             this.Category_combo.TabIndex = 4;
@@ -113,10 +113,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel4.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel4.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel4.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel4.Location = new System.Drawing.Point(20, 147);
             this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
-            this.guna2HtmlLabel4.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel4.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel4.TabIndex = 5;
             this.guna2HtmlLabel4.TabStop = false;
             this.guna2HtmlLabel4.Text = "Amount";
@@ -128,8 +128,8 @@ namespace HotelManagement.Setting
             this.Amount_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Amount_txt.DefaultText = "";
             this.Amount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Amount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.Amount_txt.Location = new System.Drawing.Point(190, 145);
+            this.Amount_txt.ForeColor = System.Drawing.Color.Black;
+            this.Amount_txt.Location = new System.Drawing.Point(210, 145);
             this.Amount_txt.Name = "Amount_txt";
             this.Amount_txt.PasswordChar = '\0';
             this.Amount_txt.PlaceholderText = "";
@@ -141,10 +141,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel5.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel5.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel5.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel5.Location = new System.Drawing.Point(20, 187);
             this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
-            this.guna2HtmlLabel5.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel5.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel5.TabIndex = 7;
             this.guna2HtmlLabel5.TabStop = false;
             this.guna2HtmlLabel5.Text = "Cgst %";
@@ -156,8 +156,8 @@ namespace HotelManagement.Setting
             this.Cgst_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Cgst_txt.DefaultText = "";
             this.Cgst_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Cgst_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.Cgst_txt.Location = new System.Drawing.Point(190, 185);
+            this.Cgst_txt.ForeColor = System.Drawing.Color.Black;
+            this.Cgst_txt.Location = new System.Drawing.Point(210, 185);
             this.Cgst_txt.Name = "Cgst_txt";
             this.Cgst_txt.PasswordChar = '\0';
             this.Cgst_txt.PlaceholderText = "";
@@ -169,10 +169,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel6.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel6.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel6.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel6.Location = new System.Drawing.Point(20, 227);
             this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
-            this.guna2HtmlLabel6.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel6.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel6.TabIndex = 9;
             this.guna2HtmlLabel6.TabStop = false;
             this.guna2HtmlLabel6.Text = "Sgst %";
@@ -184,8 +184,8 @@ namespace HotelManagement.Setting
             this.Sgst_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Sgst_txt.DefaultText = "";
             this.Sgst_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Sgst_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.Sgst_txt.Location = new System.Drawing.Point(190, 225);
+            this.Sgst_txt.ForeColor = System.Drawing.Color.Black;
+            this.Sgst_txt.Location = new System.Drawing.Point(210, 225);
             this.Sgst_txt.Name = "Sgst_txt";
             this.Sgst_txt.PasswordChar = '\0';
             this.Sgst_txt.PlaceholderText = "";
@@ -197,10 +197,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel7.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel7.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel7.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel7.Location = new System.Drawing.Point(20, 267);
             this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
-            this.guna2HtmlLabel7.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel7.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel7.TabIndex = 11;
             this.guna2HtmlLabel7.TabStop = false;
             this.guna2HtmlLabel7.Text = "Stock";
@@ -212,8 +212,8 @@ namespace HotelManagement.Setting
             this.Stock_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Stock_txt.DefaultText = "";
             this.Stock_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Stock_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.Stock_txt.Location = new System.Drawing.Point(190, 265);
+            this.Stock_txt.ForeColor = System.Drawing.Color.Black;
+            this.Stock_txt.Location = new System.Drawing.Point(210, 265);
             this.Stock_txt.Name = "Stock_txt";
             this.Stock_txt.PasswordChar = '\0';
             this.Stock_txt.PlaceholderText = "";
@@ -225,10 +225,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel8.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel8.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel8.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel8.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel8.Location = new System.Drawing.Point(20, 307);
             this.guna2HtmlLabel8.Name = "guna2HtmlLabel8";
-            this.guna2HtmlLabel8.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel8.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel8.TabIndex = 13;
             this.guna2HtmlLabel8.TabStop = false;
             this.guna2HtmlLabel8.Text = "Add To Product Stock";
@@ -242,10 +242,10 @@ namespace HotelManagement.Setting
             this.AddStock_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.AddStock_combo.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.AddStock_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.AddStock_combo.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.AddStock_combo.ForeColor = System.Drawing.Color.Black;
             this.AddStock_combo.ItemHeight = 24;
             this.AddStock_combo.Items.AddRange(new object[] { "Yes", "No" });
-            this.AddStock_combo.Location = new System.Drawing.Point(190, 305);
+            this.AddStock_combo.Location = new System.Drawing.Point(210, 305);
             this.AddStock_combo.Name = "AddStock_combo";
             this.AddStock_combo.Size = new System.Drawing.Size(250, 30);
             this.AddStock_combo.TabIndex = 14;

@@ -37,7 +37,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(20, 15);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(400, 30);
@@ -49,10 +49,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(20, 67);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
-            this.guna2HtmlLabel2.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel2.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel2.TabIndex = 1;
             this.guna2HtmlLabel2.TabStop = false;
             this.guna2HtmlLabel2.Text = "Supplier Name";
@@ -64,8 +64,8 @@ namespace HotelManagement.Setting
             this.Name_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Name_txt.DefaultText = "";
             this.Name_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Name_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.Name_txt.Location = new System.Drawing.Point(190, 65);
+            this.Name_txt.ForeColor = System.Drawing.Color.Black;
+            this.Name_txt.Location = new System.Drawing.Point(210, 65);
             this.Name_txt.Name = "Name_txt";
             this.Name_txt.PasswordChar = '\0';
             this.Name_txt.PlaceholderText = "";
@@ -77,10 +77,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel3.Location = new System.Drawing.Point(20, 107);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
-            this.guna2HtmlLabel3.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel3.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel3.TabIndex = 3;
             this.guna2HtmlLabel3.TabStop = false;
             this.guna2HtmlLabel3.Text = "Contact";
@@ -92,8 +92,8 @@ namespace HotelManagement.Setting
             this.Contact_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Contact_txt.DefaultText = "";
             this.Contact_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Contact_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.Contact_txt.Location = new System.Drawing.Point(190, 105);
+            this.Contact_txt.ForeColor = System.Drawing.Color.Black;
+            this.Contact_txt.Location = new System.Drawing.Point(210, 105);
             this.Contact_txt.Name = "Contact_txt";
             this.Contact_txt.PasswordChar = '\0';
             this.Contact_txt.PlaceholderText = "";
@@ -105,10 +105,10 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel4.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel4.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel4.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel4.Location = new System.Drawing.Point(20, 147);
             this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
-            this.guna2HtmlLabel4.Size = new System.Drawing.Size(160, 26);
+            this.guna2HtmlLabel4.Size = new System.Drawing.Size(180, 26);
             this.guna2HtmlLabel4.TabIndex = 5;
             this.guna2HtmlLabel4.TabStop = false;
             this.guna2HtmlLabel4.Text = "Gst No";
@@ -120,8 +120,8 @@ namespace HotelManagement.Setting
             this.GstNo_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.GstNo_txt.DefaultText = "";
             this.GstNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.GstNo_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.GstNo_txt.Location = new System.Drawing.Point(190, 145);
+            this.GstNo_txt.ForeColor = System.Drawing.Color.Black;
+            this.GstNo_txt.Location = new System.Drawing.Point(210, 145);
             this.GstNo_txt.Name = "GstNo_txt";
             this.GstNo_txt.PasswordChar = '\0';
             this.GstNo_txt.PlaceholderText = "";

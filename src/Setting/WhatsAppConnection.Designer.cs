@@ -42,7 +42,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(20, 15);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(300, 30);
@@ -54,7 +54,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(20, 67);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
             this.guna2HtmlLabel2.Size = new System.Drawing.Size(130, 26);
@@ -71,7 +71,7 @@ namespace HotelManagement.Setting
             this.Status_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Status_combo.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Status_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Status_combo.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Status_combo.ForeColor = System.Drawing.Color.Black;
             this.Status_combo.ItemHeight = 24;
             this.Status_combo.Items.AddRange(new object[] { "Yes", "No" });
             this.Status_combo.Location = new System.Drawing.Point(160, 65);
@@ -83,7 +83,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel3.Location = new System.Drawing.Point(20, 107);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
             this.guna2HtmlLabel3.Size = new System.Drawing.Size(130, 26);
@@ -98,7 +98,7 @@ namespace HotelManagement.Setting
             this.Host_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Host_txt.DefaultText = "";
             this.Host_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Host_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Host_txt.ForeColor = System.Drawing.Color.Black;
             this.Host_txt.Location = new System.Drawing.Point(160, 105);
             this.Host_txt.Name = "Host_txt";
             this.Host_txt.PasswordChar = '\0';
@@ -111,7 +111,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel4.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel4.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel4.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel4.Location = new System.Drawing.Point(20, 147);
             this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
             this.guna2HtmlLabel4.Size = new System.Drawing.Size(130, 26);
@@ -126,7 +126,7 @@ namespace HotelManagement.Setting
             this.UserId_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.UserId_txt.DefaultText = "";
             this.UserId_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.UserId_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.UserId_txt.ForeColor = System.Drawing.Color.Black;
             this.UserId_txt.Location = new System.Drawing.Point(160, 145);
             this.UserId_txt.Name = "UserId_txt";
             this.UserId_txt.PasswordChar = '\0';
@@ -139,7 +139,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel5.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel5.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel5.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel5.Location = new System.Drawing.Point(20, 187);
             this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
             this.guna2HtmlLabel5.Size = new System.Drawing.Size(130, 26);
@@ -154,7 +154,7 @@ namespace HotelManagement.Setting
             this.Password_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Password_txt.DefaultText = "";
             this.Password_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Password_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Password_txt.ForeColor = System.Drawing.Color.Black;
             this.Password_txt.Location = new System.Drawing.Point(160, 185);
             this.Password_txt.Name = "Password_txt";
             this.Password_txt.PasswordChar = '*';
@@ -167,7 +167,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel6.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel6.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel6.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel6.Location = new System.Drawing.Point(20, 227);
             this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
             this.guna2HtmlLabel6.Size = new System.Drawing.Size(130, 26);
@@ -182,7 +182,7 @@ namespace HotelManagement.Setting
             this.Folder_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Folder_txt.DefaultText = "";
             this.Folder_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Folder_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Folder_txt.ForeColor = System.Drawing.Color.Black;
             this.Folder_txt.Location = new System.Drawing.Point(160, 225);
             this.Folder_txt.Name = "Folder_txt";
             this.Folder_txt.PasswordChar = '\0';
@@ -195,7 +195,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel7.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel7.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel7.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel7.Location = new System.Drawing.Point(20, 267);
             this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
             this.guna2HtmlLabel7.Size = new System.Drawing.Size(130, 26);
@@ -210,7 +210,7 @@ namespace HotelManagement.Setting
             this.Url_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Url_txt.DefaultText = "";
             this.Url_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Url_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Url_txt.ForeColor = System.Drawing.Color.Black;
             this.Url_txt.Location = new System.Drawing.Point(160, 265);
             this.Url_txt.Name = "Url_txt";
             this.Url_txt.PasswordChar = '\0';
@@ -223,7 +223,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel8.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel8.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel8.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel8.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel8.Location = new System.Drawing.Point(20, 307);
             this.guna2HtmlLabel8.Name = "guna2HtmlLabel8";
             this.guna2HtmlLabel8.Size = new System.Drawing.Size(130, 26);
@@ -238,7 +238,7 @@ namespace HotelManagement.Setting
             this.Instance_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Instance_txt.DefaultText = "";
             this.Instance_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Instance_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Instance_txt.ForeColor = System.Drawing.Color.Black;
             this.Instance_txt.Location = new System.Drawing.Point(160, 305);
             this.Instance_txt.Name = "Instance_txt";
             this.Instance_txt.PasswordChar = '\0';
@@ -251,7 +251,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel9.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel9.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel9.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel9.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel9.Location = new System.Drawing.Point(20, 347);
             this.guna2HtmlLabel9.Name = "guna2HtmlLabel9";
             this.guna2HtmlLabel9.Size = new System.Drawing.Size(130, 26);
@@ -266,7 +266,7 @@ namespace HotelManagement.Setting
             this.Token_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Token_txt.DefaultText = "";
             this.Token_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Token_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Token_txt.ForeColor = System.Drawing.Color.Black;
             this.Token_txt.Location = new System.Drawing.Point(160, 345);
             this.Token_txt.Name = "Token_txt";
             this.Token_txt.PasswordChar = '\0';
