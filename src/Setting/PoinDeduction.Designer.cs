@@ -1,0 +1,270 @@
+namespace HotelManagement.Setting
+{
+    partial class PoinDeduction
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Contact_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CusName_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Points_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel5 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.RefNo_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel6 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Discount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Save_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Clear_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Close_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // guna2HtmlLabel1
+            // 
+            this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel1.Location = new System.Drawing.Point(30, 20);
+            this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
+            this.guna2HtmlLabel1.Size = new System.Drawing.Size(300, 27);
+            this.guna2HtmlLabel1.TabIndex = 0;
+            this.guna2HtmlLabel1.Text = "Point Deduction";
+            // 
+            // guna2HtmlLabel2
+            // 
+            this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel2.Location = new System.Drawing.Point(30, 72);
+            this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
+            this.guna2HtmlLabel2.Size = new System.Drawing.Size(130, 26);
+            this.guna2HtmlLabel2.TabIndex = 1;
+            this.guna2HtmlLabel2.Text = "Contact";
+            // 
+            // Contact_txt
+            // 
+            this.Contact_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Contact_txt.BorderRadius = 5;
+            this.Contact_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Contact_txt.Location = new System.Drawing.Point(170, 70);
+            this.Contact_txt.Name = "Contact_txt";
+            this.Contact_txt.Size = new System.Drawing.Size(250, 30);
+            this.Contact_txt.TabIndex = 2;
+            this.Contact_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Contact_txt_KeyDown);
+            // 
+            // guna2HtmlLabel3
+            // 
+            this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel3.Location = new System.Drawing.Point(30, 112);
+            this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+            this.guna2HtmlLabel3.Size = new System.Drawing.Size(130, 26);
+            this.guna2HtmlLabel3.TabIndex = 3;
+            this.guna2HtmlLabel3.Text = "Name";
+            // 
+            // CusName_txt
+            // 
+            this.CusName_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CusName_txt.BorderRadius = 5;
+            this.CusName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.CusName_txt.Location = new System.Drawing.Point(170, 110);
+            this.CusName_txt.Name = "CusName_txt";
+            this.CusName_txt.ReadOnly = true;
+            this.CusName_txt.Size = new System.Drawing.Size(250, 30);
+            this.CusName_txt.TabIndex = 4;
+            // 
+            // guna2HtmlLabel4
+            // 
+            this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel4.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel4.Location = new System.Drawing.Point(30, 152);
+            this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
+            this.guna2HtmlLabel4.Size = new System.Drawing.Size(130, 26);
+            this.guna2HtmlLabel4.TabIndex = 5;
+            this.guna2HtmlLabel4.Text = "Points";
+            // 
+            // Points_txt
+            // 
+            this.Points_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Points_txt.BorderRadius = 5;
+            this.Points_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Points_txt.Location = new System.Drawing.Point(170, 150);
+            this.Points_txt.Name = "Points_txt";
+            this.Points_txt.ReadOnly = true;
+            this.Points_txt.Size = new System.Drawing.Size(250, 30);
+            this.Points_txt.TabIndex = 6;
+            // 
+            // guna2HtmlLabel5
+            // 
+            this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel5.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel5.Location = new System.Drawing.Point(30, 192);
+            this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
+            this.guna2HtmlLabel5.Size = new System.Drawing.Size(130, 26);
+            this.guna2HtmlLabel5.TabIndex = 7;
+            this.guna2HtmlLabel5.Text = "Ref No";
+            // 
+            // RefNo_txt
+            // 
+            this.RefNo_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.RefNo_txt.BorderRadius = 5;
+            this.RefNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.RefNo_txt.Location = new System.Drawing.Point(170, 190);
+            this.RefNo_txt.Name = "RefNo_txt";
+            this.RefNo_txt.Size = new System.Drawing.Size(250, 30);
+            this.RefNo_txt.TabIndex = 8;
+            // 
+            // guna2HtmlLabel6
+            // 
+            this.guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel6.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel6.Location = new System.Drawing.Point(30, 232);
+            this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
+            this.guna2HtmlLabel6.Size = new System.Drawing.Size(130, 26);
+            this.guna2HtmlLabel6.TabIndex = 9;
+            this.guna2HtmlLabel6.Text = "Deduct Points";
+            // 
+            // Discount_txt
+            // 
+            this.Discount_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Discount_txt.BorderRadius = 5;
+            this.Discount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Discount_txt.Location = new System.Drawing.Point(170, 230);
+            this.Discount_txt.Name = "Discount_txt";
+            this.Discount_txt.Size = new System.Drawing.Size(250, 30);
+            this.Discount_txt.TabIndex = 10;
+            this.Discount_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Number_KeyPress);
+            // 
+            // Save_btn
+            // 
+            this.Save_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Save_btn.BorderRadius = 10;
+            this.Save_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Save_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Save_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Save_btn.ForeColor = System.Drawing.Color.White;
+            this.Save_btn.Location = new System.Drawing.Point(30, 280);
+            this.Save_btn.Name = "Save_btn";
+            this.Save_btn.Size = new System.Drawing.Size(89, 30);
+            this.Save_btn.TabIndex = 11;
+            this.Save_btn.Text = "Save";
+            this.Save_btn.Click += new System.EventHandler(this.Save_btn_Click);
+            // 
+            // Clear_btn
+            // 
+            this.Clear_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Clear_btn.BorderRadius = 10;
+            this.Clear_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Clear_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Clear_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Clear_btn.ForeColor = System.Drawing.Color.White;
+            this.Clear_btn.Location = new System.Drawing.Point(125, 280);
+            this.Clear_btn.Name = "Clear_btn";
+            this.Clear_btn.Size = new System.Drawing.Size(89, 30);
+            this.Clear_btn.TabIndex = 12;
+            this.Clear_btn.Text = "Clear";
+            this.Clear_btn.Click += new System.EventHandler(this.Clear_btn_Click);
+            // 
+            // Close_btn
+            // 
+            this.Close_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Close_btn.BorderRadius = 10;
+            this.Close_btn.FillColor = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.Close_btn.FillColor2 = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.Close_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Close_btn.ForeColor = System.Drawing.Color.White;
+            this.Close_btn.Location = new System.Drawing.Point(220, 280);
+            this.Close_btn.Name = "Close_btn";
+            this.Close_btn.Size = new System.Drawing.Size(89, 30);
+            this.Close_btn.TabIndex = 13;
+            this.Close_btn.Text = "Close";
+            this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView1.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Location = new System.Drawing.Point(480, 70);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView1.Size = new System.Drawing.Size(580, 520);
+            this.dataGridView1.TabIndex = 14;
+            // 
+            // PoinDeduction
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.SystemColors.Control;
+            this.ClientSize = new System.Drawing.Size(1100, 650);
+            this.Controls.Add(this.guna2HtmlLabel1);
+            this.Controls.Add(this.guna2HtmlLabel2);
+            this.Controls.Add(this.Contact_txt);
+            this.Controls.Add(this.guna2HtmlLabel3);
+            this.Controls.Add(this.CusName_txt);
+            this.Controls.Add(this.guna2HtmlLabel4);
+            this.Controls.Add(this.Points_txt);
+            this.Controls.Add(this.guna2HtmlLabel5);
+            this.Controls.Add(this.RefNo_txt);
+            this.Controls.Add(this.guna2HtmlLabel6);
+            this.Controls.Add(this.Discount_txt);
+            this.Controls.Add(this.Save_btn);
+            this.Controls.Add(this.Clear_btn);
+            this.Controls.Add(this.Close_btn);
+            this.Controls.Add(this.dataGridView1);
+            this.Name = "PoinDeduction";
+            this.Text = "Close";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel2;
+        private Guna.UI2.WinForms.Guna2TextBox Contact_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel3;
+        private Guna.UI2.WinForms.Guna2TextBox CusName_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel4;
+        private Guna.UI2.WinForms.Guna2TextBox Points_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel5;
+        private Guna.UI2.WinForms.Guna2TextBox RefNo_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel6;
+        private Guna.UI2.WinForms.Guna2TextBox Discount_txt;
+        private Guna.UI2.WinForms.Guna2GradientButton Save_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton Clear_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton Close_btn;
+        private System.Windows.Forms.DataGridView dataGridView1;
+    }
+}

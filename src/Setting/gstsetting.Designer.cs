@@ -1,0 +1,208 @@
+namespace HotelManagement.Setting
+{
+    partial class gstsetting
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Name_combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Gst_combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Status_combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.Save_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Close_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // guna2HtmlLabel1
+            // 
+            this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel1.Location = new System.Drawing.Point(30, 20);
+            this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
+            this.guna2HtmlLabel1.Size = new System.Drawing.Size(300, 27);
+            this.guna2HtmlLabel1.TabIndex = 0;
+            this.guna2HtmlLabel1.Text = "Gst Details";
+            // 
+            // guna2HtmlLabel2
+            // 
+            this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel2.Location = new System.Drawing.Point(30, 72);
+            this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
+            this.guna2HtmlLabel2.Size = new System.Drawing.Size(130, 26);
+            this.guna2HtmlLabel2.TabIndex = 1;
+            this.guna2HtmlLabel2.Text = "Module";
+            // 
+            // Name_combo
+            // 
+            this.Name_combo.BorderRadius = 5;
+            this.Name_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.Name_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Name_combo.Items.AddRange(new object[] {
+            "Sales",
+            "OrderSales",
+            "VendorSales",
+            "Purchase"});
+            this.Name_combo.Location = new System.Drawing.Point(170, 70);
+            this.Name_combo.Name = "Name_combo";
+            this.Name_combo.Size = new System.Drawing.Size(250, 30);
+            this.Name_combo.TabIndex = 2;
+            // 
+            // guna2HtmlLabel3
+            // 
+            this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel3.Location = new System.Drawing.Point(30, 112);
+            this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+            this.guna2HtmlLabel3.Size = new System.Drawing.Size(130, 26);
+            this.guna2HtmlLabel3.TabIndex = 3;
+            this.guna2HtmlLabel3.Text = "Gst";
+            // 
+            // Gst_combo
+            // 
+            this.Gst_combo.BorderRadius = 5;
+            this.Gst_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.Gst_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Gst_combo.Items.AddRange(new object[] {
+            "Including",
+            "Excluding"});
+            this.Gst_combo.Location = new System.Drawing.Point(170, 110);
+            this.Gst_combo.Name = "Gst_combo";
+            this.Gst_combo.Size = new System.Drawing.Size(250, 30);
+            this.Gst_combo.TabIndex = 4;
+            // 
+            // guna2HtmlLabel4
+            // 
+            this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel4.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel4.Location = new System.Drawing.Point(30, 152);
+            this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
+            this.guna2HtmlLabel4.Size = new System.Drawing.Size(130, 26);
+            this.guna2HtmlLabel4.TabIndex = 5;
+            this.guna2HtmlLabel4.Text = "Status";
+            // 
+            // Status_combo
+            // 
+            this.Status_combo.BorderRadius = 5;
+            this.Status_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.Status_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Status_combo.Items.AddRange(new object[] {
+            "Gst",
+            "NonGst"});
+            this.Status_combo.Location = new System.Drawing.Point(170, 150);
+            this.Status_combo.Name = "Status_combo";
+            this.Status_combo.Size = new System.Drawing.Size(250, 30);
+            this.Status_combo.TabIndex = 6;
+            // 
+            // Save_btn
+            // 
+            this.Save_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Save_btn.BorderRadius = 10;
+            this.Save_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Save_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Save_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Save_btn.ForeColor = System.Drawing.Color.White;
+            this.Save_btn.Location = new System.Drawing.Point(30, 200);
+            this.Save_btn.Name = "Save_btn";
+            this.Save_btn.Size = new System.Drawing.Size(89, 30);
+            this.Save_btn.TabIndex = 7;
+            this.Save_btn.Text = "Save";
+            this.Save_btn.Click += new System.EventHandler(this.Save_btn_Click);
+            // 
+            // Close_btn
+            // 
+            this.Close_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Close_btn.BorderRadius = 10;
+            this.Close_btn.FillColor = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.Close_btn.FillColor2 = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.Close_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Close_btn.ForeColor = System.Drawing.Color.White;
+            this.Close_btn.Location = new System.Drawing.Point(125, 200);
+            this.Close_btn.Name = "Close_btn";
+            this.Close_btn.Size = new System.Drawing.Size(89, 30);
+            this.Close_btn.TabIndex = 8;
+            this.Close_btn.Text = "Close";
+            this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView1.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Location = new System.Drawing.Point(480, 70);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView1.Size = new System.Drawing.Size(580, 520);
+            this.dataGridView1.TabIndex = 9;
+            this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
+            // 
+            // gstsetting
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.SystemColors.Control;
+            this.ClientSize = new System.Drawing.Size(1100, 650);
+            this.Controls.Add(this.guna2HtmlLabel1);
+            this.Controls.Add(this.guna2HtmlLabel2);
+            this.Controls.Add(this.Name_combo);
+            this.Controls.Add(this.guna2HtmlLabel3);
+            this.Controls.Add(this.Gst_combo);
+            this.Controls.Add(this.guna2HtmlLabel4);
+            this.Controls.Add(this.Status_combo);
+            this.Controls.Add(this.Save_btn);
+            this.Controls.Add(this.Close_btn);
+            this.Controls.Add(this.dataGridView1);
+            this.Name = "gstsetting";
+            this.Text = "Close";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel2;
+        private Guna.UI2.WinForms.Guna2ComboBox Name_combo;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel3;
+        private Guna.UI2.WinForms.Guna2ComboBox Gst_combo;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel4;
+        private Guna.UI2.WinForms.Guna2ComboBox Status_combo;
+        private Guna.UI2.WinForms.Guna2GradientButton Save_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton Close_btn;
+        private System.Windows.Forms.DataGridView dataGridView1;
+    }
+}
