@@ -504,7 +504,7 @@ namespace HotelManagement
             ProductStockReport_btn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             ProductStockReport_btn.UseVisualStyleBackColor = false;
             ProductStockReport_btn.Visible = false;
-            ProductStockReport_btn.Click += new System.EventHandler(this.Migration_btn_Click);
+            ProductStockReport_btn.Click += new System.EventHandler(this.ProductStockReport_btn_Click);
             // 
             // OverallStockReport_btn
             // 

@@ -644,6 +644,11 @@ namespace HotelManagement
             }
         }
 
+        private struct RGBColors
+        {
+            public static Color color1 = Color.FromArgb(0, 120, 175);
+        }
+
         private void ActivateButton(object senderBtn, Color color)
         {
             if (senderBtn != null)

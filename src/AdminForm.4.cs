@@ -828,6 +828,25 @@ namespace HotelManagement
             openChildForm(new SalesLedgerReport());
         }
 
+        private void BusinessLedgerReport_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new BusinessLedgerReport());
+        }
+
+        private void EstimateSales_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new EstimationSales(login, trailid));
+        }
+
+        private void iconButton1_Click_1(object sender, EventArgs e)
+        {
+            EstimateSales_btn_Click(sender, e);
+        }
+
         private void SalesAuditing_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current= Cursors.WaitCursor;

@@ -491,6 +491,7 @@ namespace HotelManagement
             SystemSetup_btn.TextImageRelation = TextImageRelation.ImageBeforeText;
             SystemSetup_btn.UseVisualStyleBackColor = false;
             SystemSetup_btn.Visible = false;
+            SystemSetup_btn.Click += SystemSetup_btn_Click;
             // 
             // PrintAdjustment_btn
             // 
@@ -516,6 +517,7 @@ namespace HotelManagement
             PrintAdjustment_btn.TextImageRelation = TextImageRelation.ImageBeforeText;
             PrintAdjustment_btn.UseVisualStyleBackColor = false;
             PrintAdjustment_btn.Visible = false;
+            PrintAdjustment_btn.Click += PrintAdjustment_btn_Click;
             // 
             // SalesPointDeduction_btn
             // 
@@ -541,6 +543,7 @@ namespace HotelManagement
             SalesPointDeduction_btn.TextImageRelation = TextImageRelation.ImageBeforeText;
             SalesPointDeduction_btn.UseVisualStyleBackColor = false;
             SalesPointDeduction_btn.Visible = false;
+            SalesPointDeduction_btn.Click += SalesPointDeduction_btn_Click;
             // 
             // AddSalesPoint_btn
             // 

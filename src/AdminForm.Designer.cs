@@ -464,6 +464,7 @@ namespace HotelManagement
             InvoiceReport_btn.TabIndex = 0;
             InvoiceReport_btn.TabStop = false;
             InvoiceReport_btn.Text = "Invoice Report";
+            InvoiceReport_btn.Click += InvoiceReport_btn_Click;
             InvoiceReport_btn.TextAlign = ContentAlignment.MiddleLeft;
             InvoiceReport_btn.TextImageRelation = TextImageRelation.ImageBeforeText;
             InvoiceReport_btn.UseVisualStyleBackColor = false;
@@ -492,6 +493,7 @@ namespace HotelManagement
             Invoice_btn.TextImageRelation = TextImageRelation.ImageBeforeText;
             Invoice_btn.UseVisualStyleBackColor = false;
             Invoice_btn.Visible = false;
+            Invoice_btn.Click += iconButton1_Click;
             // 
             // BackupMenu
             // 

@@ -342,6 +342,11 @@ namespace HotelManagement
         /// connections, so the db() call has to come before them. Each loader runs once, at
         /// construction.
         /// </summary>
+        public AdminForm(string role, string login, string trailid) : this(trailid)
+        {
+            this.login = login;
+        }
+
         public AdminForm(string trailid)
         {
             InitializeComponent();

@@ -703,7 +703,7 @@ namespace HotelManagement
 
                         if (Roll_combo.Text == "Admin")
                         {
-                            AdminControl admincontrol = new AdminControl(role, user, phnno);
+                            AdminForm admincontrol = new AdminForm(role, user, phnno);
                             admincontrol.Show();
                         }
 
