@@ -8,6 +8,7 @@ namespace HotelManagement
         [STAThread]
         static void Main()
         {
+            FontResolver.Use();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new login());
