@@ -31,8 +31,9 @@ namespace HotelManagement.Setting
                 SqlDataAdapter adb = new SqlDataAdapter("select id,cusid as CusID,cusname as Name,contact as Contact,address as Address,gstno as GstNo,Points from CustomerSetting_tbl order by cusname", Database.con);
                 DataTable dt = new DataTable();
                 adb.Fill(dt);
+                // The id stays in the rows for the row click but gets no column.
+                dt.Columns["id"].ColumnMapping = MappingType.Hidden;
                 dataGridView1.DataSource = dt;
-                dataGridView1.Columns["id"].Visible = false;
             }
             catch (Exception ee)
             {
@@ -171,7 +172,7 @@ namespace HotelManagement.Setting
                 return;
             }
             DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-            getid = row.Cells["id"].Value.ToString();
+            getid = ((DataRowView)row.DataBoundItem)["id"].ToString();
             CusName_txt.Text = row.Cells["Name"].Value.ToString();
             Contact_txt.Text = row.Cells["Contact"].Value.ToString();
             Address_txt.Text = row.Cells["Address"].Value.ToString();

@@ -34,8 +34,9 @@ namespace HotelManagement.Setting
                 SqlDataAdapter adb = new SqlDataAdapter("select id,pcname as SystemName,code as Code,machine as Machine from PcSetting_tbl order by id", Database.con);
                 DataTable dt = new DataTable();
                 adb.Fill(dt);
+                // The id stays in the rows for the row click but gets no column.
+                dt.Columns["id"].ColumnMapping = MappingType.Hidden;
                 dataGridView1.DataSource = dt;
-                dataGridView1.Columns["id"].Visible = false;
             }
             catch (Exception ee)
             {
@@ -173,7 +174,7 @@ namespace HotelManagement.Setting
                 return;
             }
             DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-            getid = row.Cells["id"].Value.ToString();
+            getid = ((DataRowView)row.DataBoundItem)["id"].ToString();
             PcName_txt.Text = row.Cells["SystemName"].Value.ToString();
             Code_txt.Text = row.Cells["Code"].Value.ToString();
             Machine_txt.Text = row.Cells["Machine"].Value.ToString();

@@ -36,8 +36,9 @@ namespace HotelManagement.Setting
                 SqlDataAdapter adb = new SqlDataAdapter("select id,role as Role,username as UserName from Pwd_tbl order by role,username", Database.con);
                 DataTable dt = new DataTable();
                 adb.Fill(dt);
+                // The id stays in the rows for the row click but gets no column.
+                dt.Columns["id"].ColumnMapping = MappingType.Hidden;
                 dataGridView1.DataSource = dt;
-                dataGridView1.Columns["id"].Visible = false;
             }
             catch (Exception ee)
             {
@@ -224,7 +225,7 @@ namespace HotelManagement.Setting
             try
             {
                 DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-                getid = row.Cells["id"].Value.ToString();
+                getid = ((DataRowView)row.DataBoundItem)["id"].ToString();
                 SqlCommand cmd = new SqlCommand("select * from Pwd_tbl where id=@id", Database.con);
                 cmd.Parameters.AddWithValue("@id", getid);
                 SqlDataReader dr = cmd.ExecuteReader();

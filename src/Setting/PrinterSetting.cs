@@ -38,8 +38,9 @@ namespace HotelManagement.Setting
                 SqlDataAdapter adb = new SqlDataAdapter("select id,type as Type,name as Name,printer as Printer,count as Count,size as Size from KitchenPrinter_tbl order by id", Database.con);
                 DataTable dt = new DataTable();
                 adb.Fill(dt);
+                // The id stays in the rows for the row click but gets no column.
+                dt.Columns["id"].ColumnMapping = MappingType.Hidden;
                 dataGridView1.DataSource = dt;
-                dataGridView1.Columns["id"].Visible = false;
             }
             catch (Exception ee)
             {
@@ -198,7 +199,7 @@ namespace HotelManagement.Setting
                 return;
             }
             DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-            getid = row.Cells["id"].Value.ToString();
+            getid = ((DataRowView)row.DataBoundItem)["id"].ToString();
             Type_combo.Text = row.Cells["Type"].Value.ToString();
             Name_txt.Text = row.Cells["Name"].Value.ToString();
             Printer_combo.Text = row.Cells["Printer"].Value.ToString();

@@ -32,8 +32,9 @@ namespace HotelManagement.Setting
                 SqlDataAdapter adb = new SqlDataAdapter("select id,serventname as Name,code as Code,status as Status from Servent_tbl order by serventname", Database.con);
                 DataTable dt = new DataTable();
                 adb.Fill(dt);
+                // The id stays in the rows for the row click but gets no column.
+                dt.Columns["id"].ColumnMapping = MappingType.Hidden;
                 dataGridView1.DataSource = dt;
-                dataGridView1.Columns["id"].Visible = false;
             }
             catch (Exception ee)
             {
@@ -142,7 +143,7 @@ namespace HotelManagement.Setting
                 return;
             }
             DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-            getid = row.Cells["id"].Value.ToString();
+            getid = ((DataRowView)row.DataBoundItem)["id"].ToString();
             Name_txt.Text = row.Cells["Name"].Value.ToString();
             Code_txt.Text = row.Cells["Code"].Value.ToString();
             Status_combo.Text = row.Cells["Status"].Value.ToString();

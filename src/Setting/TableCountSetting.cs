@@ -31,8 +31,9 @@ namespace HotelManagement.Setting
                 SqlDataAdapter adb = new SqlDataAdapter("select id,name as Name,count as Count,code as Code from TableCount_tbl order by id asc", Database.con);
                 DataTable dt = new DataTable();
                 adb.Fill(dt);
+                // The id stays in the rows for the row click but gets no column.
+                dt.Columns["id"].ColumnMapping = MappingType.Hidden;
                 dataGridView1.DataSource = dt;
-                dataGridView1.Columns["id"].Visible = false;
             }
             catch (Exception ee)
             {
@@ -167,7 +168,7 @@ namespace HotelManagement.Setting
                 return;
             }
             DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-            getid = row.Cells["id"].Value.ToString();
+            getid = ((DataRowView)row.DataBoundItem)["id"].ToString();
             Name_txt.Text = row.Cells["Name"].Value.ToString();
             Count_txt.Text = row.Cells["Count"].Value.ToString();
             Code_txt.Text = row.Cells["Code"].Value.ToString();

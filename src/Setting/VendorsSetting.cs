@@ -32,8 +32,9 @@ namespace HotelManagement.Setting
                 SqlDataAdapter adb = new SqlDataAdapter("select id,name as Name,Commision from Vendor_tbl order by name", Database.con);
                 DataTable dt = new DataTable();
                 adb.Fill(dt);
+                // The id stays in the rows for the row click but gets no column.
+                dt.Columns["id"].ColumnMapping = MappingType.Hidden;
                 dataGridView1.DataSource = dt;
-                dataGridView1.Columns["id"].Visible = false;
             }
             catch (Exception ee)
             {
@@ -152,7 +153,7 @@ namespace HotelManagement.Setting
                 return;
             }
             DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-            getid = row.Cells["id"].Value.ToString();
+            getid = ((DataRowView)row.DataBoundItem)["id"].ToString();
             Name_txt.Text = row.Cells["Name"].Value.ToString();
             Commision_txt.Text = row.Cells["Commision"].Value.ToString();
             Save_btn.Enabled = false;
