@@ -518,6 +518,76 @@ namespace HotelManagement.Bill
 
         }
 
-
+        /// <summary>
+        /// Removes the selected lines and rebuilds the totals from the rows left, as Order's delete
+        /// does. A line saved with the order (its id cell is not "null") also gives its stock back
+        /// and is deleted from OrderDetails_tbl with its combo parts, as EditBill does for a sale
+        /// line, so that Save does not keep it.
+        /// </summary>
+        private void SaleDelete_btn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                SqlCommand back = new SqlCommand("update NewItem_tbl set stockvalue=stockvalue+@qty where name=@name", Database.con);
+                foreach (DataGridViewRow row in dataGridView1.SelectedRows)
+                {
+                    string ids = row.Cells["id"].Value.ToString();
+                    SqlCommand line = new SqlCommand("select * from OrderDetails_tbl where billno = @billno and id=@id", Database.con);
+                    line.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                    line.Parameters.AddWithValue("@id", ids);
+                    SqlDataReader dr = ids == "null" ? null : line.ExecuteReader();
+                    if (dr != null && dr.Read())
+                    {
+                        SqlCommand parts = new SqlCommand("select * from ComboSaleDetails_tbl where status=@status and billno = @billno and dt = @dt and sno = @sno and form ='OrderSales' ", Database.con);
+                        parts.Parameters.AddWithValue("@status", dr["Itemname"].ToString());
+                        parts.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                        parts.Parameters.AddWithValue("@dt", Convert.ToDateTime(dr["dt"]).ToString("yyyy-MM-dd"));
+                        parts.Parameters.AddWithValue("@sno", dr["sno"].ToString());
+                        SqlDataReader part = dr["status"].ToString() != "Normal" ? parts.ExecuteReader() : null;
+                        while (part != null && part.Read())
+                        {
+                            back.Parameters.Clear();
+                            back.Parameters.AddWithValue("@qty", Convert.ToDouble(part["qty"]));
+                            back.Parameters.AddWithValue("@name", part["itemname"].ToString());
+                            back.ExecuteNonQuery();
+                        }
+                        parts.CommandText = "delete from ComboSaleDetails_tbl where status=@status and billno = @billno and dt = @dt and sno = @sno and form ='OrderSales' ";
+                        parts.ExecuteNonQuery();
+                        back.Parameters.Clear();
+                        back.Parameters.AddWithValue("@qty", Convert.ToDouble(dr["qty"]));
+                        back.Parameters.AddWithValue("@name", dr["Itemname"].ToString());
+                        back.ExecuteNonQuery();
+                        line.CommandText = "delete from OrderDetails_tbl where billno = @billno and id=@id";
+                        line.ExecuteNonQuery();
+                    }
+                    dataGridView1.Rows.Remove(row);
+                }
+                decimal total = 0, cgst = 0, sgst = 0, retail = 0;
+                foreach (DataGridViewRow row in dataGridView1.Rows)
+                {
+                    total += Convert.ToDecimal(row.Cells[5].Value);
+                    cgst += Convert.ToDecimal(row.Cells[3].Value);
+                    sgst += Convert.ToDecimal(row.Cells[4].Value);
+                    retail += Convert.ToDecimal(row.Cells[6].Value);
+                }
+                TotalAmount_txt.Text = total.ToString("0.00");
+                Payable_txt.Text = total.ToString("0.00");
+                DiscountPrer_txt.Text = "0";
+                DiscountAmt_txt.Text = "0";
+                FinalAmount_txt.Text = Math.Round(total).ToString("0.00");
+                GstValue_txt.Text = cgst.ToString("0.00");
+                Sgstvalue_txt.Text = sgst.ToString("0.00");
+                finalretail_txt.Text = retail.ToString("0.00");
+                FinalTaxable_txt.Text = retail.ToString("0.00");
+                label28.Text = Math.Round(total).ToString("0.00");
+                Count_txt.Text = dataGridView1.Rows.Count.ToString();
+                MessageBox.Show("Successfully deleted your product details..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                code1_txt.Focus();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
     }
 }

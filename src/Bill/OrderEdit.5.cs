@@ -108,6 +108,14 @@ namespace HotelManagement.Bill
 			}
 		}
 
+		/// <summary>
+		/// Reprints the loaded order as its 3-inch PDF receipt.
+		/// </summary>
+		private void guna2GradientButton1_Click(object sender, EventArgs e)
+		{
+			Pdf();
+		}
+
 		private void Type_combo_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyData == Keys.Return)

@@ -34,6 +34,7 @@ namespace HotelManagement.Bill
                     SqlDataReader r = cmd.ExecuteReader();
                     if (r.Read())
                     {
+                        DocNo = BillNo_txt.Text;
                         CustomerName_txt.Text = r["cusname"].ToString();
                         Contact_txt.Text = r["contact"].ToString();
                         GstNo_txt.Text = r["gstno"].ToString();
