@@ -528,7 +528,6 @@ namespace HotelManagement.Bill
         {
             try
             {
-                SqlCommand back = new SqlCommand("update NewItem_tbl set stockvalue=stockvalue+@qty where name=@name", Database.con);
                 foreach (DataGridViewRow row in dataGridView1.SelectedRows)
                 {
                     string ids = row.Cells["id"].Value.ToString();
@@ -538,27 +537,25 @@ namespace HotelManagement.Bill
                     SqlDataReader dr = ids == "null" ? null : line.ExecuteReader();
                     if (dr != null && dr.Read())
                     {
-                        SqlCommand parts = new SqlCommand("select * from ComboSaleDetails_tbl where status=@status and billno = @billno and dt = @dt and sno = @sno and form ='OrderSales' ", Database.con);
-                        parts.Parameters.AddWithValue("@status", dr["Itemname"].ToString());
-                        parts.Parameters.AddWithValue("@billno", BillNo_txt.Text);
-                        parts.Parameters.AddWithValue("@dt", Convert.ToDateTime(dr["dt"]).ToString("yyyy-MM-dd"));
-                        parts.Parameters.AddWithValue("@sno", dr["sno"].ToString());
-                        SqlDataReader part = dr["status"].ToString() != "Normal" ? parts.ExecuteReader() : null;
-                        while (part != null && part.Read())
+                        // A combo's parts are its ComboSaleDetails_tbl rows, found as Save writes them.
+                        foreach (string q in new[] { "select itemname,qty from ComboSaleDetails_tbl", "delete from ComboSaleDetails_tbl" })
                         {
-                            back.Parameters.Clear();
-                            back.Parameters.AddWithValue("@qty", Convert.ToDouble(part["qty"]));
-                            back.Parameters.AddWithValue("@name", part["itemname"].ToString());
-                            back.ExecuteNonQuery();
+                            SqlCommand parts = new SqlCommand(q + " where status=@status and billno = @billno and dt = @dt and sno = @sno and form ='OrderSales' ", Database.con);
+                            parts.Parameters.AddWithValue("@status", dr["Itemname"].ToString());
+                            parts.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                            parts.Parameters.AddWithValue("@dt", Convert.ToDateTime(dr["dt"]).ToString("yyyy-MM-dd"));
+                            parts.Parameters.AddWithValue("@sno", dr["sno"].ToString());
+                            SqlDataReader part = parts.ExecuteReader();
+                            while (dr["status"].ToString() != "Normal" && part.Read())
+                            {
+                                StockBack(part[0].ToString(), part[1]);
+                            }
                         }
-                        parts.CommandText = "delete from ComboSaleDetails_tbl where status=@status and billno = @billno and dt = @dt and sno = @sno and form ='OrderSales' ";
-                        parts.ExecuteNonQuery();
-                        back.Parameters.Clear();
-                        back.Parameters.AddWithValue("@qty", Convert.ToDouble(dr["qty"]));
-                        back.Parameters.AddWithValue("@name", dr["Itemname"].ToString());
-                        back.ExecuteNonQuery();
-                        line.CommandText = "delete from OrderDetails_tbl where billno = @billno and id=@id";
-                        line.ExecuteNonQuery();
+                        StockBack(dr["Itemname"].ToString(), dr["qty"]);
+                        SqlCommand delete = new SqlCommand("delete from OrderDetails_tbl where billno = @billno and id=@id", Database.con);
+                        delete.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                        delete.Parameters.AddWithValue("@id", ids);
+                        delete.ExecuteNonQuery();
                     }
                     dataGridView1.Rows.Remove(row);
                 }
@@ -588,6 +585,14 @@ namespace HotelManagement.Bill
             {
                 MessageBox.Show(ex.Message);
             }
+        }
+
+        private void StockBack(string name, object qty)
+        {
+            SqlCommand back = new SqlCommand("update NewItem_tbl set stockvalue=stockvalue+@qty where name=@name", Database.con);
+            back.Parameters.AddWithValue("@qty", Convert.ToDouble(qty));
+            back.Parameters.AddWithValue("@name", name);
+            back.ExecuteNonQuery();
         }
     }
 }

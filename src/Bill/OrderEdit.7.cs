@@ -52,7 +52,7 @@ namespace HotelManagement.Bill
                         PaidAmount_txt.Text = r["paidamount"].ToString();
                         BalanceAmount_txt.Text = r["balanceamount"].ToString();
                         Paytype_combo.Text = r["paytype"].ToString();
-                        dateTimePicker1.Text = r["deliverydate"].ToString();
+                        dateTimePicker1.Value = Convert.ToDateTime(r["deliverydate"]);
                         FinalAmount_txt.Text = r["finalamount"].ToString();
                         // taxgststatus must be assigned before Status_txt.Text is set below.
                         // Status_txt_SelectedIndexChanged then sees the two as equal, so loading a
@@ -109,9 +109,9 @@ namespace HotelManagement.Bill
                             dataGridView1.Rows[row].Cells[2].Value = r1["qty"].ToString();
                             dataGridView1.Rows[row].Cells[3].Value = r1["cgstamnt"].ToString();
                             dataGridView1.Rows[row].Cells[4].Value = r1["sgstamnt"].ToString();
-                            dataGridView1.Rows[row].Cells[6].Value = r1["amount"].ToString();
-                            dataGridView1.Rows[row].Cells[7].Value = r1["retailrate"].ToString();
-                            dataGridView1.Rows[row].Cells[5].Value = r1["retail"].ToString();
+                            dataGridView1.Rows[row].Cells[6].Value = r1["retailrate"].ToString();
+                            dataGridView1.Rows[row].Cells[7].Value = r1["retail"].ToString();
+                            dataGridView1.Rows[row].Cells[5].Value = r1["amount"].ToString();
                             dataGridView1.Rows[row].Cells[8].Value = r1["description"].ToString();
                             dataGridView1.Rows[row].Cells[9].Value = r1["cgstperc"].ToString();
                             dataGridView1.Rows[row].Cells[10].Value = r1["sgstperc"].ToString();

@@ -653,9 +653,9 @@ namespace HotelManagement.Bill
                 if (sqlDataReader.Read())
                 {
                     commission = sqlDataReader["Commision"].ToString();
-                    if (commision == "")
+                    if (commission == "")
                     {
-                        commision = "0";
+                        commission = "0";
                     }
                     vendorPerc_txt.Text = commission;
                     OrderNo_txt.Focus();
