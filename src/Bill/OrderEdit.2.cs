@@ -537,19 +537,19 @@ namespace HotelManagement.Bill
                     SqlDataReader dr = ids == "null" ? null : line.ExecuteReader();
                     if (dr != null && dr.Read())
                     {
-                        // A combo's parts are its ComboSaleDetails_tbl rows, found as Save writes them.
-                        foreach (string q in new[] { "select itemname,qty from ComboSaleDetails_tbl", "delete from ComboSaleDetails_tbl" })
+                        // A combo's parts are its ComboSaleDetails_tbl rows, keyed as Save writes them.
+                        SqlCommand parts = new SqlCommand("select * from ComboSaleDetails_tbl where status=@status and billno = @billno and dt = @dt and sno = @sno and form ='OrderSales' ", Database.con);
+                        parts.Parameters.AddWithValue("@status", dr["Itemname"].ToString());
+                        parts.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                        parts.Parameters.AddWithValue("@dt", Convert.ToDateTime(dr["dt"]).ToString("yyyy-MM-dd"));
+                        parts.Parameters.AddWithValue("@sno", dr["sno"].ToString());
+                        SqlDataReader part = parts.ExecuteReader();
+                        while (dr["status"].ToString() != "Normal" && part.Read())
                         {
-                            SqlCommand parts = new SqlCommand(q + " where status=@status and billno = @billno and dt = @dt and sno = @sno and form ='OrderSales' ", Database.con);
-                            parts.Parameters.AddWithValue("@status", dr["Itemname"].ToString());
-                            parts.Parameters.AddWithValue("@billno", BillNo_txt.Text);
-                            parts.Parameters.AddWithValue("@dt", Convert.ToDateTime(dr["dt"]).ToString("yyyy-MM-dd"));
-                            parts.Parameters.AddWithValue("@sno", dr["sno"].ToString());
-                            SqlDataReader part = parts.ExecuteReader();
-                            while (dr["status"].ToString() != "Normal" && part.Read())
-                            {
-                                StockBack(part[0].ToString(), part[1]);
-                            }
+                            StockBack(part["itemname"].ToString(), part["qty"]);
+                            SqlCommand deletepart = new SqlCommand("delete from ComboSaleDetails_tbl where id=@id", Database.con);
+                            deletepart.Parameters.AddWithValue("@id", part["id"]);
+                            deletepart.ExecuteNonQuery();
                         }
                         StockBack(dr["Itemname"].ToString(), dr["qty"]);
                         SqlCommand delete = new SqlCommand("delete from OrderDetails_tbl where billno = @billno and id=@id", Database.con);
