@@ -22,22 +22,20 @@ namespace HotelManagement.Tests
 
         public OrderTests()
         {
-            // This machine as workstation PC1 (code A) with its serial tables, GST by price, two pay types,
-            // the sales printer, an item kept in stock, one that is not, and a vendor.
-            Exec("insert into PcSetting_tbl (pcname, machine, code) values ('PC1', '" + Environment.MachineName + "', 'A')");
-            foreach (string table in new[] { "OrderSalesPC1Serial_tbl", "VendorSalesPC1Serial_tbl" })
+            // Set up through the settings: this machine as workstation PC1 (code A, which makes its
+            // serial tables), GST by price, a pay type, the sales printer and a vendor. The items go in
+            // directly (their setting form is not in the build yet): one kept in stock, one not.
+            Save(new Setting.PCSetting("T1"), "PcName_txt", "PC1", "Code_txt", "A");
+            foreach (string module in new[] { "OrderSales", "VendorSales" })
             {
-                Exec("CREATE TABLE [dbo].[" + table + "]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NOT NULL,[trialid] [nvarchar](max) NULL)");
-                Exec("insert into " + table + " values(0,'')");
+                Save(new Setting.gstsetting(), "Name_combo", module, "Gst_combo", "Including", "Status_combo", "Gst");
             }
-            Exec("insert into GstDetails_tbl values('OrderSales','Including','Gst')");
-            Exec("insert into GstDetails_tbl values('VendorSales','Including','Gst')");
-            Exec("insert into PaytypeSetting_tbl (paytype) values ('Cash')");
-            Exec("insert into KitchenPrinter_tbl (type,name,printer,count,size) values ('Sales','Sales','PDF','1','3Inch')");
-            Exec("insert into PrinterSetting_tbl (MainPrinter,KitchenPrinter,Status) values ('PDF','PDF','Yes')");
+            Save(new Setting.PayMethod("T1"), "PayType_txt", "Cash");
+            Save(new Setting.PrinterSetting("T1"), "Type_combo", "Sales", "Name_txt", "Sales", "Printer_combo", "PDF", "Size_combo", "3Inch");
+            Save(new Setting.VendorsSetting("ADMIN", "T1"), "Name_txt", "Swiggy", "Commision_txt", "20");
             Exec("insert into NewItem_tbl (name,wholeamount,stock,stockvalue,cgstper,sgstper,code,OnlineAmt,makingcost) values ('Cake',105,'YES',50,2.5,2.5,'1',120,40)");
             Exec("insert into NewItem_tbl (name,wholeamount,stock,stockvalue,cgstper,sgstper,code,OnlineAmt,makingcost) values ('Juice',50,'NO',0,0,0,'2',60,10)");
-            Exec("insert into Vendor_tbl (name,Commision) values ('Swiggy',20)");
+            Messages.Clear();
             Answer = DialogResult.Yes;
         }
 
@@ -136,6 +134,17 @@ namespace HotelManagement.Tests
             Field<ComboBox>(form, "Paytype_combo").Text = "Cash";
             Field<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddDays(2);
             return form;
+        }
+
+        static void Save(Form form, params string[] fields)
+        {
+            Show(form);
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                Field<Control>(form, fields[i]).Text = fields[i + 1];
+            }
+            Click(form, "Save_btn");
+            form.Close();
         }
 
         static T Show<T>(T form) where T : Form
