@@ -605,6 +605,30 @@ namespace HotelManagement.Bill
 
         }
 
+        private void item1()
+        {
+            ItemName_combo.Items.Clear();
+            var Query = "select name from NewItem_tbl";
+            SqlCommand cmd = new SqlCommand(Query, Database.con);
+            SqlDataReader dr = cmd.ExecuteReader();
+            while (dr.Read())
+            {
+                ItemName_combo.Items.Add(dr[0].ToString());
+            }
+        }
+
+        private void Number1()
+        {
+            string q = "select top 1 sno from BillSno_tbl order by sno desc";
+            SqlCommand cmd = new SqlCommand(q, Database.con);
+            SqlDataReader dr = cmd.ExecuteReader();
+            if (dr.Read())
+            {
+                DocNo = Convert.ToInt32(dr["sno"].ToString()) + 1;
+                BillNo_txt.Text = DocNo.ToString();
+            }
+        }
+
         private void item2()
         {
             ItemName_combo_2.Items.Clear();

@@ -543,6 +543,263 @@ namespace HotelManagement.Bill
         /// <summary>
         /// Loads every item name into the name list for the third sales tab.
         /// </summary>
+        private void Save_btn_3_Click(object sender, EventArgs e)
+        {
+            if (Type_combo_3.Text == "")
+            {
+                MessageBox.Show("Please Choose Type", "SR PrilaNo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                try
+                {
+                    string bno = "select top 1 sno from BillSno_tbl order by sno desc";
+                    SqlCommand cmd = new SqlCommand(bno, Database.con);
+                    SqlDataReader dr = cmd.ExecuteReader();
+                    if (dr.Read())
+                    {
+                        string bl = dr["sno"].ToString();
+                        int billsno = Convert.ToInt32(bl);
+                        DocNo = billsno + 1;
+                        BillNo_txt.Text = DocNo.ToString();
+                    }
+                    else
+                    {
+                        dr.Close();
+                        dr.Dispose();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Hai...This is from Number Generator.." + ex);
+                }
+
+
+                foreach (DataGridViewRow row in dataGridView1_3.Rows)
+                {
+                    string itemname = row.Cells[0].Value.ToString();
+                    string cell1 = row.Cells[1].Value.ToString();
+                    string qty = row.Cells[2].Value.ToString();
+                    string total = row.Cells[5].Value.ToString();
+                    string cgstvalue = row.Cells[7].Value.ToString();
+                    string cgst1 = row.Cells[6].Value.ToString();
+                    string amount = row.Cells[3].Value.ToString();
+                    string finalamount = row.Cells[4].Value.ToString();
+
+
+                    string item = "insert into SaleDetails_tbl values(" + DocNo.ToString() + ",'" + Convert.ToDateTime(DateTime.Today).ToString("yyyy-MM-dd") + "',@itemname,@cell1,@qty,@total,@cgstvalue,@cgst1,@amount,@finalamount)";
+                    SqlCommand cmd = new SqlCommand(item, Database.con);
+                    cmd.Parameters.AddWithValue("@itemname", itemname);
+                    cmd.Parameters.AddWithValue("@cell1", cell1);
+                    cmd.Parameters.AddWithValue("@qty", qty);
+                    cmd.Parameters.AddWithValue("@total", total);
+                    cmd.Parameters.AddWithValue("@cgstvalue", cgstvalue);
+                    cmd.Parameters.AddWithValue("@cgst1", cgst1);
+                    cmd.Parameters.AddWithValue("@amount", amount);
+                    cmd.Parameters.AddWithValue("@finalamount", finalamount);
+                    cmd.ExecuteNonQuery();
+                }
+
+
+
+                if (BillTableNo_tbl_3.Text == "")
+                {
+                    BillTableNo_tbl_3.Text = "null";
+                }
+                if (BillServent_tbl_3.Text == "")
+                {
+                    BillServent_tbl_3.Text = "null";
+                }
+                if (Discount_txt_3.Text == "")
+                {
+                    Discount_txt_3.Text = "0";
+                }
+                string sales = "insert into SalesRound_tbl values(" + DocNo.ToString() + ",'" + Convert.ToDateTime(DateTime.Today).ToString("yyyy-MM-dd") + "',@type,@tableno,@servent,@count,@retail,@discount,@vat,@final,@gstvalue,@sgstvalue,@sgst,@final,'','','','',@paytype,0,@final,'',0,0,0,0,@final,@final,'Normal','',0,@login,'NonGst','" + DateTime.Now.ToString("hh:mm:ss tt") + "','','')";
+                SqlCommand cmd1 = new SqlCommand(sales, Database.con);
+                cmd1.Parameters.AddWithValue("@type", Type_combo_3.Text);
+                cmd1.Parameters.AddWithValue("@tableno", BillTableNo_tbl_3.Text == "null" ? (object)DBNull.Value : BillTableNo_tbl_3.Text);
+                cmd1.Parameters.AddWithValue("@servent", BillServent_tbl_3.Text);
+                cmd1.Parameters.AddWithValue("@count", Count_txt_3.Text);
+                cmd1.Parameters.AddWithValue("@retail", finalretail_3_txt.Text);
+                cmd1.Parameters.AddWithValue("@discount", Discount_txt_3.Text);
+                cmd1.Parameters.AddWithValue("@vat", Vat_txt_3.Text);
+                cmd1.Parameters.AddWithValue("@final", FinalAmount_txt_3.Text);
+                cmd1.Parameters.AddWithValue("@gstvalue", GstValue_txt_3.Text);
+                cmd1.Parameters.AddWithValue("@sgstvalue", Sgstvalue_txt_3.Text);
+                cmd1.Parameters.AddWithValue("@sgst", Sgst_txt_3.Text);
+                cmd1.Parameters.AddWithValue("@paytype", Paytype_combo.Text);
+                cmd1.Parameters.AddWithValue("@login", (object)login ?? DBNull.Value);
+                cmd1.ExecuteNonQuery();
+
+
+                string bill = "insert into BillSno_tbl values(" + DocNo.ToString() + ")";
+                SqlCommand cmd2 = new SqlCommand(bill, Database.con);
+                cmd2.ExecuteNonQuery();
+
+
+
+                foreach (DataGridViewRow row in dataGridView1_3.Rows)
+                {
+                    string itemname = row.Cells[0].Value.ToString();
+                    string qty = row.Cells[2].Value.ToString();
+                    string stkqry = "select * from NewItem_tbl where name=@name";
+                    SqlCommand cmdstk = new SqlCommand(stkqry, Database.con);
+                    cmdstk.Parameters.AddWithValue("@name", itemname);
+                    SqlDataReader stkdc = cmdstk.ExecuteReader();
+                    if (stkdc.Read())
+                    {
+                        string stock = stkdc["stockvalue"].ToString();
+                        double instock = Convert.ToDouble(stock) - Convert.ToDouble(qty);
+                        string stockminus = "update NewItem_tbl set stockvalue=" + instock.ToString() + " where name=@name ";
+                        SqlCommand cmdminus = new SqlCommand(stockminus, Database.con);
+                        cmdminus.Parameters.AddWithValue("@name", itemname);
+                        cmdminus.ExecuteNonQuery();
+                    }
+                }
+
+
+                string income = "insert into Income_tbl values('" + Convert.ToDateTime(DateTime.Today).ToString("yyyy-MM-dd") + "','Sales Bill:" + DocNo.ToString() + "',@amount)";
+                SqlCommand cmdincome = new SqlCommand(income, Database.con);
+                cmdincome.Parameters.AddWithValue("@amount", FinalAmount_txt_3.Text);
+                cmdincome.ExecuteNonQuery();
+
+                if(Type_combo_3.Text=="DineIn")
+                {
+                    string kitname = "select name,printer from KitchenPrinter_tbl where type='Kitchen'";
+                    SqlCommand cmdkit = new SqlCommand(kitname, Database.con);
+                    SqlDataReader dckit = cmdkit.ExecuteReader();
+                    while (dckit.Read())
+                    {
+                        kitchenname = dckit[0].ToString();
+                        printername = dckit[1].ToString();
+                        printPreviewDialog1.Document = KitchenPrint2;
+                        string res = "No";
+                        foreach (DataGridViewRow row in dataGridView1_3.Rows)
+                        {
+                            string itemt = row.Cells[0].Value.ToString();
+                            string typequ = "select ItemCategory_tbl.type from NewItem_tbl inner join ItemCategory_tbl on NewItem_tbl.category=ItemCategory_tbl.cat where NewItem_tbl.name=@name and ItemCategory_tbl.type=@kitchen";
+                            SqlCommand cmdtype = new SqlCommand(typequ, Database.con);
+                            cmdtype.Parameters.AddWithValue("@name", itemt);
+                            cmdtype.Parameters.AddWithValue("@kitchen", kitchenname);
+                            SqlDataReader typedc = cmdtype.ExecuteReader();
+                            if (typedc.Read())
+                            {
+                                res = "Yes";
+                                if (res == "Yes")
+                                {
+                                    break;
+                                }
+                            }
+                        }
+                        if (res == "Yes")
+                        {
+                            printer.SetDefaultPrinter(printername);
+                            KitchenPrint2.Print();
+                        }
+                    }
+                    printer.SetDefaultPrinter("POS-58-Series");
+                    printPreviewDialog1.Document = printDocument3_3;
+                    printDocument3_3.Print();
+                }
+                else if(Type_combo_3.Text=="TakeAway")
+                {
+                    string kitname = "select name,printer from KitchenPrinter_tbl where type='Kitchen'";
+                    SqlCommand cmdkit = new SqlCommand(kitname, Database.con);
+                    SqlDataReader dckit = cmdkit.ExecuteReader();
+                    while (dckit.Read())
+                    {
+                        kitchenname = dckit[0].ToString();
+                        printername = dckit[1].ToString();
+                        printPreviewDialog1.Document = KitchenPrint2;
+                        string res = "No";
+                        foreach (DataGridViewRow row in dataGridView1_3.Rows)
+                        {
+                            string itemt = row.Cells[0].Value.ToString();
+                            string typequ = "select ItemCategory_tbl.type from NewItem_tbl inner join ItemCategory_tbl on NewItem_tbl.category=ItemCategory_tbl.cat where NewItem_tbl.name=@name and ItemCategory_tbl.type=@kitchen";
+                            SqlCommand cmdtype = new SqlCommand(typequ, Database.con);
+                            cmdtype.Parameters.AddWithValue("@name", itemt);
+                            cmdtype.Parameters.AddWithValue("@kitchen", kitchenname);
+                            SqlDataReader typedc = cmdtype.ExecuteReader();
+                            if (typedc.Read())
+                            {
+                                res = "Yes";
+                                if (res == "Yes")
+                                {
+                                    break;
+                                }
+                            }
+                        }
+                        if (res == "Yes")
+                        {
+                            printer.SetDefaultPrinter(printername);
+                            KitchenPrint2.Print();
+                        }
+                    }
+                    printer.SetDefaultPrinter("POS-58-Series");
+                    printPreviewDialog1.Document = printDocument3_3;
+                    printDocument3_3.Print();
+                }
+                else if(Type_combo_3.Text == "PickUp")
+                {
+                    string kitname = "select name,printer from KitchenPrinter_tbl where type='Kitchen'";
+                    SqlCommand cmdkit = new SqlCommand(kitname, Database.con);
+                    SqlDataReader dckit = cmdkit.ExecuteReader();
+                    while (dckit.Read())
+                    {
+                        kitchenname = dckit[0].ToString();
+                        printername = dckit[1].ToString();
+                        printPreviewDialog1.Document = KitchenPrint2;
+                        string res = "No";
+                        foreach (DataGridViewRow row in dataGridView1_3.Rows)
+                        {
+                            string itemt = row.Cells[0].Value.ToString();
+                            string typequ = "select ItemCategory_tbl.type from NewItem_tbl inner join ItemCategory_tbl on NewItem_tbl.category=ItemCategory_tbl.cat where NewItem_tbl.name=@name and ItemCategory_tbl.type=@kitchen";
+                            SqlCommand cmdtype = new SqlCommand(typequ, Database.con);
+                            cmdtype.Parameters.AddWithValue("@name", itemt);
+                            cmdtype.Parameters.AddWithValue("@kitchen", kitchenname);
+                            SqlDataReader typedc = cmdtype.ExecuteReader();
+                            if (typedc.Read())
+                            {
+                                res = "Yes";
+                                if (res == "Yes")
+                                {
+                                    break;
+                                }
+                            }
+                        }
+                        if (res == "Yes")
+                        {
+                            printer.SetDefaultPrinter(printername);
+                            KitchenPrint2.Print();
+                        }
+                    }
+                    printer.SetDefaultPrinter("POS-58-Series");
+                    printDocument3_3.Print();
+                }
+
+                dataGridView1_3.Rows.Clear();
+                BillTableNo_tbl_3.Text = "";
+                BillServent_tbl_3.Text = "";
+                Count_txt_3.Text = "";
+                TotalAmount_txt_3.Text = "";
+                Discount_txt_3.Text = "0";
+                GstValue_txt_3.Text = "";
+                Sgstvalue_txt_3.Text = "";
+                label62.Text = "0";
+                FinalAmount_txt_3.Text = "";
+                finalretail_3_txt.Text = "";
+                Number1();
+                Type_combo_3.Text = "";
+                oldbill1();
+                oldbill2();
+                oldbill3();
+
+                Type_combo_3.Text = "TakeAway";
+                Code_txt_3.Focus();
+                item3();
+            }
+        }
+
         private void item3()
         {
             ItemName_combo_3.Items.Clear();

@@ -136,7 +136,7 @@ namespace HotelManagement.Bill
                             string str15 = "";
                             string str16 = "0";
                             int num9 = 0;
-                            IEnumerator enumerator1 = dataGridView1_3.Rows.GetEnumerator();
+                            IEnumerator enumerator1 = ((IEnumerable)dataGridView1_3.Rows).GetEnumerator();
                             {
                                 while (enumerator1.MoveNext())
                                 {
@@ -218,7 +218,7 @@ namespace HotelManagement.Bill
                         string str27 = "";
                         string str28 = "0";
                         int num15 = 0;
-                        IEnumerator enumerator2 = dataGridView1_3.Rows.GetEnumerator();
+                        IEnumerator enumerator2 = ((IEnumerable)dataGridView1_3.Rows).GetEnumerator();
                         {
                             while (enumerator2.MoveNext())
                             {
@@ -310,7 +310,7 @@ namespace HotelManagement.Bill
                         string str43 = "";
                         string str44 = "0";
                         int num28 = 0;
-                        IEnumerator enumerator3 = dataGridView1_3.Rows.GetEnumerator();
+                        IEnumerator enumerator3 = ((IEnumerable)dataGridView1_3.Rows).GetEnumerator();
                         {
                             while (enumerator3.MoveNext())
                             {
