@@ -170,8 +170,9 @@ namespace HotelManagement.Bill
             Cursor.Current = Cursors.WaitCursor;
             // This opens a separate bill window with the same login, trail id and role, and the
             // current bill stays open.
-            BillEntry H = new BillEntry(login,trailid,role);
-            H.Show();
+            BE = new BillEntry(login,trailid,role);
+            BE.FormClosed += BE_FormClosed;
+            BE.Show();
         }
 
         private void CusAddress_txt_KeyDown(object sender, KeyEventArgs e)

@@ -27,7 +27,6 @@ namespace HotelManagement.Bill
         /// </summary>
         private string salesdefaultprinter = "";
         private string gstmethod = "";
-        private BillPayment OBF;
 
 
         Timer timer1;
