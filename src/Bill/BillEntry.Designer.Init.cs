@@ -343,7 +343,7 @@ namespace HotelManagement.Bill
             // 
             this.guna2HtmlLabel41.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel41.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel41.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel41.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel41.Location = new System.Drawing.Point(10, 3);
             this.guna2HtmlLabel41.Name = "guna2HtmlLabel41";
             this.guna2HtmlLabel41.Size = new System.Drawing.Size(118, 41);
