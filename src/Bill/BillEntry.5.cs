@@ -760,6 +760,7 @@ namespace HotelManagement.Bill
                                     SqlDataReader dr = cc.ExecuteReader();
                                     if (dr.Read())
                                     {
+                                        ItemName_combo.Text = dr[4].ToString();
                                         if (SCode_combo.Text == "DineIn")
                                         {
                                             Retailamount_txt.Text = dr[2].ToString();
@@ -773,7 +774,6 @@ namespace HotelManagement.Bill
                                         String a1 = dr[0].ToString();
                                         String a2 = dr[1].ToString();
                                         String a3 = dr[2].ToString();
-                                        ItemName_combo.Text = dr[4].ToString();
 
                                         sgstpercent = dr[0].ToString();
                                         cgstpercent = dr[1].ToString();
@@ -802,6 +802,7 @@ namespace HotelManagement.Bill
                                     SqlDataReader dr = cc.ExecuteReader();
                                     if (dr.Read())
                                     {
+                                        ItemName_combo.Text = dr[4].ToString();
                                         if (SCode_combo.Text == "DineIn")
                                         {
                                             Retailamount_txt.Text = dr[2].ToString();
@@ -815,7 +816,6 @@ namespace HotelManagement.Bill
                                         String a1 = dr[0].ToString();
                                         String a2 = dr[1].ToString();
                                         String a3 = dr[2].ToString();
-                                        ItemName_combo.Text = dr[4].ToString();
 
                                         sgstpercent = dr[0].ToString();
                                         cgstpercent = dr[1].ToString();
