@@ -1,0 +1,245 @@
+extern alias hm;
+
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using hm::System.Data.SqlClient;
+using HotelManagement.Bill;
+using Xunit;
+
+namespace HotelManagement.Tests
+{
+    /// <summary>
+    /// The sales bill (BillEntry) as the shells open it, on a fresh database with two items, a customer,
+    /// this PC, the pay types and a sales printer set up.
+    /// </summary>
+    public class BillEntryTests : AppTest
+    {
+        BillEntry bill;
+
+        public BillEntryTests()
+        {
+            Sql("insert into GstDetails_tbl(name,gst,status) values('Sales','Including','Gst')");
+            Sql("insert into PcSetting_tbl(pcname,machine,code) values('PC1',@p0,'A')", Environment.MachineName);
+            Sql("create table SalesPC1Serial_tbl(id bigint identity(1,1),serialno bigint,trialid nvarchar(max))");
+            Sql("insert into SalesPC1Serial_tbl(serialno,trialid) values(0,'')");
+            Sql("insert into NewItem_tbl(name,code,amount,wholeamount,cgstper,sgstper,finalamount,stock,stockvalue,makingcost) values('Tea','T1',105,110,2.5,2.5,105,'YES',50,0)");
+            Sql("insert into NewItem_tbl(name,code,amount,wholeamount,cgstper,sgstper,finalamount,stock,stockvalue,makingcost) values('Coffee','C1',224,230,6,6,224,'NO',0,0)");
+            Sql("insert into PaytypeSetting_tbl(paytype) values('CASH')");
+            Sql("insert into PaytypeSetting_tbl(paytype) values('UPI')");
+            Sql("insert into CustomerSetting_tbl(cusname,contact,address,Points,cusid) values('Ravi','9876543210','Main Road',100,'1')");
+            Sql("insert into Points_tbl(points,amount) values(1,100)");
+        }
+
+        void Open()
+        {
+            bill = new BillEntry("ADMIN", "", "Admin");
+            bill.Show();
+            Pump();
+        }
+
+        static void Sql(string sql, params object[] values)
+        {
+            var cmd = new SqlCommand(sql, Database.con);
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            cmd.ExecuteNonQuery();
+        }
+
+        static object Scalar(string sql) => new SqlCommand(sql, Database.con).ExecuteScalar();
+
+        T C<T>(string name) where T : class => (T)typeof(BillEntry).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bill);
+        Control C(string name) => C<Control>(name);
+
+        static void Key(Control c, Keys key) =>
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(key) });
+
+        void Type(string box, string text, Keys key = Keys.Enter)
+        {
+            C(box).Text = text;
+            Key(C(box), key);
+            Pump(20);
+        }
+
+        void Line(string code, string qty)
+        {
+            Type("Code_txt", code);
+            Type("Qty_txt", qty);
+        }
+
+        void Click(string button)
+        {
+            ((Button)C(button)).PerformClick();
+            Pump();
+        }
+
+        [Fact]
+        public void SavedBillHoldsTheLinesAndTotalsShown()
+        {
+            Open();
+            Line("T1", "2");
+            Type("ItemName_combo", "Coffee");
+            Type("Qty_txt", "1");
+            Type("Discount_txt", "10");
+            string final = C("FinalAmount_txt").Text, taxable = C("FinalTaxable_txt").Text, cgst = C("GstValue_txt").Text;
+            Answer = DialogResult.No;
+            Click("Save_btn");
+
+            Assert.Equal("424.00", final);
+            Assert.Empty(Messages.Where(m => !m.StartsWith("Do you want sales print")));
+            Assert.Equal(424.0, Convert.ToDouble(Scalar("select finalamount from SalesRound_tbl where billno='A1'")));
+            Assert.Equal(Convert.ToDouble(taxable), Convert.ToDouble(Scalar("select finaltaxable from SalesRound_tbl")), 2);
+            Assert.Equal(Convert.ToDouble(cgst), Convert.ToDouble(Scalar("select cgstper from SalesRound_tbl")), 2);
+            Assert.Equal(2.0, Convert.ToDouble(Scalar("select qty from SaleDetails_tbl where Itemname='Tea'")));
+            Assert.Equal(200.0, Convert.ToDouble(Scalar("select retail from SaleDetails_tbl where Itemname='Tea'")));
+            Assert.Equal(48.0, Convert.ToDouble(Scalar("select stockvalue from NewItem_tbl where name='Tea'")));
+            Assert.Equal(424.0, Convert.ToDouble(Scalar("select amount from Income_tbl")));
+            Assert.Equal(1L, Scalar("select max(serialno) from SalesPC1Serial_tbl"));
+            Assert.Equal("A2", C("BillNo_txt").Text);
+        }
+
+        [Fact]
+        public void GstExcludedAddsTheTaxOnTopOfThePrice()
+        {
+            Sql("update GstDetails_tbl set gst='Excluding' where name='Sales'");
+            Open();
+            Line("T1", "1");
+            Assert.Equal("2.63", C("GstValue_txt").Text);
+            Assert.Equal("105.00", C("FinalTaxable_txt").Text);
+            Assert.Equal("110.00", C("FinalAmount_txt").Text);
+            Answer = DialogResult.No;
+            Click("Save_btn");
+
+            Assert.Equal(110.25, Convert.ToDouble(Scalar("select rate from SaleDetails_tbl")));
+            Assert.Equal(105.0, Convert.ToDouble(Scalar("select retail from SaleDetails_tbl")));
+            Assert.Equal("Excluding", Scalar("select taxstatus from SalesRound_tbl"));
+        }
+
+        [Fact]
+        public void SplitPaymentSavesOneRowPerPayType()
+        {
+            Open();
+            Line("T1", "2");
+            ((ComboBox)C("Paytype_combo")).SelectedItem = "Other";
+            Assert.True(C("Panel2").Visible);
+            foreach (var pay in new[] { ("CASH", "110"), ("UPI", "100") })
+            {
+                ((ComboBox)C("otherpay_combo")).SelectedItem = pay.Item1;
+                C("OtherAmt_txt").Text = pay.Item2;
+                Click("OAdd_btn");
+            }
+            Assert.Equal("210.00", C("PaidAmount_txt").Text);
+            Answer = DialogResult.No;
+            Click("Save_btn");
+
+            Assert.Equal(2L, Scalar("select count(*) from SalesPayment_tbl where type='Other'"));
+            Assert.Equal(100.0, Convert.ToDouble(Scalar("select Amount from SalesPayment_tbl where paytype='UPI'")));
+            Assert.Equal("Other", Scalar("select paytype from SalesRound_tbl"));
+        }
+
+        [Fact]
+        public void CustomerFoundByPhoneEarnsPointsOnTheBill()
+        {
+            Open();
+            C("Contact_txt").Text = "98765";
+            var found = C<DataGridView>("dataGridView5");
+            Assert.True(found.Visible);
+            found.CurrentCell = found.Rows[0].Cells[0];
+            Key(found, Keys.Enter);
+            Assert.Equal("Ravi", C("CustomerName_txt").Text);
+            Assert.Equal("100", C("label42").Text);
+            Line("T1", "2");
+            Answer = DialogResult.No;
+            Click("Save_btn");
+
+            Assert.Equal("Ravi", Scalar("select cusname from SalesRound_tbl"));
+            Assert.Equal(102.0, Convert.ToDouble(Scalar("select Points from CustomerSetting_tbl")));
+        }
+
+        [Theory]
+        [InlineData("2Inch")]
+        [InlineData("3Inch")]
+        [InlineData("4Inch")]
+        [InlineData("A4")]
+        [InlineData("A5")]
+        public void SalesPrintEndsAsPdf(string size)
+        {
+            const string folder = "/var/spool/cups-pdf/ANONYMOUS";
+            Sql("insert into KitchenPrinter_tbl(type,name,printer,count,size) values('Sales','Sales','PDF','1',@p0)", size);
+            Sql("insert into PrintInfo_tbl(shopname,doorno,area,area2,city,pincode,contact,gstno) values('Annapoorna','12','Main Road','','Salem','636001','9000000000','33ABCDE1234F1Z5')");
+            var before = Directory.GetFiles(folder, "*.pdf");
+            Open();
+            Line("T1", "2");
+            Answer = DialogResult.Yes;
+            Click("Save_btn");
+
+            string pdf = null;
+            for (int i = 0; i < 600 && pdf == null; i++)
+            {
+                Pump(100);
+                pdf = Directory.GetFiles(folder, "*.pdf").Except(before).FirstOrDefault(f => File.ReadAllText(f).TrimEnd().EndsWith("%%EOF"));
+            }
+            Assert.True(pdf != null, string.Join(" | ", Messages));
+            Assert.Equal(1L, Scalar("select count(*) from SalesRound_tbl"));
+        }
+
+        [Fact]
+        public void TableOrderIsSavedSwappedAndMovedIntoTheBill()
+        {
+            Sql("insert into TableCount_tbl(name,count,code) values('Hall','2','H')");
+            Sql("insert into TableName_tbl(tableno) values('H1')");
+            Sql("insert into TableName_tbl(tableno) values('H2')");
+            Open();
+            ((CheckBox)C("checkBox3")).Checked = true;
+            Button Table(string no) => C("flowLayoutPanel1").Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == no);
+            Table("H1").PerformClick();
+            ((ComboBox)C("Item_txt")).SelectedItem = "Tea";
+            Type("TableQty_txt", "2");
+            Click("TableSave_btn");
+            Assert.Equal(2.0, Convert.ToDouble(Scalar("select qty from TableOrders_tbl where tableno='H1' and item='Tea'")));
+
+            ((CheckBox)C("swap_check")).Checked = true;
+            ((ComboBox)C("comboBox1")).SelectedItem = "H2";
+            Click("swap_btn");
+            Assert.Equal("H2", Scalar("select tableno from TableOrders_tbl"));
+
+            Table("H2").PerformClick();
+            Click("TableMove_btn");
+            var grid = C<DataGridView>("dataGridView1");
+            Assert.Equal("Tea", grid.Rows[0].Cells[0].Value);
+            Assert.Equal("210.00", C("FinalAmount_txt").Text);
+            Assert.Equal(0L, Scalar("select count(*) from TableOrders_tbl"));
+        }
+
+        [Fact]
+        public void TodaysBillIsDeleted()
+        {
+            // Bills are deleted from this list only when 'Sales Payment' is off; it then lists
+            // TempSalesRound_tbl, which this program itself never writes.
+            Sql("update CustomizeSetting_tbl set status='False' where name='Sales Payment'");
+            Sql("insert into TempSalesRound_tbl(billno,dt,finalamount,Status) values('A7',@p0,250,'Normal')", DateTime.Today.ToString("yyyy-MM-dd"));
+            Open();
+            var bills = C<DataGridView>("dataGridView4");
+            bills.CurrentCell = bills.Rows[0].Cells[0];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bills, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            Assert.True(C("DeleteBill_btn").Visible);
+            Answer = DialogResult.Yes;
+            Click("DeleteBill_btn");
+
+            Assert.Equal(0L, Scalar("select count(*) from TempSalesRound_tbl"));
+            Assert.Equal(0, bills.Rows.Count);
+        }
+
+        [Fact]
+        public void EmptyItemAndEmptyQuantityAreRefused()
+        {
+            Open();
+            Click("Add_btn");
+            Type("Code_txt", "T1");
+            Type("Qty_txt", "");
+            Assert.Equal(new[] { "Kindly check your product details...", "Kindly check your qty..." }, Messages);
+            Assert.Empty(C<DataGridView>("dataGridView1").Rows.Cast<DataGridViewRow>());
+        }
+    }
+}
