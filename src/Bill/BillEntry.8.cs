@@ -532,10 +532,10 @@ namespace HotelManagement.Bill
                         // Row values are unit value × the quantity in the "remarks" column.
                         // Example: rate 105 and quantity 3 give amount 315.
                         row.Cells[dataGridView1.Columns["amount"].Index].Value = Convert.ToDecimal(row.Cells[dataGridView1.Columns["ratr"].Index].Value) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
-                        row.Cells[dataGridView1.Columns["retail"].Index].Value = Convert.ToDecimal(row.Cells[dataGridView1.Columns["retailrate"].Index].Value) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
+                        row.Cells[dataGridView1.Columns["Retail"].Index].Value = Convert.ToDecimal(row.Cells[dataGridView1.Columns["retailrate"].Index].Value) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
 
                         row.Cells[dataGridView1.Columns["CGST"].Index].Value = Convert.ToDecimal(cgst1) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
-                        row.Cells[dataGridView1.Columns["sgst"].Index].Value = Convert.ToDecimal(sgst1) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
+                        row.Cells[dataGridView1.Columns["SGST"].Index].Value = Convert.ToDecimal(sgst1) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
                         // Totals are read by position: column 3 sums to GstValue_txt, 4 to
                         // Sgstvalue_txt, 5 to the total amount and 6 to the pre-tax total. These
                         // columns must keep that order.

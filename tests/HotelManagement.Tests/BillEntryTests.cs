@@ -100,6 +100,21 @@ namespace HotelManagement.Tests
         }
 
         [Fact]
+        public void QuantityEditedInTheGridRecomputesTheLine()
+        {
+            Open();
+            Line("T1", "2");
+            var grid = C<DataGridView>("dataGridView1");
+            grid.CurrentCell = grid.Rows[0].Cells[2];
+            grid.CurrentCell.Value = "3";
+            typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 0) });
+
+            Assert.Empty(Messages);
+            Assert.Equal(315m, grid.Rows[0].Cells[5].Value);
+            Assert.Equal("315.00", C("FinalAmount_txt").Text);
+        }
+
+        [Fact]
         public void GstExcludedAddsTheTaxOnTopOfThePrice()
         {
             Sql("update GstDetails_tbl set gst='Excluding' where name='Sales'");
@@ -229,6 +244,18 @@ namespace HotelManagement.Tests
 
             Assert.Equal(0L, Scalar("select count(*) from TempSalesRound_tbl"));
             Assert.Equal(0, bills.Rows.Count);
+        }
+
+        [Fact]
+        public void NewSalesOpensASecondBillWindow()
+        {
+            Open();
+            Click("NewSales_btn");
+            var second = C<BillEntry>("BE");
+            Assert.True(second.Visible);
+            Assert.Equal("A1", ((Control)typeof(BillEntry).GetField("BillNo_txt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(second)).Text);
+            second.Close();
+            Assert.Null(C<BillEntry>("BE"));
         }
 
         [Fact]
