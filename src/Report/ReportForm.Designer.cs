@@ -123,7 +123,7 @@ namespace HotelManagement.Report
             this.dataGridView1.ColumnHeadersHeight = 27;
             dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = Color.White;
-            dataGridViewCellStyle3.Font = new Font("Cambria", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            dataGridViewCellStyle3.Font = new Font("Cambria", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             dataGridViewCellStyle3.ForeColor = Color.Black;
             dataGridViewCellStyle3.SelectionBackColor = Color.FromArgb(231, 229, 255);
             dataGridViewCellStyle3.SelectionForeColor = Color.Black;
@@ -134,7 +134,8 @@ namespace HotelManagement.Report
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
-            this.dataGridView1.Size = new Size(1098, 489);
+            this.dataGridView1.RowTemplate.Height = 26;
+            this.dataGridView1.Size = new Size(1098, 464);
             this.dataGridView1.TabIndex = 321;
             this.dataGridView1.TabStop = false;
             this.dataGridView1.ThemeStyle.AlternatingRowsStyle.BackColor = Color.White;
@@ -166,16 +167,16 @@ namespace HotelManagement.Report
             this.guna2CustomGradientPanel3.FillColor2 = Color.Transparent;
             this.guna2CustomGradientPanel3.FillColor3 = Color.Transparent;
             this.guna2CustomGradientPanel3.FillColor4 = Color.Transparent;
-            this.guna2CustomGradientPanel3.Location = new Point(12, 635);
+            this.guna2CustomGradientPanel3.Location = new Point(12, 610);
             this.guna2CustomGradientPanel3.Name = "guna2CustomGradientPanel3";
-            this.guna2CustomGradientPanel3.Size = new Size(1098, 75);
+            this.guna2CustomGradientPanel3.Size = new Size(1098, 100);
             this.guna2CustomGradientPanel3.TabIndex = 322;
             this.Totals_panel.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
             this.Totals_panel.AutoScroll = true;
             this.Totals_panel.BackColor = Color.Transparent;
             this.Totals_panel.Location = new Point(4, 4);
             this.Totals_panel.Name = "Totals_panel";
-            this.Totals_panel.Size = new Size(790, 67);
+            this.Totals_panel.Size = new Size(800, 92);
             this.Totals_panel.TabIndex = 0;
             this.Print_btn.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.Print_btn.BackColor = Color.Transparent;
@@ -184,7 +185,7 @@ namespace HotelManagement.Report
             this.Print_btn.FillColor2 = Color.FromArgb(0, 151, 220);
             this.Print_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Print_btn.ForeColor = Color.White;
-            this.Print_btn.Location = new Point(811, 33);
+            this.Print_btn.Location = new Point(811, 58);
             this.Print_btn.Name = "Print_btn";
             this.Print_btn.Padding = new Padding(0, 0, 0, 3);
             this.Print_btn.Size = new Size(89, 30);
@@ -199,7 +200,7 @@ namespace HotelManagement.Report
             this.Export_btn.FillColor2 = Color.FromArgb(0, 151, 220);
             this.Export_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Export_btn.ForeColor = Color.White;
-            this.Export_btn.Location = new Point(906, 33);
+            this.Export_btn.Location = new Point(906, 58);
             this.Export_btn.Name = "Export_btn";
             this.Export_btn.Padding = new Padding(0, 0, 0, 3);
             this.Export_btn.Size = new Size(89, 30);
@@ -213,7 +214,7 @@ namespace HotelManagement.Report
             this.Close_btn.FillColor2 = Color.FromArgb(128, 53, 136);
             this.Close_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Close_btn.ForeColor = Color.White;
-            this.Close_btn.Location = new Point(1001, 33);
+            this.Close_btn.Location = new Point(1001, 58);
             this.Close_btn.Name = "Close_btn";
             this.Close_btn.Padding = new Padding(0, 0, 0, 3);
             this.Close_btn.Size = new Size(89, 30);

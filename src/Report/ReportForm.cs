@@ -114,22 +114,27 @@ namespace HotelManagement.Report
         // Amounts show as 0.00, counts as whole numbers.
         protected void Total(string caption, object value)
         {
+            Panel panel = new Panel();
+            panel.AutoSize = true;
+            panel.Margin = new Padding(4, 2, 8, 2);
             Label label = new Label();
             label.AutoSize = true;
             label.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            label.Margin = new Padding(8, 6, 0, 0);
+            label.Location = new Point(0, 4);
             label.Text = caption;
             Guna2TextBox box = new Guna2TextBox();
             box.BorderColor = Color.DimGray;
             box.BorderRadius = 5;
             box.FillColor = SystemColors.Control;
             box.Font = new Font("Cambria", 11.25f);
+            box.Location = new Point(label.PreferredWidth + 4, 0);
             box.Name = caption.Replace(" ", "") + "_txt";
             box.ReadOnly = true;
-            box.Size = new Size(110, 28);
+            box.Size = new Size(100, 28);
             box.Text = value is decimal ? ((decimal)value).ToString("0.00") : value.ToString();
-            Totals_panel.Controls.Add(label);
-            Totals_panel.Controls.Add(box);
+            panel.Controls.Add(label);
+            panel.Controls.Add(box);
+            Totals_panel.Controls.Add(panel);
         }
 
         private void Export_btn_Click(object sender, EventArgs e)
@@ -147,8 +152,9 @@ namespace HotelManagement.Report
                     excelWorkSheet.Cells[r + 5, c + 1] = dataGridView1.Rows[r].Cells[itemsToShow[c].Name].FormattedValue?.ToString();
             // The totals go one row below the data, caption then value.
             int col = 1;
-            foreach (Control control in Totals_panel.Controls)
-                excelWorkSheet.Cells[dataGridView1.Rows.Count + 6, col++] = control.Text;
+            foreach (Control panel in Totals_panel.Controls)
+                foreach (Control control in panel.Controls)
+                    excelWorkSheet.Cells[dataGridView1.Rows.Count + 6, col++] = control.Text;
             var inner = excelWorkSheet.get_Range("A1", "J3");
             inner.Merge(false);
             inner.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
@@ -207,7 +213,7 @@ namespace HotelManagement.Report
             e.Graphics.DrawString(Range(), head, Brushes.Black, new Point(10, 45));
             e.Graphics.DrawString("Pg.No: " + pg, body, Brushes.Black, new Point(700, 20));
             for (int c = 0; c < columns.Count; c++)
-                e.Graphics.DrawString(columns[c].HeaderText, head, Brushes.Black, new RectangleF(10 + c * width, 75, width, 20));
+                e.Graphics.DrawString(columns[c].HeaderText, head, Brushes.Black, new Point(10 + c * width, 75));
             e.Graphics.DrawLine(Pens.Black, 10, 95, 790, 95);
             int height = 100;
             while (i < dataGridView1.Rows.Count)
@@ -219,17 +225,17 @@ namespace HotelManagement.Report
                     return;
                 }
                 for (int c = 0; c < columns.Count; c++)
-                    e.Graphics.DrawString(dataGridView1.Rows[i].Cells[columns[c].Name].FormattedValue?.ToString(), body, Brushes.Black, new RectangleF(10 + c * width, height, width, 18));
+                    e.Graphics.DrawString(dataGridView1.Rows[i].Cells[columns[c].Name].FormattedValue?.ToString(), body, Brushes.Black, new Point(10 + c * width, height));
                 height += 20;
                 i++;
             }
             e.Graphics.DrawLine(Pens.Black, 10, height + 2, 790, height + 2);
             int x = 10;
-            foreach (Control control in Totals_panel.Controls)
+            foreach (Control panel in Totals_panel.Controls)
             {
-                e.Graphics.DrawString(control.Text, head, Brushes.Black, new Point(x, height + 8));
-                x += control is Label ? 110 : 90;
-                if (x > 700) { x = 10; height += 20; }
+                if (x > 600) { x = 10; height += 20; }
+                e.Graphics.DrawString(panel.Controls[0].Text + ": " + panel.Controls[1].Text, head, Brushes.Black, new Point(x, height + 8));
+                x += 195;
             }
             i = 0;
             pg = 1;
