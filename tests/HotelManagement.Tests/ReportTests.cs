@@ -39,6 +39,8 @@ namespace HotelManagement.Tests
             Exec("insert into StockDetail_tbl (serialno,agentname,date,productname,qty,status) values(1,'Kumar',@p0,'Tea',10,'PurchaseStock')", Today);
             Exec("insert into NewItem_tbl (name,stock,stockvalue) values('Tea','Yes',8),('Cake','No',0)");
             Exec("insert into RawMetrial_tbl (name,stock) values('Milk',5),('Sugar',2)");
+            Exec("insert into WastageDetail_tbl (dt,productname,qty) values(@p0,'Cake',2),(@p1,'Tea',1)", Today, y);
+            Exec("insert into KitchenUsage_tbl (dt,name,qty,[user]) values(@p0,'Milk',1.5,'ADMIN'),(@p0,'Sugar',0.5,'ADMIN')", Today);
             Exec("insert into LogReport_tbl (username,dt,action) values('ADMIN',@p0,'OldBill_A5_Delete'),('ADMIN',@p0,'SalesBill:A1_Insert')", DateTime.Now.ToString());
         }
 
@@ -69,6 +71,8 @@ namespace HotelManagement.Tests
                 case "VendorReport": return new VendorReport("ADMIN", "T1");
                 case "StockOverall": return new StockOverall();
                 case "StockReport": return new StockReport();
+                case "WastageReport": return new WastageReport("T1");
+                case "RawMaterialUsageReport": return new RawMaterialUsageReport("ADMIN");
                 case "RawMaterialStockReport": return new RawMaterialStockReport();
                 case "AgentwiseReport": return new AgentwiseReport();
                 case "PurchaseLedgerReport": return new PurchaseLedgerReport();
@@ -109,6 +113,8 @@ namespace HotelManagement.Tests
         [InlineData("VendorReport", 1, "Commision", "20.00")]
         [InlineData("OldBillDeleteReport", 1, "Bills", "1")]
         [InlineData("StockOverall", 1, "Qty", "10.00")]
+        [InlineData("WastageReport", 1, "Qty", "2.00")]
+        [InlineData("RawMaterialUsageReport", 2, "Qty", "2.00")]
         [InlineData("AgentwiseReport", 1, "Amount", "500.00")]
         [InlineData("PurchaseReport", 2, "Taxable", "470.00")]
         [InlineData("PurchaseLedgerReport", 4, "Balance", "50.00")]
