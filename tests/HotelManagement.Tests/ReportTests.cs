@@ -39,8 +39,6 @@ namespace HotelManagement.Tests
             Exec("insert into StockDetail_tbl (serialno,agentname,date,productname,qty,status) values(1,'Kumar',@p0,'Tea',10,'PurchaseStock')", Today);
             Exec("insert into NewItem_tbl (name,stock,stockvalue) values('Tea','Yes',8),('Cake','No',0)");
             Exec("insert into RawMetrial_tbl (name,stock) values('Milk',5),('Sugar',2)");
-            Exec("insert into WastageDetail_tbl (dt,productname,qty) values(@p0,'Cake',2),(@p1,'Tea',1)", Today, y);
-            Exec("insert into KitchenUsage_tbl (dt,name,qty,[user]) values(@p0,'Milk',1.5,'ADMIN'),(@p0,'Sugar',0.5,'ADMIN')", Today);
             Exec("insert into LogReport_tbl (username,dt,action) values('ADMIN',@p0,'OldBill_A5_Delete'),('ADMIN',@p0,'SalesBill:A1_Insert')", DateTime.Now.ToString());
         }
 
@@ -113,8 +111,6 @@ namespace HotelManagement.Tests
         [InlineData("VendorReport", 1, "Commision", "20.00")]
         [InlineData("OldBillDeleteReport", 1, "Bills", "1")]
         [InlineData("StockOverall", 1, "Qty", "10.00")]
-        [InlineData("WastageReport", 1, "Qty", "2.00")]
-        [InlineData("RawMaterialUsageReport", 2, "Qty", "2.00")]
         [InlineData("AgentwiseReport", 1, "Amount", "500.00")]
         [InlineData("PurchaseReport", 2, "Taxable", "470.00")]
         [InlineData("PurchaseLedgerReport", 4, "Balance", "50.00")]
@@ -131,6 +127,22 @@ namespace HotelManagement.Tests
 
                 Assert.Equal(0, Search(form, new DateTime(2001, 1, 1), new DateTime(2001, 1, 31)).Rows.Count);
                 Assert.Contains(Find(form, total + "_txt").Text, new[] { "0", "0.00" });
+            }
+        }
+
+        // The tables of Stock › Add Wastage and Kitchen › Usage Entry (Wastage_Entry, UsageEntry).
+        [Theory]
+        [InlineData("WastageReport", 1, "2.00")]
+        [InlineData("RawMaterialUsageReport", 2, "2.00")]
+        public void EntryReportShowsTheDaysEntries(string report, int rows, string qty)
+        {
+            Exec("insert into WastageDetail_tbl (dt,productname,qty) values(@p0,'Cake',2),(@p1,'Tea',1)", Today, DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"));
+            Exec("insert into KitchenUsage_tbl (dt,name,qty,[user]) values(@p0,'Milk',1.5,'ADMIN'),(@p0,'Sugar',0.5,'ADMIN')", Today);
+            using (Form form = Open(report))
+            {
+                form.Show();
+                Assert.Equal(rows, Search(form, DateTime.Today, DateTime.Today).Rows.Count);
+                Assert.Equal(qty, Find(form, "Qty_txt").Text);
             }
         }
 
