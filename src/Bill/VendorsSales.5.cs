@@ -212,11 +212,11 @@ namespace HotelManagement.Bill
                     // The "remarks" column holds the quantity used in all four products. For
                     // example, ratr 40 and quantity 3 give an amount of 120.
                     row.Cells[dataGridView1.Columns["amount"].Index].Value = Convert.ToDecimal(row.Cells[dataGridView1.Columns["ratr"].Index].Value) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
-                    row.Cells[dataGridView1.Columns["retail"].Index].Value = Convert.ToDecimal(row.Cells[dataGridView1.Columns["retailrate"].Index].Value) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
+                    row.Cells[dataGridView1.Columns["Retail"].Index].Value = Convert.ToDecimal(row.Cells[dataGridView1.Columns["retailrate"].Index].Value) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
                     // The tax columns hold per-unit tax times quantity. For example, 1.00 per unit
                     // and a quantity of 3 give 3.00.
                     row.Cells[dataGridView1.Columns["CGST"].Index].Value = Convert.ToDecimal(value2) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
-                    row.Cells[dataGridView1.Columns["sgst"].Index].Value = Convert.ToDecimal(value3) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
+                    row.Cells[dataGridView1.Columns["SGST"].Index].Value = Convert.ToDecimal(value3) * Convert.ToDecimal(row.Cells[dataGridView1.Columns["remarks"].Index].Value);
                     decimal num = default(decimal);
                     // The totals read columns 3 to 6 by position, while the values above are
                     // written by column name. If the columns are reordered, different values get
