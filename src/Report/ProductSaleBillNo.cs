@@ -176,7 +176,7 @@ namespace HotelManagement.Report
 			this.Search_btn.Click += this.Search_btn_Click;
 			this.guna2HtmlLabel4.BackColor = Color.Transparent;
 			this.guna2HtmlLabel4.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.guna2HtmlLabel4.ForeColor = SystemColors.ActiveCaptionText;
+			this.guna2HtmlLabel4.ForeColor = Color.Black;
 			this.guna2HtmlLabel4.Location = new Point(217, 7);
 			this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
 			this.guna2HtmlLabel4.Size = new Size(22, 26);
@@ -185,7 +185,7 @@ namespace HotelManagement.Report
 			this.guna2HtmlLabel4.Text = "To";
 			this.guna2HtmlLabel8.BackColor = Color.Transparent;
 			this.guna2HtmlLabel8.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.guna2HtmlLabel8.ForeColor = SystemColors.ActiveCaptionText;
+			this.guna2HtmlLabel8.ForeColor = Color.Black;
 			this.guna2HtmlLabel8.Location = new Point(12, 7);
 			this.guna2HtmlLabel8.Name = "guna2HtmlLabel8";
 			this.guna2HtmlLabel8.Size = new Size(42, 26);
@@ -246,6 +246,7 @@ namespace HotelManagement.Report
 			this.dataGridView1.Name = "dataGridView1";
 			this.dataGridView1.ReadOnly = true;
 			this.dataGridView1.RowHeadersVisible = false;
+			this.dataGridView1.RowTemplate.Height = 26;
 			this.dataGridView1.Size = new Size(1098, 489);
 			this.dataGridView1.TabIndex = 321;
 			this.dataGridView1.TabStop = false;
@@ -299,7 +300,7 @@ namespace HotelManagement.Report
 			this.guna2CustomGradientPanel3.TabIndex = 322;
 			this.guna2HtmlLabel2.BackColor = Color.Transparent;
 			this.guna2HtmlLabel2.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.guna2HtmlLabel2.ForeColor = SystemColors.ActiveCaptionText;
+			this.guna2HtmlLabel2.ForeColor = Color.Black;
 			this.guna2HtmlLabel2.Location = new Point(184, 5);
 			this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
 			this.guna2HtmlLabel2.Size = new Size(149, 26);
@@ -309,7 +310,7 @@ namespace HotelManagement.Report
 			this.guna2HtmlLabel2.Visible = false;
 			this.guna2HtmlLabel6.BackColor = Color.Transparent;
 			this.guna2HtmlLabel6.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.guna2HtmlLabel6.ForeColor = SystemColors.ActiveCaptionText;
+			this.guna2HtmlLabel6.ForeColor = Color.Black;
 			this.guna2HtmlLabel6.Location = new Point(12, 5);
 			this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
 			this.guna2HtmlLabel6.Size = new Size(47, 26);
@@ -348,7 +349,7 @@ namespace HotelManagement.Report
 			this.ProductCount_txt.FillColor = SystemColors.Control;
 			this.ProductCount_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
 			this.ProductCount_txt.Font = new Font("Cambria", 11.25f);
-			this.ProductCount_txt.ForeColor = SystemColors.ActiveCaptionText;
+			this.ProductCount_txt.ForeColor = Color.Black;
 			this.ProductCount_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
 			this.ProductCount_txt.Location = new Point(184, 37);
 			this.ProductCount_txt.Margin = new Padding(4);
@@ -372,7 +373,7 @@ namespace HotelManagement.Report
 			this.Count_txt.FillColor = SystemColors.Control;
 			this.Count_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
 			this.Count_txt.Font = new Font("Cambria", 11.25f);
-			this.Count_txt.ForeColor = SystemColors.ActiveCaptionText;
+			this.Count_txt.ForeColor = Color.Black;
 			this.Count_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
 			this.Count_txt.Location = new Point(12, 37);
 			this.Count_txt.Margin = new Padding(4);

@@ -171,7 +171,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel7.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel7.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel7.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel7.Location = new System.Drawing.Point(38, 29);
             this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
             this.guna2HtmlLabel7.Size = new System.Drawing.Size(46, 26);
@@ -214,7 +214,7 @@ namespace HotelManagement.Setting
             this.count_txt.FillColor = System.Drawing.SystemColors.Control;
             this.count_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.count_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.count_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.count_txt.ForeColor = System.Drawing.Color.Black;
             this.count_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.count_txt.Location = new System.Drawing.Point(38, 62);
             this.count_txt.Margin = new System.Windows.Forms.Padding(4);

@@ -129,7 +129,7 @@ namespace HotelManagement.Setting
             // 
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(15, 31);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(35, 26);
@@ -151,7 +151,7 @@ namespace HotelManagement.Setting
             this.StorePath_txt.FillColor = System.Drawing.SystemColors.Control;
             this.StorePath_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.StorePath_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.StorePath_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.StorePath_txt.ForeColor = System.Drawing.Color.Black;
             this.StorePath_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.StorePath_txt.Location = new System.Drawing.Point(15, 64);
             this.StorePath_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -189,7 +189,7 @@ namespace HotelManagement.Setting
             this.guna2HtmlLabel2.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(321, 109);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
             this.guna2HtmlLabel2.Size = new System.Drawing.Size(157, 27);
