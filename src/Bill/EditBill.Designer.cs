@@ -244,9 +244,9 @@ namespace HotelManagement.Bill
             this.label28.BackColor = System.Drawing.Color.Transparent;
             this.label28.Font = new System.Drawing.Font("Sitka Display", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label28.ForeColor = System.Drawing.Color.Red;
-            this.label28.Location = new System.Drawing.Point(1150, 5);
+            this.label28.Location = new System.Drawing.Point(1190, 5);
             this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(180, 35);
+            this.label28.Size = new System.Drawing.Size(140, 35);
             this.label28.TabIndex = 2;
             this.label28.TabStop = false;
             this.label28.Text = "0";
@@ -296,7 +296,7 @@ namespace HotelManagement.Bill
             this.Billno_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Billno_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Billno_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Billno_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Billno_txt.ForeColor = System.Drawing.Color.Black;
             this.Billno_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Billno_txt.Location = new System.Drawing.Point(11, 35);
             this.Billno_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -354,7 +354,7 @@ namespace HotelManagement.Bill
             this.Type_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Type_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Type_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Type_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Type_txt.ForeColor = System.Drawing.Color.Black;
             this.Type_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Type_txt.Location = new System.Drawing.Point(351, 35);
             this.Type_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -482,7 +482,7 @@ namespace HotelManagement.Bill
             this.CustomerName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.CustomerName_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CustomerName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.CustomerName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.CustomerName_txt.ForeColor = System.Drawing.Color.Black;
             this.CustomerName_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CustomerName_txt.Location = new System.Drawing.Point(11, 35);
             this.CustomerName_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -518,7 +518,7 @@ namespace HotelManagement.Bill
             this.Contact_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Contact_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Contact_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Contact_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Contact_txt.ForeColor = System.Drawing.Color.Black;
             this.Contact_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Contact_txt.Location = new System.Drawing.Point(251, 35);
             this.Contact_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -554,7 +554,7 @@ namespace HotelManagement.Bill
             this.GstNo_txt.FillColor = System.Drawing.SystemColors.Control;
             this.GstNo_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.GstNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.GstNo_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GstNo_txt.ForeColor = System.Drawing.Color.Black;
             this.GstNo_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.GstNo_txt.Location = new System.Drawing.Point(431, 35);
             this.GstNo_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -571,10 +571,11 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel45.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel45.Location = new System.Drawing.Point(611, 8);
             this.guna2HtmlLabel45.Name = "guna2HtmlLabel45";
-            this.guna2HtmlLabel45.Size = new System.Drawing.Size(45, 26);
+            this.guna2HtmlLabel45.Size = new System.Drawing.Size(46, 26);
             this.guna2HtmlLabel45.TabIndex = 6;
             this.guna2HtmlLabel45.TabStop = false;
             this.guna2HtmlLabel45.Text = "CusID";
+            this.guna2HtmlLabel45.Visible = false;
             // 
             // CusID_txt
             // 
@@ -590,7 +591,7 @@ namespace HotelManagement.Bill
             this.CusID_txt.FillColor = System.Drawing.SystemColors.Control;
             this.CusID_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CusID_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.CusID_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.CusID_txt.ForeColor = System.Drawing.Color.Black;
             this.CusID_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CusID_txt.Location = new System.Drawing.Point(611, 35);
             this.CusID_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -744,7 +745,7 @@ namespace HotelManagement.Bill
             this.Code_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Code_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Code_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Code_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Code_txt.ForeColor = System.Drawing.Color.Black;
             this.Code_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Code_txt.Location = new System.Drawing.Point(11, 35);
             this.Code_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -855,7 +856,7 @@ namespace HotelManagement.Bill
             this.Amount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Amount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Amount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Amount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Amount_txt.ForeColor = System.Drawing.Color.Black;
             this.Amount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Amount_txt.Location = new System.Drawing.Point(480, 35);
             this.Amount_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -892,7 +893,7 @@ namespace HotelManagement.Bill
             this.Qty_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Qty_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Qty_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Qty_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Qty_txt.ForeColor = System.Drawing.Color.Black;
             this.Qty_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Qty_txt.Location = new System.Drawing.Point(624, 35);
             this.Qty_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -931,7 +932,7 @@ namespace HotelManagement.Bill
             this.TempTot_txt.FillColor = System.Drawing.SystemColors.Control;
             this.TempTot_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.TempTot_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.TempTot_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.TempTot_txt.ForeColor = System.Drawing.Color.Black;
             this.TempTot_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.TempTot_txt.Location = new System.Drawing.Point(768, 35);
             this.TempTot_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1177,14 +1178,14 @@ namespace HotelManagement.Bill
             this.Count_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Count_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Count_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Count_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Count_txt.ForeColor = System.Drawing.Color.Black;
             this.Count_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Count_txt.Location = new System.Drawing.Point(11, 35);
             this.Count_txt.Margin = new System.Windows.Forms.Padding(4);
             this.Count_txt.Name = "Count_txt";
             this.Count_txt.PlaceholderText = "";
             this.Count_txt.SelectedText = "";
-            this.Count_txt.Size = new System.Drawing.Size(124, 28);
+            this.Count_txt.Size = new System.Drawing.Size(116, 28);
             this.Count_txt.TabIndex = 1;
             // 
             // guna2HtmlLabel12
@@ -1192,7 +1193,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel12.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel12.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel12.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel12.Location = new System.Drawing.Point(144, 8);
+            this.guna2HtmlLabel12.Location = new System.Drawing.Point(141, 8);
             this.guna2HtmlLabel12.Name = "guna2HtmlLabel12";
             this.guna2HtmlLabel12.Size = new System.Drawing.Size(90, 26);
             this.guna2HtmlLabel12.TabIndex = 2;
@@ -1213,14 +1214,14 @@ namespace HotelManagement.Bill
             this.GstValue_txt.FillColor = System.Drawing.SystemColors.Control;
             this.GstValue_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.GstValue_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.GstValue_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GstValue_txt.ForeColor = System.Drawing.Color.Black;
             this.GstValue_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.GstValue_txt.Location = new System.Drawing.Point(144, 35);
+            this.GstValue_txt.Location = new System.Drawing.Point(141, 35);
             this.GstValue_txt.Margin = new System.Windows.Forms.Padding(4);
             this.GstValue_txt.Name = "GstValue_txt";
             this.GstValue_txt.PlaceholderText = "";
             this.GstValue_txt.SelectedText = "";
-            this.GstValue_txt.Size = new System.Drawing.Size(124, 28);
+            this.GstValue_txt.Size = new System.Drawing.Size(116, 28);
             this.GstValue_txt.TabIndex = 3;
             // 
             // guna2HtmlLabel13
@@ -1228,7 +1229,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel13.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel13.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel13.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel13.Location = new System.Drawing.Point(277, 8);
+            this.guna2HtmlLabel13.Location = new System.Drawing.Point(271, 8);
             this.guna2HtmlLabel13.Name = "guna2HtmlLabel13";
             this.guna2HtmlLabel13.Size = new System.Drawing.Size(90, 26);
             this.guna2HtmlLabel13.TabIndex = 4;
@@ -1249,14 +1250,14 @@ namespace HotelManagement.Bill
             this.Sgstvalue_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Sgstvalue_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgstvalue_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Sgstvalue_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Sgstvalue_txt.ForeColor = System.Drawing.Color.Black;
             this.Sgstvalue_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.Sgstvalue_txt.Location = new System.Drawing.Point(277, 35);
+            this.Sgstvalue_txt.Location = new System.Drawing.Point(271, 35);
             this.Sgstvalue_txt.Margin = new System.Windows.Forms.Padding(4);
             this.Sgstvalue_txt.Name = "Sgstvalue_txt";
             this.Sgstvalue_txt.PlaceholderText = "";
             this.Sgstvalue_txt.SelectedText = "";
-            this.Sgstvalue_txt.Size = new System.Drawing.Size(124, 28);
+            this.Sgstvalue_txt.Size = new System.Drawing.Size(116, 28);
             this.Sgstvalue_txt.TabIndex = 5;
             // 
             // guna2HtmlLabel14
@@ -1264,7 +1265,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel14.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel14.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel14.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel14.Location = new System.Drawing.Point(410, 8);
+            this.guna2HtmlLabel14.Location = new System.Drawing.Point(401, 8);
             this.guna2HtmlLabel14.Name = "guna2HtmlLabel14";
             this.guna2HtmlLabel14.Size = new System.Drawing.Size(63, 26);
             this.guna2HtmlLabel14.TabIndex = 6;
@@ -1285,14 +1286,14 @@ namespace HotelManagement.Bill
             this.FinalTaxable_txt.FillColor = System.Drawing.SystemColors.Control;
             this.FinalTaxable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalTaxable_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.FinalTaxable_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.FinalTaxable_txt.ForeColor = System.Drawing.Color.Black;
             this.FinalTaxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.FinalTaxable_txt.Location = new System.Drawing.Point(410, 35);
+            this.FinalTaxable_txt.Location = new System.Drawing.Point(401, 35);
             this.FinalTaxable_txt.Margin = new System.Windows.Forms.Padding(4);
             this.FinalTaxable_txt.Name = "FinalTaxable_txt";
             this.FinalTaxable_txt.PlaceholderText = "";
             this.FinalTaxable_txt.SelectedText = "";
-            this.FinalTaxable_txt.Size = new System.Drawing.Size(124, 28);
+            this.FinalTaxable_txt.Size = new System.Drawing.Size(116, 28);
             this.FinalTaxable_txt.TabIndex = 7;
             // 
             // guna2HtmlLabel15
@@ -1300,7 +1301,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel15.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel15.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel15.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel15.Location = new System.Drawing.Point(543, 8);
+            this.guna2HtmlLabel15.Location = new System.Drawing.Point(531, 8);
             this.guna2HtmlLabel15.Name = "guna2HtmlLabel15";
             this.guna2HtmlLabel15.Size = new System.Drawing.Size(90, 26);
             this.guna2HtmlLabel15.TabIndex = 8;
@@ -1321,14 +1322,14 @@ namespace HotelManagement.Bill
             this.finalretail_txt.FillColor = System.Drawing.SystemColors.Control;
             this.finalretail_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.finalretail_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.finalretail_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.finalretail_txt.ForeColor = System.Drawing.Color.Black;
             this.finalretail_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.finalretail_txt.Location = new System.Drawing.Point(543, 35);
+            this.finalretail_txt.Location = new System.Drawing.Point(531, 35);
             this.finalretail_txt.Margin = new System.Windows.Forms.Padding(4);
             this.finalretail_txt.Name = "finalretail_txt";
             this.finalretail_txt.PlaceholderText = "";
             this.finalretail_txt.SelectedText = "";
-            this.finalretail_txt.Size = new System.Drawing.Size(124, 28);
+            this.finalretail_txt.Size = new System.Drawing.Size(116, 28);
             this.finalretail_txt.TabIndex = 9;
             // 
             // guna2HtmlLabel17
@@ -1336,7 +1337,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel17.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel17.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel17.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel17.Location = new System.Drawing.Point(676, 8);
+            this.guna2HtmlLabel17.Location = new System.Drawing.Point(661, 8);
             this.guna2HtmlLabel17.Name = "guna2HtmlLabel17";
             this.guna2HtmlLabel17.Size = new System.Drawing.Size(108, 26);
             this.guna2HtmlLabel17.TabIndex = 10;
@@ -1357,14 +1358,14 @@ namespace HotelManagement.Bill
             this.TotalAmount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.TotalAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.TotalAmount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.TotalAmount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.TotalAmount_txt.ForeColor = System.Drawing.Color.Black;
             this.TotalAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.TotalAmount_txt.Location = new System.Drawing.Point(676, 35);
+            this.TotalAmount_txt.Location = new System.Drawing.Point(661, 35);
             this.TotalAmount_txt.Margin = new System.Windows.Forms.Padding(4);
             this.TotalAmount_txt.Name = "TotalAmount_txt";
             this.TotalAmount_txt.PlaceholderText = "";
             this.TotalAmount_txt.SelectedText = "";
-            this.TotalAmount_txt.Size = new System.Drawing.Size(124, 28);
+            this.TotalAmount_txt.Size = new System.Drawing.Size(116, 28);
             this.TotalAmount_txt.TabIndex = 11;
             // 
             // guna2HtmlLabel18
@@ -1372,7 +1373,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel18.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel18.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel18.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel18.Location = new System.Drawing.Point(809, 8);
+            this.guna2HtmlLabel18.Location = new System.Drawing.Point(791, 8);
             this.guna2HtmlLabel18.Name = "guna2HtmlLabel18";
             this.guna2HtmlLabel18.Size = new System.Drawing.Size(54, 26);
             this.guna2HtmlLabel18.TabIndex = 12;
@@ -1393,14 +1394,14 @@ namespace HotelManagement.Bill
             this.DiscountPerc_txt.FillColor = System.Drawing.SystemColors.Control;
             this.DiscountPerc_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.DiscountPerc_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.DiscountPerc_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.DiscountPerc_txt.ForeColor = System.Drawing.Color.Black;
             this.DiscountPerc_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.DiscountPerc_txt.Location = new System.Drawing.Point(809, 35);
+            this.DiscountPerc_txt.Location = new System.Drawing.Point(791, 35);
             this.DiscountPerc_txt.Margin = new System.Windows.Forms.Padding(4);
             this.DiscountPerc_txt.Name = "DiscountPerc_txt";
             this.DiscountPerc_txt.PlaceholderText = "";
             this.DiscountPerc_txt.SelectedText = "";
-            this.DiscountPerc_txt.Size = new System.Drawing.Size(124, 28);
+            this.DiscountPerc_txt.Size = new System.Drawing.Size(116, 28);
             this.DiscountPerc_txt.TabIndex = 13;
             this.DiscountPerc_txt.Text = "0";
             this.DiscountPerc_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DisPerc_txt_KeyDown);
@@ -1411,7 +1412,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel19.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel19.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel19.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel19.Location = new System.Drawing.Point(942, 8);
+            this.guna2HtmlLabel19.Location = new System.Drawing.Point(921, 8);
             this.guna2HtmlLabel19.Name = "guna2HtmlLabel19";
             this.guna2HtmlLabel19.Size = new System.Drawing.Size(72, 26);
             this.guna2HtmlLabel19.TabIndex = 14;
@@ -1432,14 +1433,14 @@ namespace HotelManagement.Bill
             this.Discount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Discount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Discount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Discount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Discount_txt.ForeColor = System.Drawing.Color.Black;
             this.Discount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.Discount_txt.Location = new System.Drawing.Point(942, 35);
+            this.Discount_txt.Location = new System.Drawing.Point(921, 35);
             this.Discount_txt.Margin = new System.Windows.Forms.Padding(4);
             this.Discount_txt.Name = "Discount_txt";
             this.Discount_txt.PlaceholderText = "";
             this.Discount_txt.SelectedText = "";
-            this.Discount_txt.Size = new System.Drawing.Size(124, 28);
+            this.Discount_txt.Size = new System.Drawing.Size(116, 28);
             this.Discount_txt.TabIndex = 15;
             this.Discount_txt.Text = "0";
             this.Discount_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Discount_txt_KeyDown_2);
@@ -1450,7 +1451,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel20.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel20.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel20.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel20.Location = new System.Drawing.Point(1075, 8);
+            this.guna2HtmlLabel20.Location = new System.Drawing.Point(1051, 8);
             this.guna2HtmlLabel20.Name = "guna2HtmlLabel20";
             this.guna2HtmlLabel20.Size = new System.Drawing.Size(54, 26);
             this.guna2HtmlLabel20.TabIndex = 16;
@@ -1471,14 +1472,14 @@ namespace HotelManagement.Bill
             this.RedeemAmount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.RedeemAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.RedeemAmount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.RedeemAmount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.RedeemAmount_txt.ForeColor = System.Drawing.Color.Black;
             this.RedeemAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.RedeemAmount_txt.Location = new System.Drawing.Point(1075, 35);
+            this.RedeemAmount_txt.Location = new System.Drawing.Point(1051, 35);
             this.RedeemAmount_txt.Margin = new System.Windows.Forms.Padding(4);
             this.RedeemAmount_txt.Name = "RedeemAmount_txt";
             this.RedeemAmount_txt.PlaceholderText = "";
             this.RedeemAmount_txt.SelectedText = "";
-            this.RedeemAmount_txt.Size = new System.Drawing.Size(124, 28);
+            this.RedeemAmount_txt.Size = new System.Drawing.Size(116, 28);
             this.RedeemAmount_txt.TabIndex = 17;
             this.RedeemAmount_txt.Text = "0";
             this.RedeemAmount_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.RedeemAmount_txt_KeyDown);
@@ -1489,7 +1490,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel21.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel21.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel21.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel21.Location = new System.Drawing.Point(1208, 8);
+            this.guna2HtmlLabel21.Location = new System.Drawing.Point(1181, 8);
             this.guna2HtmlLabel21.Name = "guna2HtmlLabel21";
             this.guna2HtmlLabel21.Size = new System.Drawing.Size(108, 26);
             this.guna2HtmlLabel21.TabIndex = 18;
@@ -1510,14 +1511,14 @@ namespace HotelManagement.Bill
             this.FinalAmount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.FinalAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalAmount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.FinalAmount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.FinalAmount_txt.ForeColor = System.Drawing.Color.Black;
             this.FinalAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.FinalAmount_txt.Location = new System.Drawing.Point(1208, 35);
+            this.FinalAmount_txt.Location = new System.Drawing.Point(1181, 35);
             this.FinalAmount_txt.Margin = new System.Windows.Forms.Padding(4);
             this.FinalAmount_txt.Name = "FinalAmount_txt";
             this.FinalAmount_txt.PlaceholderText = "";
             this.FinalAmount_txt.SelectedText = "";
-            this.FinalAmount_txt.Size = new System.Drawing.Size(124, 28);
+            this.FinalAmount_txt.Size = new System.Drawing.Size(116, 28);
             this.FinalAmount_txt.TabIndex = 19;
             // 
             // guna2CustomGradientPanel11
@@ -1701,7 +1702,7 @@ namespace HotelManagement.Bill
             this.ShipPartyName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.ShipPartyName_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.ShipPartyName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ShipPartyName_txt.ForeColor = System.Drawing.Color.Black;
             this.ShipPartyName_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyName_txt.Location = new System.Drawing.Point(12, 56);
             this.ShipPartyName_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1737,7 +1738,7 @@ namespace HotelManagement.Bill
             this.ShipPartyContct_txt.FillColor = System.Drawing.SystemColors.Control;
             this.ShipPartyContct_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyContct_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.ShipPartyContct_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ShipPartyContct_txt.ForeColor = System.Drawing.Color.Black;
             this.ShipPartyContct_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyContct_txt.Location = new System.Drawing.Point(12, 109);
             this.ShipPartyContct_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1773,7 +1774,7 @@ namespace HotelManagement.Bill
             this.ShipPartyAddress_txt.FillColor = System.Drawing.SystemColors.Control;
             this.ShipPartyAddress_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyAddress_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.ShipPartyAddress_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ShipPartyAddress_txt.ForeColor = System.Drawing.Color.Black;
             this.ShipPartyAddress_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyAddress_txt.Multiline = true;
             this.ShipPartyAddress_txt.Location = new System.Drawing.Point(12, 165);
@@ -1810,7 +1811,7 @@ namespace HotelManagement.Bill
             this.ShipPartyGstNo_txt.FillColor = System.Drawing.SystemColors.Control;
             this.ShipPartyGstNo_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyGstNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.ShipPartyGstNo_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ShipPartyGstNo_txt.ForeColor = System.Drawing.Color.Black;
             this.ShipPartyGstNo_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyGstNo_txt.Location = new System.Drawing.Point(12, 262);
             this.ShipPartyGstNo_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2141,7 +2142,7 @@ namespace HotelManagement.Bill
             this.FinalTotal_Txt.FillColor = System.Drawing.SystemColors.Control;
             this.FinalTotal_Txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalTotal_Txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.FinalTotal_Txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.FinalTotal_Txt.ForeColor = System.Drawing.Color.Black;
             this.FinalTotal_Txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalTotal_Txt.Location = new System.Drawing.Point(1060, 345);
             this.FinalTotal_Txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2281,7 +2282,7 @@ namespace HotelManagement.Bill
             this.Sgst_txt_3.FillColor = System.Drawing.SystemColors.Control;
             this.Sgst_txt_3.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgst_txt_3.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Sgst_txt_3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Sgst_txt_3.ForeColor = System.Drawing.Color.Black;
             this.Sgst_txt_3.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgst_txt_3.Location = new System.Drawing.Point(960, 465);
             this.Sgst_txt_3.Margin = new System.Windows.Forms.Padding(4);
@@ -2319,7 +2320,7 @@ namespace HotelManagement.Bill
             this.Vat_txt_3.FillColor = System.Drawing.SystemColors.Control;
             this.Vat_txt_3.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Vat_txt_3.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Vat_txt_3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Vat_txt_3.ForeColor = System.Drawing.Color.Black;
             this.Vat_txt_3.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Vat_txt_3.Location = new System.Drawing.Point(1060, 465);
             this.Vat_txt_3.Margin = new System.Windows.Forms.Padding(4);
@@ -2374,7 +2375,6 @@ namespace HotelManagement.Bill
             // 
             // EditBill
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1366, 728);
             this.Controls.Add(this.guna2CustomGradientPanel10);

@@ -3168,6 +3168,7 @@ namespace HotelManagement.Bill
             // EstimationSales
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1366, 728);
             this.KeyPreview = true;
             this.Controls.Add(this.ShipToParty_check);
             this.Controls.Add(this.label35);
