@@ -284,7 +284,7 @@ namespace HotelManagement.Bill
             e.Graphics.DrawString("No Of Qty : " + s5, new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(285, 652));
             // This total is drawn at the bottom of the item column. It uses every grid row, not
             // only the rows printed on this page.
-            decimal num23 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum((DataGridViewRow row) => Convert.ToDecimal(row.Cells["totalamount"].Value));
+            decimal num23 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum((DataGridViewRow row) => Convert.ToDecimal(row.Cells["amount"].Value));
             string s6 = num23.ToString();
             e.Graphics.DrawString(s6, new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(530, 652), format);
             decimal d5 = Convert.ToDecimal(FinalAmount_txt.Text);
@@ -305,7 +305,7 @@ namespace HotelManagement.Bill
             }
             else
             {
-                decimal num24 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum((DataGridViewRow row) => Convert.ToDecimal(row.Cells["TotalAmount"].Value));
+                decimal num24 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum((DataGridViewRow row) => Convert.ToDecimal(row.Cells["amount"].Value));
                 string text4 = num24.ToString();
                 e.Graphics.DrawString("Sub Total", new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(310, 695));
                 e.Graphics.DrawString(text4, new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(530, 695), format);

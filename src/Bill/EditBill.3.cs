@@ -858,12 +858,12 @@ namespace HotelManagement.Bill
                                 Print2Inch.Print();
                             }
 
-                            else if (printstatus == "A4Print")
+                            else if (printstatus == "A4")
                             {
                                 A4Print.Print();
                             }
 
-                            else if (printstatus == "A5Print")
+                            else if (printstatus == "A5")
                             {
                                 A5Print.Print();
                             }

@@ -478,13 +478,13 @@ string productname = row.Cells[0].Value.ToString();
                                     }
                                     else if (printstatus == "2Inch")
                                     {
-                                        Print4Inch.Print();
+                                        Print2Inch.Print();
                                     }
-                                    else if (printstatus == "A4Print")
+                                    else if (printstatus == "A4")
                                     {
                                         A4Print.Print();
                                     }
-                                    else if (printstatus == "A5Print")
+                                    else if (printstatus == "A5")
                                     {
                                         A5Print.Print();
                                     }
@@ -544,13 +544,13 @@ string productname = row.Cells[0].Value.ToString();
                                     }
                                     else if (printstatus == "2Inch")
                                     {
-                                        Print4Inch.Print();
+                                        Print2Inch.Print();
                                     }
-                                    else if (printstatus == "A4Print")
+                                    else if (printstatus == "A4")
                                     {
                                         A4Print.Print();
                                     }
-                                    else if (printstatus == "A5Print")
+                                    else if (printstatus == "A5")
                                     {
                                         A5Print.Print();
                                     }

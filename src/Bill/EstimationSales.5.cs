@@ -363,12 +363,12 @@ namespace HotelManagement.Bill
                 printPreviewDialog1.Document = Print2Inch;
                 printPreviewDialog1.ShowDialog();
             }
-            else if (printstatus == "A4Print")
+            else if (printstatus == "A4")
             {
                 printPreviewDialog1.Document = A4Print;
                 printPreviewDialog1.ShowDialog();
             }
-            else if (printstatus == "A5Print")
+            else if (printstatus == "A5")
             {
                 printPreviewDialog1.Document = A5Print;
                 printPreviewDialog1.ShowDialog();
