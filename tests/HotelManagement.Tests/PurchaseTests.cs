@@ -1,0 +1,129 @@
+extern alias hm;
+
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using HotelManagement.Purchase;
+using HotelManagement.Report;
+using HotelManagement.Setting;
+using Xunit;
+using hm::System.Data.SqlClient;
+
+namespace HotelManagement.Tests
+{
+    /// <summary>
+    /// Issue 14: a purchase entered in NewPurchase as the admin shell opens it, edited in PurchaseEdit, seen in
+    /// PurchaseAuditing.
+    /// </summary>
+    public class PurchaseTests : AppTest
+    {
+        static object Scalar(string sql, params object[] values)
+        {
+            var cmd = new SqlCommand(sql, Database.con);
+            for (int i = 0; i < values.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            return cmd.ExecuteScalar();
+        }
+
+        static T C<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Types into a box and presses Enter there: the KeyDown handler the designer attached runs.</summary>
+        static void Enter(Form form, string name, string text)
+        {
+            var box = C<Control>(form, name);
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+
+        static void Click(Form form, string name)
+        {
+            C<Button>(form, name).PerformClick();
+        }
+
+        static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            return form;
+        }
+
+        /// <summary>
+        /// The supplier and two raw materials set up through their settings forms, purchases priced without tax
+        /// (GST added on top), and a Cash pay type.
+        /// </summary>
+        void Setup()
+        {
+            var supplier = Open(new SupplierSeting("1"));
+            C<TextBox>(supplier, "Name_txt").Text = "Fresh Farms";
+            C<TextBox>(supplier, "Contact_txt").Text = "9876543210";
+            C<TextBox>(supplier, "GstNo_txt").Text = "33ABC";
+            Click(supplier, "Add_btn");
+            foreach (var item in new[] { new[] { "Rice", "50", "2.5" }, new[] { "Oil", "100", "9" } })
+            {
+                var raw = Open(new RawMetrial("1"));
+                C<TextBox>(raw, "Name_txt").Text = item[0];
+                C<TextBox>(raw, "Amount_txt").Text = item[1];
+                C<TextBox>(raw, "Cgst_txt").Text = item[2];
+                C<TextBox>(raw, "Sgst_txt").Text = item[2];
+                Click(raw, "Add_btn");
+            }
+            new SqlCommand("update GstDetails_tbl set gst='Excluding', status='Gst' where name='Purchase'", Database.con).ExecuteNonQuery();
+            new SqlCommand("insert into PaytypeSetting_tbl(paytype) values('Cash')", Database.con).ExecuteNonQuery();
+        }
+
+        static void Line(Form form, string item, string qty, string discPerc)
+        {
+            C<ComboBox>(form, "Item_combo").SelectedItem = item;
+            Enter(form, "ShachetQty_txt", qty);
+            Enter(form, "DisPerc_txt", discPerc);
+            Click(form, "Add_btn");
+        }
+
+        /// <summary>
+        /// Rice 10 x 50 less 10% = 450 taxable at 2.5% + 2.5%; Oil 2 x 100 = 200 at 9% + 9%; 5% off the bill
+        /// leaves 427.50 and 190, so each half of the tax is 10.69 + 17.10 = 27.79; 617.50 + 2 x 27.79 = 673.08,
+        /// rounded off by -0.08 to 673.00.
+        /// </summary>
+        NewPurchase EnterPurchase(bool withSupplier = true)
+        {
+            var form = Open(new NewPurchase("admin", "1"));
+            if (withSupplier)
+            {
+                C<ComboBox>(form, "PurchaserName_combo").SelectedItem = "Fresh Farms";
+                Enter(form, "guna2DataGridView1", "");
+            }
+            C<TextBox>(form, "InvoiceNo_txt").Text = "INV-7";
+            Line(form, "Rice", "10", "10");
+            Line(form, "Oil", "2", "0");
+            Enter(form, "DiscountPerc_txt", "5");
+            C<ComboBox>(form, "PayType_combo").SelectedItem = "Cash";
+            Enter(form, "RoundOff_txt", "-0.08");
+            Click(form, "Save_btn");
+            return form;
+        }
+
+        [Fact]
+        public void SavedPurchaseWritesItsBillLinesStockAndExpense()
+        {
+            Setup();
+            EnterPurchase();
+
+            Console.WriteLine("MSGS: " + string.Join(" / ", Messages));
+            Assert.Contains("Successfully Saved your purchase details..", Messages);
+            var round = new SqlCommand("select * from PurchaseRound_tbl where serialno=1", Database.con).ExecuteReader();
+            Assert.True(round.Read());
+            Assert.Equal(new object[] { "Fresh Farms", "33ABC", "INV-7", 2.0, 650.0, 32.5, 617.5, 10.69, 17.1, 27.79, 27.79, -0.08, 673.0, "Cash", "Paid" },
+                new[] { "purchasername", "gstno", "invoiceno", "count", "taxable", "finlaldis", "finaltaxable", "cgst25", "cgst9", "totcgst", "totsgst", "round", "total", "paytype", "status" }
+                    .Select(c => round[c] is double d ? Math.Round(d, 2) : round[c]));
+            Assert.Equal(472.5, Scalar("select finaltotal from PurchaseDetails_tbl where serialno=1 and item='Rice'"));
+            Assert.Equal(236.0, Scalar("select finaltotal from PurchaseDetails_tbl where serialno=1 and item='Oil'"));
+            Assert.Equal(10.0, Scalar("select stock from RawMetrial_tbl where name='Rice'"));
+            Assert.Equal(2.0, Scalar("select stock from RawMetrial_tbl where name='Oil'"));
+            Assert.Equal(673.0, Scalar("select amount from Expence_tbl where description='1 - Fresh Farms'"));
+        }
+    }
+}
