@@ -244,8 +244,8 @@ namespace HotelManagement.Purchase
 
         }
         /// <summary>
-        /// Saving writes every grid line, adjusts stock per line, and then, if a payment type is
-        /// chosen, writes the summary, expense, stock summary, serial and log rows. There is no
+        /// Saving needs a payment type; it writes every grid line, adjusts stock per line, and then
+        /// writes the summary, expense, stock summary, serial and log rows. There is no
         /// transaction, so the statements run one by one on the shared connection.
         /// </summary>
         private void Save_btn_Click(object sender, EventArgs e)
@@ -259,6 +259,10 @@ namespace HotelManagement.Purchase
                 {
                     MessageBox.Show("Kindly check your purchase details..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     PurchaserName_combo.Focus();
+                }
+                else if (PayType_combo.Text == "")
+                {
+                    MessageBox.Show("Kindly check your payment details...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
                 else
@@ -469,9 +473,8 @@ namespace HotelManagement.Purchase
                     {
                         CessTot_txt.Text = "0";
                     }
-                    // The summary, expense, stock summary, serial and log rows are written only
-                    // when a payment type is chosen. The detail rows and stock changes above have
-                    // already been written before this check.
+                    // The summary, expense, stock summary, serial and log rows follow the detail rows
+                    // and stock changes above.
                     if (PayType_combo.Text != "")
                     {
                         // Any payment type other than "Credit" is saved with status 'Paid'.
@@ -647,10 +650,6 @@ namespace HotelManagement.Purchase
                         PurchaserName_combo.Focus();
                         guna2DataGridView1.Visible = false;
                         PayType_combo.Text = null;
-                    }
-                    else
-                    {
-                        MessageBox.Show("Kindly check your payment details...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
 
 

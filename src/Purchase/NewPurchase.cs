@@ -251,7 +251,7 @@ namespace HotelManagement.Purchase
                 // Only the displayed text is replaced here; the gstmethod and status fields set by
                 // gststatus still decide how new lines are calculated.
                 GstMethod_txt.Text = dr["gststatus"].ToString();
-                dateTimePicker1.Text = dr["dt"].ToString();
+                dateTimePicker1.Value = Convert.ToDateTime(dr["dt"]);
 
             }
 
@@ -556,7 +556,7 @@ namespace HotelManagement.Purchase
                         Taxable_txt.Text = tot.ToString("0.00");
                         CurCGSTPerc_txt.Text = "0";
                         CurSGSTPerc_txt.Text = "0";
-                        CurCGSTPerc_txt.Text = "0";
+                        CurCGSTAmt_txt.Text = "0";
                         CurSGSTAmt_txt.Text = "0";
                         Add_btn.Focus();
                     }

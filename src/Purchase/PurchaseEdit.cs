@@ -106,7 +106,7 @@ namespace HotelManagement.Purchase
                             InvoiceNo_txt.Text = sdr["invoiceno"].ToString();
                             PurchaserName_combo.Text = sdr["purchasername"].ToString();
                             ContactNo_txt.Text = sdr["contact"].ToString();
-                            dateTimePicker1.Text = sdr["date"].ToString();
+                            dateTimePicker1.Value = Convert.ToDateTime(sdr["date"]);
                             AgentId_txt.Text = sdr["agentid"].ToString();
                             GstNo_txt.Text = sdr["gstno"].ToString();
 

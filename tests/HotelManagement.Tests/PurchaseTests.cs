@@ -88,19 +88,19 @@ namespace HotelManagement.Tests
         /// leaves 427.50 and 190, so each half of the tax is 10.69 + 17.10 = 27.79; 617.50 + 2 x 27.79 = 673.08,
         /// rounded off by -0.08 to 673.00.
         /// </summary>
-        NewPurchase EnterPurchase(bool withSupplier = true)
+        NewPurchase EnterPurchase(string supplier = "Fresh Farms", string payType = "Cash")
         {
             var form = Open(new NewPurchase("admin", "1"));
-            if (withSupplier)
+            if (supplier != null)
             {
-                C<ComboBox>(form, "PurchaserName_combo").SelectedItem = "Fresh Farms";
+                C<ComboBox>(form, "PurchaserName_combo").SelectedItem = supplier;
                 Enter(form, "guna2DataGridView1", "");
             }
             C<TextBox>(form, "InvoiceNo_txt").Text = "INV-7";
             Line(form, "Rice", "10", "10");
             Line(form, "Oil", "2", "0");
             Enter(form, "DiscountPerc_txt", "5");
-            C<ComboBox>(form, "PayType_combo").SelectedItem = "Cash";
+            C<ComboBox>(form, "PayType_combo").SelectedItem = payType;
             Enter(form, "RoundOff_txt", "-0.08");
             Click(form, "Save_btn");
             return form;
@@ -112,7 +112,6 @@ namespace HotelManagement.Tests
             Setup();
             EnterPurchase();
 
-            Console.WriteLine("MSGS: " + string.Join(" / ", Messages));
             Assert.Contains("Successfully Saved your purchase details..", Messages);
             var round = new SqlCommand("select * from PurchaseRound_tbl where serialno=1", Database.con).ExecuteReader();
             Assert.True(round.Read());
@@ -124,6 +123,70 @@ namespace HotelManagement.Tests
             Assert.Equal(10.0, Scalar("select stock from RawMetrial_tbl where name='Rice'"));
             Assert.Equal(2.0, Scalar("select stock from RawMetrial_tbl where name='Oil'"));
             Assert.Equal(673.0, Scalar("select amount from Expence_tbl where description='1 - Fresh Farms'"));
+        }
+
+        [Fact]
+        public void EditedPurchaseLosesTheDeletedLineAndItsStock()
+        {
+            Setup();
+            EnterPurchase();
+
+            var form = Open(new PurchaseEdit("1"));
+            Enter(form, "SerialNo_txt", "1");
+            var grid = C<DataGridView>(form, "dataGridView1");
+            Assert.Equal(2, grid.Rows.Count);
+            grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "Rice").Selected = true;
+            Click(form, "Delete_btn");
+            Click(form, "Save_btn");
+
+            Assert.Equal(0.0, Scalar("select stock from RawMetrial_tbl where name='Rice'"));
+            Assert.Equal(2.0, Scalar("select stock from RawMetrial_tbl where name='Oil'"));
+            Assert.Equal("Oil", Scalar("select group_concat(item) from PurchaseDetails_tbl where serialno=1"));
+            Assert.Equal(236.0, Scalar("select total from PurchaseRound_tbl where serialno=1"));
+            Assert.Equal(1.0, Scalar("select count from PurchaseRound_tbl where serialno=1"));
+        }
+
+        /// <summary>A purchase with no supplier or no pay type writes neither its lines nor their stock.</summary>
+        [Theory]
+        [InlineData(null, "Cash", "Kindly check your purchase details..")]
+        [InlineData("Fresh Farms", null, "Kindly check your payment details...")]
+        public void PurchaseMissingASupplierOrPayTypeIsNotSaved(string supplier, string payType, string message)
+        {
+            Setup();
+            EnterPurchase(supplier, payType);
+
+            Assert.Contains(message, Messages);
+            Assert.Equal(0L, Scalar("select count(*) from PurchaseDetails_tbl"));
+            Assert.Equal(0L, Scalar("select count(*) from PurchaseRound_tbl"));
+            Assert.Equal(0.0, Scalar("select stock from RawMetrial_tbl where name='Rice'"));
+        }
+
+        [Fact]
+        public void UnsavedLinesComeBackWhenNewPurchaseOpensAgain()
+        {
+            Setup();
+            var form = Open(new NewPurchase("admin", "1"));
+            C<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2024, 3, 5);
+            Line(form, "Rice", "10", "10");
+            form.Close();
+
+            form = Open(new NewPurchase("admin", "1"));
+            Assert.Equal("Rice", C<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+            Assert.Equal(new DateTime(2024, 3, 5), C<DateTimePicker>(form, "dateTimePicker1").Value.Date);
+        }
+
+        [Fact]
+        public void AuditingShowsTheSavedPurchase()
+        {
+            Setup();
+            EnterPurchase();
+
+            var form = Open(new PurchaseAuditing());
+            Click(form, "Search_btn");
+            var row = C<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(new[] { "Fresh Farms", "33ABC", "617.5", "673" },
+                new[] { "AgentName", "GstNo", "TaxableAmount", "FinalAmount" }.Select(c => row.Cells[c].Value.ToString()));
+            Assert.Equal("673.00", C<TextBox>(form, "TotalAmount_txt").Text);
         }
     }
 }
