@@ -943,7 +943,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel16.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel16.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel16.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel16.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel16.Location = new System.Drawing.Point(397, 8);
             guna2HtmlLabel16.Name = "guna2HtmlLabel16";
             guna2HtmlLabel16.Size = new System.Drawing.Size(105, 26);
@@ -1042,7 +1042,7 @@ namespace HotelManagement.Purchase
             GrandTotal_txt.FillColor = System.Drawing.SystemColors.Control;
             GrandTotal_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             GrandTotal_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            GrandTotal_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            GrandTotal_txt.ForeColor = System.Drawing.Color.Black;
             GrandTotal_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             GrandTotal_txt.Location = new System.Drawing.Point(664, 36);
             GrandTotal_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1219,7 +1219,7 @@ namespace HotelManagement.Purchase
             ProdDis_txt.FillColor = System.Drawing.SystemColors.Control;
             ProdDis_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             ProdDis_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            ProdDis_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            ProdDis_txt.ForeColor = System.Drawing.Color.Black;
             ProdDis_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             ProdDis_txt.Location = new System.Drawing.Point(779, 37);
             ProdDis_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1422,7 +1422,7 @@ namespace HotelManagement.Purchase
             Count_txt.FillColor = System.Drawing.SystemColors.Control;
             Count_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             Count_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            Count_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            Count_txt.ForeColor = System.Drawing.Color.Black;
             Count_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             Count_txt.Location = new System.Drawing.Point(11, 37);
             Count_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1600,7 +1600,7 @@ namespace HotelManagement.Purchase
             CurSGSTAmt_txt.FillColor = System.Drawing.SystemColors.Control;
             CurSGSTAmt_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             CurSGSTAmt_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            CurSGSTAmt_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            CurSGSTAmt_txt.ForeColor = System.Drawing.Color.Black;
             CurSGSTAmt_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             CurSGSTAmt_txt.Location = new System.Drawing.Point(530, 98);
             CurSGSTAmt_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1626,7 +1626,7 @@ namespace HotelManagement.Purchase
             CurCGSTAmt_txt.FillColor = System.Drawing.SystemColors.Control;
             CurCGSTAmt_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             CurCGSTAmt_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            CurCGSTAmt_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            CurCGSTAmt_txt.ForeColor = System.Drawing.Color.Black;
             CurCGSTAmt_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             CurCGSTAmt_txt.Location = new System.Drawing.Point(276, 98);
             CurCGSTAmt_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1642,7 +1642,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel10.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel10.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel10.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel10.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel10.Location = new System.Drawing.Point(589, 4);
             guna2HtmlLabel10.Name = "guna2HtmlLabel10";
             guna2HtmlLabel10.Size = new System.Drawing.Size(41, 26);
@@ -1654,7 +1654,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel7.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel7.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel7.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel7.Location = new System.Drawing.Point(12, 3);
             guna2HtmlLabel7.Name = "guna2HtmlLabel7";
             guna2HtmlLabel7.Size = new System.Drawing.Size(159, 41);
@@ -1705,7 +1705,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel14.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel14.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel14.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel14.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel14.Location = new System.Drawing.Point(403, 67);
             guna2HtmlLabel14.Name = "guna2HtmlLabel14";
             guna2HtmlLabel14.Size = new System.Drawing.Size(54, 26);
@@ -1727,7 +1727,7 @@ namespace HotelManagement.Purchase
             Total_txt.FillColor = System.Drawing.SystemColors.Control;
             Total_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             Total_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            Total_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            Total_txt.ForeColor = System.Drawing.Color.Black;
             Total_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             Total_txt.Location = new System.Drawing.Point(589, 32);
             Total_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1762,7 +1762,7 @@ namespace HotelManagement.Purchase
             Taxable_txt.FillColor = System.Drawing.SystemColors.Control;
             Taxable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             Taxable_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            Taxable_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            Taxable_txt.ForeColor = System.Drawing.Color.Black;
             Taxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             Taxable_txt.Location = new System.Drawing.Point(17, 98);
             Taxable_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1812,7 +1812,7 @@ namespace HotelManagement.Purchase
             DisAmt_txt.FillColor = System.Drawing.SystemColors.Control;
             DisAmt_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             DisAmt_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            DisAmt_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            DisAmt_txt.ForeColor = System.Drawing.Color.Black;
             DisAmt_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             DisAmt_txt.Location = new System.Drawing.Point(857, 33);
             DisAmt_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1828,7 +1828,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel12.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel12.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel12.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel12.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel12.Location = new System.Drawing.Point(149, 67);
             guna2HtmlLabel12.Name = "guna2HtmlLabel12";
             guna2HtmlLabel12.Size = new System.Drawing.Size(55, 26);
@@ -1840,7 +1840,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel6.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel6.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel6.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel6.Location = new System.Drawing.Point(723, 4);
             guna2HtmlLabel6.Name = "guna2HtmlLabel6";
             guna2HtmlLabel6.Size = new System.Drawing.Size(87, 26);
@@ -1862,7 +1862,7 @@ namespace HotelManagement.Purchase
             CurSGSTPerc_txt.FillColor = System.Drawing.SystemColors.Control;
             CurSGSTPerc_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             CurSGSTPerc_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            CurSGSTPerc_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            CurSGSTPerc_txt.ForeColor = System.Drawing.Color.Black;
             CurSGSTPerc_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             CurSGSTPerc_txt.Location = new System.Drawing.Point(403, 98);
             CurSGSTPerc_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1888,7 +1888,7 @@ namespace HotelManagement.Purchase
             DisPerc_txt.FillColor = System.Drawing.SystemColors.Control;
             DisPerc_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             DisPerc_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            DisPerc_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            DisPerc_txt.ForeColor = System.Drawing.Color.Black;
             DisPerc_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             DisPerc_txt.Location = new System.Drawing.Point(723, 33);
             DisPerc_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1914,7 +1914,7 @@ namespace HotelManagement.Purchase
             CurCGSTPerc_txt.FillColor = System.Drawing.SystemColors.Control;
             CurCGSTPerc_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             CurCGSTPerc_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            CurCGSTPerc_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            CurCGSTPerc_txt.ForeColor = System.Drawing.Color.Black;
             CurCGSTPerc_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             CurCGSTPerc_txt.Location = new System.Drawing.Point(149, 98);
             CurCGSTPerc_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1930,7 +1930,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel5.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel5.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel5.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel5.Location = new System.Drawing.Point(323, 4);
             guna2HtmlLabel5.Name = "guna2HtmlLabel5";
             guna2HtmlLabel5.Size = new System.Drawing.Size(36, 26);
@@ -1952,7 +1952,7 @@ namespace HotelManagement.Purchase
             UnitPrice1_txt.FillColor = System.Drawing.SystemColors.Control;
             UnitPrice1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             UnitPrice1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            UnitPrice1_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            UnitPrice1_txt.ForeColor = System.Drawing.Color.Black;
             UnitPrice1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             UnitPrice1_txt.Location = new System.Drawing.Point(323, 33);
             UnitPrice1_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2010,7 +2010,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel2.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel2.Location = new System.Drawing.Point(456, 4);
             guna2HtmlLabel2.Name = "guna2HtmlLabel2";
             guna2HtmlLabel2.Size = new System.Drawing.Size(28, 26);
@@ -2022,7 +2022,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel1.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel1.Location = new System.Drawing.Point(12, 4);
             guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             guna2HtmlLabel1.Size = new System.Drawing.Size(105, 26);
@@ -2055,7 +2055,7 @@ namespace HotelManagement.Purchase
             ShachetQty_txt.FillColor = System.Drawing.SystemColors.Control;
             ShachetQty_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             ShachetQty_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            ShachetQty_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            ShachetQty_txt.ForeColor = System.Drawing.Color.Black;
             ShachetQty_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             ShachetQty_txt.Location = new System.Drawing.Point(456, 33);
             ShachetQty_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2114,7 +2114,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel3.Location = new System.Drawing.Point(12, 3);
             guna2HtmlLabel3.Name = "guna2HtmlLabel3";
             guna2HtmlLabel3.Size = new System.Drawing.Size(75, 26);
@@ -2126,7 +2126,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel4.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel4.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel4.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel4.Location = new System.Drawing.Point(305, 3);
             guna2HtmlLabel4.Name = "guna2HtmlLabel4";
             guna2HtmlLabel4.Size = new System.Drawing.Size(110, 26);
@@ -2163,7 +2163,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel8.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel8.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel8.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel8.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel8.Location = new System.Drawing.Point(767, 3);
             guna2HtmlLabel8.Name = "guna2HtmlLabel8";
             guna2HtmlLabel8.Size = new System.Drawing.Size(36, 26);
@@ -2324,7 +2324,7 @@ namespace HotelManagement.Purchase
             label16.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             label16.BackColor = System.Drawing.Color.Transparent;
             label16.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            label16.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            label16.ForeColor = System.Drawing.Color.Black;
             label16.Location = new System.Drawing.Point(1097, 18);
             label16.Name = "label16";
             label16.Size = new System.Drawing.Size(99, 26);
@@ -2365,6 +2365,8 @@ namespace HotelManagement.Purchase
             dataGridView1.Name = "dataGridView1";
             dataGridView1.ReadOnly = true;
             dataGridView1.RowHeadersVisible = false;
+            dataGridView1.RowTemplate.Height = 26;
+            dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             dataGridView1.Size = new System.Drawing.Size(1184, 264);
             dataGridView1.TabIndex = 2;
             dataGridView1.TabStop = false;
@@ -2548,7 +2550,7 @@ namespace HotelManagement.Purchase
             // 
             guna2HtmlLabel21.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel21.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            guna2HtmlLabel21.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            guna2HtmlLabel21.ForeColor = System.Drawing.Color.Black;
             guna2HtmlLabel21.Location = new System.Drawing.Point(190, 15);
             guna2HtmlLabel21.Name = "guna2HtmlLabel21";
             guna2HtmlLabel21.Size = new System.Drawing.Size(95, 26);

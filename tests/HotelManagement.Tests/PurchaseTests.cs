@@ -135,7 +135,8 @@ namespace HotelManagement.Tests
             Enter(form, "SerialNo_txt", "1");
             var grid = C<DataGridView>(form, "dataGridView1");
             Assert.Equal(2, grid.Rows.Count);
-            grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "Rice").Selected = true;
+            // Clicking a cell picks its whole row, as the Delete button reads it.
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "Rice").Cells[2];
             Click(form, "Delete_btn");
             Click(form, "Save_btn");
 
