@@ -215,6 +215,8 @@ namespace HotelManagement.Purchase
                         cmd.Parameters.AddWithValue("@gstmethod", GstMethod_txt.Text);
                         cmd.Parameters.AddWithValue("@trailid", trailid ?? "");
                         cmd.ExecuteNonQuery();
+                        // The draft row's id goes on the grid row, so deleting the line deletes it too.
+                        dataGridView1.Rows[n].Cells["id"].Value = new SqlCommand("select max(id) from TempPurchaseDetails_tbl", Database.con).ExecuteScalar().ToString();
 
                     }
                     // Entry fields are cleared for the next line, and addstock is reset so the

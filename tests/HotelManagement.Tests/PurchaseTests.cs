@@ -162,13 +162,18 @@ namespace HotelManagement.Tests
             Assert.Equal(0.0, Scalar("select stock from RawMetrial_tbl where name='Rice'"));
         }
 
+        /// <summary>The unsaved lines left on NewPurchase come back, with their date, when it opens again.</summary>
         [Fact]
-        public void UnsavedLinesComeBackWhenNewPurchaseOpensAgain()
+        public void DraftKeepsTheLinesLeftWhenNewPurchaseOpensAgain()
         {
             Setup();
             var form = Open(new NewPurchase("admin", "1"));
             C<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2024, 3, 5);
             Line(form, "Rice", "10", "10");
+            Line(form, "Oil", "2", "0");
+            var grid = C<DataGridView>(form, "dataGridView1");
+            grid.CurrentCell = grid.Rows[1].Cells[2];
+            Click(form, "button1");
             form.Close();
 
             form = Open(new NewPurchase("admin", "1"));
