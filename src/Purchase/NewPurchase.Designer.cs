@@ -2551,7 +2551,7 @@ namespace HotelManagement.Purchase
             guna2HtmlLabel21.BackColor = System.Drawing.Color.Transparent;
             guna2HtmlLabel21.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
             guna2HtmlLabel21.ForeColor = System.Drawing.Color.Black;
-            guna2HtmlLabel21.Location = new System.Drawing.Point(190, 15);
+            guna2HtmlLabel21.Location = new System.Drawing.Point(230, 15);
             guna2HtmlLabel21.Name = "guna2HtmlLabel21";
             guna2HtmlLabel21.Size = new System.Drawing.Size(95, 26);
             guna2HtmlLabel21.TabIndex = 222;
@@ -2571,7 +2571,7 @@ namespace HotelManagement.Purchase
             guna2GradientButton1.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
             guna2GradientButton1.Font = new System.Drawing.Font("Cambria", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
             guna2GradientButton1.ForeColor = System.Drawing.Color.White;
-            guna2GradientButton1.Location = new System.Drawing.Point(290, 15);
+            guna2GradientButton1.Location = new System.Drawing.Point(330, 15);
             guna2GradientButton1.Name = "guna2GradientButton1";
             guna2GradientButton1.Size = new System.Drawing.Size(28, 27);
             guna2GradientButton1.TabIndex = 223;
