@@ -162,7 +162,7 @@ namespace HotelManagement.Tests
             Assert.Equal(0.0, Scalar("select stock from RawMetrial_tbl where name='Rice'"));
         }
 
-        /// <summary>The unsaved lines left on NewPurchase come back, with their date, when it opens again.</summary>
+        /// <summary>The unsaved lines left on NewPurchase, not the one deleted, come back with their date when it opens again.</summary>
         [Fact]
         public void DraftKeepsTheLinesLeftWhenNewPurchaseOpensAgain()
         {
