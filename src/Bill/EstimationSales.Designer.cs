@@ -241,7 +241,7 @@ namespace HotelManagement.Bill
             this.guna2HtmlLabel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel3.Location = new System.Drawing.Point(1150, 293);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
             this.guna2HtmlLabel3.Size = new System.Drawing.Size(62, 26);
@@ -426,7 +426,7 @@ namespace HotelManagement.Bill
             this.Contact_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Contact_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Contact_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Contact_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Contact_txt.ForeColor = System.Drawing.Color.Black;
             this.Contact_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Contact_txt.Location = new System.Drawing.Point(279, 92);
             this.Contact_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -519,7 +519,7 @@ namespace HotelManagement.Bill
             this.CustomerName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.CustomerName_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CustomerName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.CustomerName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.CustomerName_txt.ForeColor = System.Drawing.Color.Black;
             this.CustomerName_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CustomerName_txt.Location = new System.Drawing.Point(23, 92);
             this.CustomerName_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -535,7 +535,7 @@ namespace HotelManagement.Bill
             // 
             this.guna2HtmlLabel38.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel38.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel38.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel38.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel38.Location = new System.Drawing.Point(23, 62);
             this.guna2HtmlLabel38.Name = "guna2HtmlLabel38";
             this.guna2HtmlLabel38.Size = new System.Drawing.Size(119, 26);
@@ -569,7 +569,7 @@ namespace HotelManagement.Bill
             this.CusAddress_txt.FillColor = System.Drawing.SystemColors.Control;
             this.CusAddress_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CusAddress_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.CusAddress_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.CusAddress_txt.ForeColor = System.Drawing.Color.Black;
             this.CusAddress_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CusAddress_txt.Location = new System.Drawing.Point(187, 90);
             this.CusAddress_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -741,7 +741,7 @@ namespace HotelManagement.Bill
             this.TempTot_txt.FillColor = System.Drawing.SystemColors.Control;
             this.TempTot_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.TempTot_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.TempTot_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.TempTot_txt.ForeColor = System.Drawing.Color.Black;
             this.TempTot_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.TempTot_txt.Location = new System.Drawing.Point(768, 35);
             this.TempTot_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -756,7 +756,7 @@ namespace HotelManagement.Bill
             // 
             this.guna2HtmlLabel30.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel30.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel30.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel30.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel30.Location = new System.Drawing.Point(768, 8);
             this.guna2HtmlLabel30.Name = "guna2HtmlLabel30";
             this.guna2HtmlLabel30.Size = new System.Drawing.Size(41, 26);
@@ -818,7 +818,7 @@ namespace HotelManagement.Bill
             this.Code_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Code_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Code_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Code_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Code_txt.ForeColor = System.Drawing.Color.Black;
             this.Code_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Code_txt.Location = new System.Drawing.Point(11, 35);
             this.Code_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -875,7 +875,7 @@ namespace HotelManagement.Bill
             this.presgst_txt.FillColor = System.Drawing.SystemColors.Control;
             this.presgst_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.presgst_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.presgst_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.presgst_txt.ForeColor = System.Drawing.Color.Black;
             this.presgst_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.presgst_txt.Location = new System.Drawing.Point(1067, 46);
             this.presgst_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -900,7 +900,7 @@ namespace HotelManagement.Bill
             this.fullsgst_txt.FillColor = System.Drawing.SystemColors.Control;
             this.fullsgst_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.fullsgst_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.fullsgst_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.fullsgst_txt.ForeColor = System.Drawing.Color.Black;
             this.fullsgst_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.fullsgst_txt.Location = new System.Drawing.Point(880, 89);
             this.fullsgst_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -925,7 +925,7 @@ namespace HotelManagement.Bill
             this.fullcgst_txt.FillColor = System.Drawing.SystemColors.Control;
             this.fullcgst_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.fullcgst_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.fullcgst_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.fullcgst_txt.ForeColor = System.Drawing.Color.Black;
             this.fullcgst_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.fullcgst_txt.Location = new System.Drawing.Point(938, 86);
             this.fullcgst_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -950,7 +950,7 @@ namespace HotelManagement.Bill
             this.Retailamount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Retailamount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Retailamount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Retailamount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Retailamount_txt.ForeColor = System.Drawing.Color.Black;
             this.Retailamount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Retailamount_txt.Location = new System.Drawing.Point(1007, 86);
             this.Retailamount_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -975,7 +975,7 @@ namespace HotelManagement.Bill
             this.NTfinal_txt.FillColor = System.Drawing.SystemColors.Control;
             this.NTfinal_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.NTfinal_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.NTfinal_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.NTfinal_txt.ForeColor = System.Drawing.Color.Black;
             this.NTfinal_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.NTfinal_txt.Location = new System.Drawing.Point(1082, 86);
             this.NTfinal_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1032,7 +1032,7 @@ namespace HotelManagement.Bill
             this.System_txt.FillColor = SystemColors.Control;
             this.System_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
             this.System_txt.Font = new Font("Cambria", 11.25f);
-            this.System_txt.ForeColor = SystemColors.ActiveCaptionText;
+            this.System_txt.ForeColor = Color.Black;
             this.System_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             this.System_txt.Location = new Point(653, 13);
             this.System_txt.Margin = new Padding(4);
@@ -1058,7 +1058,7 @@ namespace HotelManagement.Bill
             this.SystemCode_txt.FillColor = SystemColors.Control;
             this.SystemCode_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
             this.SystemCode_txt.Font = new Font("Cambria", 11.25f);
-            this.SystemCode_txt.ForeColor = SystemColors.ActiveCaptionText;
+            this.SystemCode_txt.ForeColor = Color.Black;
             this.SystemCode_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             this.SystemCode_txt.Location = new Point(771, 13);
             this.SystemCode_txt.Margin = new Padding(4);
@@ -1110,7 +1110,7 @@ namespace HotelManagement.Bill
             this.CusID_txt.FillColor = SystemColors.Control;
             this.CusID_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
             this.CusID_txt.Font = new Font("Cambria", 11.25f);
-            this.CusID_txt.ForeColor = SystemColors.ActiveCaptionText;
+            this.CusID_txt.ForeColor = Color.Black;
             this.CusID_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             this.CusID_txt.Location = new Point(163, 19);
             this.CusID_txt.Margin = new Padding(4);
@@ -1148,7 +1148,7 @@ namespace HotelManagement.Bill
             this.GstNo_txt.FillColor = SystemColors.Control;
             this.GstNo_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
             this.GstNo_txt.Font = new Font("Cambria", 11.25f);
-            this.GstNo_txt.ForeColor = SystemColors.ActiveCaptionText;
+            this.GstNo_txt.ForeColor = Color.Black;
             this.GstNo_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             this.GstNo_txt.Location = new Point(203, 24);
             this.GstNo_txt.Margin = new Padding(4);
@@ -1236,7 +1236,7 @@ namespace HotelManagement.Bill
             this.ShipPartyGstNo_txt.FillColor = SystemColors.Control;
             this.ShipPartyGstNo_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
             this.ShipPartyGstNo_txt.Font = new Font("Cambria", 11.25f);
-            this.ShipPartyGstNo_txt.ForeColor = SystemColors.ActiveCaptionText;
+            this.ShipPartyGstNo_txt.ForeColor = Color.Black;
             this.ShipPartyGstNo_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             this.ShipPartyGstNo_txt.Location = new Point(12, 262);
             this.ShipPartyGstNo_txt.Margin = new Padding(4);
@@ -1293,7 +1293,7 @@ namespace HotelManagement.Bill
             this.ShipPartyAddress_txt.FillColor = SystemColors.Control;
             this.ShipPartyAddress_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
             this.ShipPartyAddress_txt.Font = new Font("Cambria", 11.25f);
-            this.ShipPartyAddress_txt.ForeColor = SystemColors.ActiveCaptionText;
+            this.ShipPartyAddress_txt.ForeColor = Color.Black;
             this.ShipPartyAddress_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             this.ShipPartyAddress_txt.Location = new Point(12, 165);
             this.ShipPartyAddress_txt.Margin = new Padding(4);
@@ -1512,7 +1512,7 @@ namespace HotelManagement.Bill
             this.BillNo_txt.FillColor = System.Drawing.SystemColors.Control;
             this.BillNo_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.BillNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.BillNo_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.BillNo_txt.ForeColor = System.Drawing.Color.Black;
             this.BillNo_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.BillNo_txt.Location = new System.Drawing.Point(11, 35);
             this.BillNo_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1604,7 +1604,7 @@ namespace HotelManagement.Bill
             this.BillTableNo_tbl.FillColor = System.Drawing.SystemColors.Control;
             this.BillTableNo_tbl.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.BillTableNo_tbl.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.BillTableNo_tbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.BillTableNo_tbl.ForeColor = System.Drawing.Color.Black;
             this.BillTableNo_tbl.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.BillTableNo_tbl.Location = new System.Drawing.Point(296, 35);
             this.BillTableNo_tbl.Margin = new System.Windows.Forms.Padding(4);
@@ -1640,7 +1640,7 @@ namespace HotelManagement.Bill
             this.Sname1_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Sname1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sname1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Sname1_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Sname1_txt.ForeColor = System.Drawing.Color.Black;
             this.Sname1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sname1_txt.Location = new System.Drawing.Point(488, 35);
             this.Sname1_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1750,7 +1750,7 @@ namespace HotelManagement.Bill
             this.kitchen_txt.FillColor = System.Drawing.SystemColors.Control;
             this.kitchen_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.kitchen_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.kitchen_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.kitchen_txt.ForeColor = System.Drawing.Color.Black;
             this.kitchen_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.kitchen_txt.Location = new System.Drawing.Point(852, 35);
             this.kitchen_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1786,7 +1786,7 @@ namespace HotelManagement.Bill
             this.textBox2.FillColor = System.Drawing.SystemColors.Control;
             this.textBox2.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.textBox2.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.textBox2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.textBox2.ForeColor = System.Drawing.Color.Black;
             this.textBox2.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.textBox2.Location = new System.Drawing.Point(958, 35);
             this.textBox2.Margin = new System.Windows.Forms.Padding(4);
@@ -1822,7 +1822,7 @@ namespace HotelManagement.Bill
             this.Gststatus_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Gststatus_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Gststatus_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Gststatus_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Gststatus_txt.ForeColor = System.Drawing.Color.Black;
             this.Gststatus_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Gststatus_txt.Location = new System.Drawing.Point(1074, 35);
             this.Gststatus_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1868,7 +1868,7 @@ namespace HotelManagement.Bill
             this.precgst_txt.FillColor = System.Drawing.SystemColors.Control;
             this.precgst_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.precgst_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.precgst_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.precgst_txt.ForeColor = System.Drawing.Color.Black;
             this.precgst_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.precgst_txt.Location = new System.Drawing.Point(1280, 35);
             this.precgst_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1938,7 +1938,7 @@ namespace HotelManagement.Bill
             this.Amount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Amount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Amount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Amount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Amount_txt.ForeColor = System.Drawing.Color.Black;
             this.Amount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Amount_txt.Location = new System.Drawing.Point(480, 35);
             this.Amount_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -1976,7 +1976,7 @@ namespace HotelManagement.Bill
             this.Qty_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Qty_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Qty_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Qty_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Qty_txt.ForeColor = System.Drawing.Color.Black;
             this.Qty_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Qty_txt.Location = new System.Drawing.Point(624, 35);
             this.Qty_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2037,7 +2037,7 @@ namespace HotelManagement.Bill
             this.TotalAmount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.TotalAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.TotalAmount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.TotalAmount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.TotalAmount_txt.ForeColor = System.Drawing.Color.Black;
             this.TotalAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.TotalAmount_txt.Location = new System.Drawing.Point(1075, 35);
             this.TotalAmount_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2094,7 +2094,7 @@ namespace HotelManagement.Bill
             this.ShipPartyName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.ShipPartyName_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.ShipPartyName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ShipPartyName_txt.ForeColor = System.Drawing.Color.Black;
             this.ShipPartyName_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyName_txt.Location = new System.Drawing.Point(12, 56);
             this.ShipPartyName_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2130,7 +2130,7 @@ namespace HotelManagement.Bill
             this.ShipPartyContct_txt.FillColor = System.Drawing.SystemColors.Control;
             this.ShipPartyContct_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyContct_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.ShipPartyContct_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ShipPartyContct_txt.ForeColor = System.Drawing.Color.Black;
             this.ShipPartyContct_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.ShipPartyContct_txt.Location = new System.Drawing.Point(12, 109);
             this.ShipPartyContct_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2271,7 +2271,7 @@ namespace HotelManagement.Bill
             this.DiscountPerc_txt.FillColor = System.Drawing.SystemColors.Control;
             this.DiscountPerc_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.DiscountPerc_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.DiscountPerc_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.DiscountPerc_txt.ForeColor = System.Drawing.Color.Black;
             this.DiscountPerc_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.DiscountPerc_txt.Location = new System.Drawing.Point(11, 35);
             this.DiscountPerc_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2310,7 +2310,7 @@ namespace HotelManagement.Bill
             this.Discount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Discount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Discount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Discount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Discount_txt.ForeColor = System.Drawing.Color.Black;
             this.Discount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Discount_txt.Location = new System.Drawing.Point(127, 35);
             this.Discount_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2349,7 +2349,7 @@ namespace HotelManagement.Bill
             this.RedeemAmount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.RedeemAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.RedeemAmount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.RedeemAmount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.RedeemAmount_txt.ForeColor = System.Drawing.Color.Black;
             this.RedeemAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.RedeemAmount_txt.Location = new System.Drawing.Point(253, 35);
             this.RedeemAmount_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2386,7 +2386,7 @@ namespace HotelManagement.Bill
             this.FinalAmount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.FinalAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalAmount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.FinalAmount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.FinalAmount_txt.ForeColor = System.Drawing.Color.Black;
             this.FinalAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalAmount_txt.Location = new System.Drawing.Point(379, 35);
             this.FinalAmount_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2424,7 +2424,7 @@ namespace HotelManagement.Bill
             this.CustomerAmount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.CustomerAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CustomerAmount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.CustomerAmount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.CustomerAmount_txt.ForeColor = System.Drawing.Color.Black;
             this.CustomerAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CustomerAmount_txt.Location = new System.Drawing.Point(545, 35);
             this.CustomerAmount_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2460,7 +2460,7 @@ namespace HotelManagement.Bill
             this.Change_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Change_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Change_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Change_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Change_txt.ForeColor = System.Drawing.Color.Black;
             this.Change_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Change_txt.Location = new System.Drawing.Point(711, 35);
             this.Change_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2530,7 +2530,7 @@ namespace HotelManagement.Bill
             this.Count_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Count_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Count_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Count_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Count_txt.ForeColor = System.Drawing.Color.Black;
             this.Count_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Count_txt.Location = new System.Drawing.Point(11, 35);
             this.Count_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2568,7 +2568,7 @@ namespace HotelManagement.Bill
             this.GstValue_txt.FillColor = System.Drawing.SystemColors.Control;
             this.GstValue_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.GstValue_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.GstValue_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GstValue_txt.ForeColor = System.Drawing.Color.Black;
             this.GstValue_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.GstValue_txt.Location = new System.Drawing.Point(107, 35);
             this.GstValue_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2606,7 +2606,7 @@ namespace HotelManagement.Bill
             this.Sgstvalue_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Sgstvalue_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgstvalue_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Sgstvalue_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Sgstvalue_txt.ForeColor = System.Drawing.Color.Black;
             this.Sgstvalue_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgstvalue_txt.Location = new System.Drawing.Point(233, 35);
             this.Sgstvalue_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2643,7 +2643,7 @@ namespace HotelManagement.Bill
             this.FinalTaxable_txt.FillColor = System.Drawing.SystemColors.Control;
             this.FinalTaxable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalTaxable_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.FinalTaxable_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.FinalTaxable_txt.ForeColor = System.Drawing.Color.Black;
             this.FinalTaxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalTaxable_txt.Location = new System.Drawing.Point(359, 35);
             this.FinalTaxable_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2681,7 +2681,7 @@ namespace HotelManagement.Bill
             this.PointDis_txt.FillColor = System.Drawing.SystemColors.Control;
             this.PointDis_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.PointDis_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.PointDis_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.PointDis_txt.ForeColor = System.Drawing.Color.Black;
             this.PointDis_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.PointDis_txt.Location = new System.Drawing.Point(495, 35);
             this.PointDis_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2720,7 +2720,7 @@ namespace HotelManagement.Bill
             this.finalretail_txt.FillColor = System.Drawing.SystemColors.Control;
             this.finalretail_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.finalretail_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.finalretail_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.finalretail_txt.ForeColor = System.Drawing.Color.Black;
             this.finalretail_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.finalretail_txt.Location = new System.Drawing.Point(601, 35);
             this.finalretail_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2760,7 +2760,7 @@ namespace HotelManagement.Bill
             this.Vat_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Vat_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Vat_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Vat_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Vat_txt.ForeColor = System.Drawing.Color.Black;
             this.Vat_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Vat_txt.Location = new System.Drawing.Point(727, 35);
             this.Vat_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -2800,7 +2800,7 @@ namespace HotelManagement.Bill
             this.Sgst_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Sgst_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgst_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Sgst_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Sgst_txt.ForeColor = System.Drawing.Color.Black;
             this.Sgst_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgst_txt.Location = new System.Drawing.Point(813, 35);
             this.Sgst_txt.Margin = new System.Windows.Forms.Padding(4);

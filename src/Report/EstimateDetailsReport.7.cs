@@ -114,6 +114,7 @@ namespace HotelManagement.Report
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.RowTemplate.Height = 26;
             this.dataGridView1.Size = new System.Drawing.Size(1259, 535);
             this.dataGridView1.TabIndex = 279;
             this.dataGridView1.TabStop = false;
@@ -143,7 +144,7 @@ namespace HotelManagement.Report
             this.label15.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.label15.BackColor = System.Drawing.Color.Transparent;
             this.label15.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.label15.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label15.ForeColor = System.Drawing.Color.Black;
             this.label15.Location = new System.Drawing.Point(1199, 27);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(68, 26);
@@ -155,7 +156,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel3
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new Font("Sitka Display", 20.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel3.Location = new System.Drawing.Point(12, 12);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
             this.guna2HtmlLabel3.Size = new System.Drawing.Size(228, 41);
@@ -166,7 +167,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel10
             this.guna2HtmlLabel10.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel10.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel10.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel10.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel10.Location = new System.Drawing.Point(743, 313);
             this.guna2HtmlLabel10.Name = "guna2HtmlLabel10";
             this.guna2HtmlLabel10.Size = new System.Drawing.Size(61, 26);
@@ -178,7 +179,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel20
             this.guna2HtmlLabel20.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel20.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel20.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel20.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel20.Location = new System.Drawing.Point(741, 444);
             this.guna2HtmlLabel20.Name = "guna2HtmlLabel20";
             this.guna2HtmlLabel20.Size = new System.Drawing.Size(120, 26);
@@ -190,7 +191,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel15
             this.guna2HtmlLabel15.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel15.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel15.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel15.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel15.Location = new System.Drawing.Point(743, 376);
             this.guna2HtmlLabel15.Name = "guna2HtmlLabel15";
             this.guna2HtmlLabel15.Size = new System.Drawing.Size(90, 26);
@@ -202,7 +203,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel6
             this.guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel6.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel6.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel6.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel6.Location = new System.Drawing.Point(574, 313);
             this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
             this.guna2HtmlLabel6.Size = new System.Drawing.Size(98, 26);
@@ -295,7 +296,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel7
             this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel7.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel7.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel7.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel7.Location = new System.Drawing.Point(406, 313);
             this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
             this.guna2HtmlLabel7.Size = new System.Drawing.Size(67, 26);
@@ -307,7 +308,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel19
             this.guna2HtmlLabel19.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel19.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel19.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel19.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel19.Location = new System.Drawing.Point(572, 444);
             this.guna2HtmlLabel19.Name = "guna2HtmlLabel19";
             this.guna2HtmlLabel19.Size = new System.Drawing.Size(78, 26);
@@ -319,7 +320,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel14
             this.guna2HtmlLabel14.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel14.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel14.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel14.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel14.Location = new System.Drawing.Point(574, 376);
             this.guna2HtmlLabel14.Name = "guna2HtmlLabel14";
             this.guna2HtmlLabel14.Size = new System.Drawing.Size(125, 26);
@@ -331,7 +332,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel8
             this.guna2HtmlLabel8.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel8.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel8.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel8.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel8.Location = new System.Drawing.Point(237, 313);
             this.guna2HtmlLabel8.Name = "guna2HtmlLabel8";
             this.guna2HtmlLabel8.Size = new System.Drawing.Size(61, 26);
@@ -368,7 +369,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel5
             this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel5.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel5.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel5.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel5.Location = new System.Drawing.Point(788, 5);
             this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
             this.guna2HtmlLabel5.Size = new System.Drawing.Size(68, 26);
@@ -379,7 +380,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel4
             this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel4.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel4.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel4.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel4.Location = new System.Drawing.Point(620, 5);
             this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
             this.guna2HtmlLabel4.Size = new System.Drawing.Size(40, 26);
@@ -390,7 +391,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel2
             this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel2.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel2.Location = new System.Drawing.Point(179, 5);
             this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
             this.guna2HtmlLabel2.Size = new System.Drawing.Size(119, 26);
@@ -401,7 +402,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel1
             this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel1.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel1.Location = new System.Drawing.Point(10, 5);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
             this.guna2HtmlLabel1.Size = new System.Drawing.Size(53, 26);
@@ -422,7 +423,7 @@ namespace HotelManagement.Report
             this.BillTableNo_tbl.FillColor = System.Drawing.SystemColors.Control;
             this.BillTableNo_tbl.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.BillTableNo_tbl.Font = new Font("Cambria", 11.25F);
-            this.BillTableNo_tbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.BillTableNo_tbl.ForeColor = System.Drawing.Color.Black;
             this.BillTableNo_tbl.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.BillTableNo_tbl.Location = new System.Drawing.Point(788, 35);
             this.BillTableNo_tbl.Margin = new Padding(4);
@@ -447,7 +448,7 @@ namespace HotelManagement.Report
             this.Time_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Time_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Time_txt.Font = new Font("Cambria", 11.25F);
-            this.Time_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Time_txt.ForeColor = System.Drawing.Color.Black;
             this.Time_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Time_txt.Location = new System.Drawing.Point(620, 35);
             this.Time_txt.Margin = new Padding(4);
@@ -472,7 +473,7 @@ namespace HotelManagement.Report
             this.CustomerName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.CustomerName_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CustomerName_txt.Font = new Font("Cambria", 11.25F);
-            this.CustomerName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.CustomerName_txt.ForeColor = System.Drawing.Color.Black;
             this.CustomerName_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CustomerName_txt.Location = new System.Drawing.Point(179, 35);
             this.CustomerName_txt.Margin = new Padding(4);
@@ -497,7 +498,7 @@ namespace HotelManagement.Report
             this.BillNo_txt.FillColor = System.Drawing.SystemColors.Control;
             this.BillNo_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.BillNo_txt.Font = new Font("Cambria", 11.25F);
-            this.BillNo_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.BillNo_txt.ForeColor = System.Drawing.Color.Black;
             this.BillNo_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.BillNo_txt.Location = new System.Drawing.Point(10, 35);
             this.BillNo_txt.Margin = new Padding(4);
@@ -512,7 +513,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel9
             this.guna2HtmlLabel9.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel9.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel9.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel9.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel9.Location = new System.Drawing.Point(68, 313);
             this.guna2HtmlLabel9.Name = "guna2HtmlLabel9";
             this.guna2HtmlLabel9.Size = new System.Drawing.Size(47, 26);
@@ -524,7 +525,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel18
             this.guna2HtmlLabel18.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel18.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel18.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel18.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel18.Location = new System.Drawing.Point(404, 444);
             this.guna2HtmlLabel18.Name = "guna2HtmlLabel18";
             this.guna2HtmlLabel18.Size = new System.Drawing.Size(54, 26);
@@ -536,7 +537,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel13
             this.guna2HtmlLabel13.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel13.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel13.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel13.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel13.Location = new System.Drawing.Point(406, 376);
             this.guna2HtmlLabel13.Name = "guna2HtmlLabel13";
             this.guna2HtmlLabel13.Size = new System.Drawing.Size(99, 26);
@@ -558,7 +559,7 @@ namespace HotelManagement.Report
             this.RedeemAmt_txt.FillColor = System.Drawing.SystemColors.Control;
             this.RedeemAmt_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.RedeemAmt_txt.Font = new Font("Cambria", 11.25F);
-            this.RedeemAmt_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.RedeemAmt_txt.ForeColor = System.Drawing.Color.Black;
             this.RedeemAmt_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.RedeemAmt_txt.Location = new System.Drawing.Point(743, 343);
             this.RedeemAmt_txt.Margin = new Padding(4);
@@ -583,7 +584,7 @@ namespace HotelManagement.Report
             this.FinalAmount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.FinalAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalAmount_txt.Font = new Font("Cambria", 11.25F);
-            this.FinalAmount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.FinalAmount_txt.ForeColor = System.Drawing.Color.Black;
             this.FinalAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.FinalAmount_txt.Location = new System.Drawing.Point(574, 343);
             this.FinalAmount_txt.Margin = new Padding(4);
@@ -598,7 +599,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel17
             this.guna2HtmlLabel17.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel17.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel17.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel17.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel17.Location = new System.Drawing.Point(235, 444);
             this.guna2HtmlLabel17.Name = "guna2HtmlLabel17";
             this.guna2HtmlLabel17.Size = new System.Drawing.Size(79, 26);
@@ -610,7 +611,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel12
             this.guna2HtmlLabel12.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel12.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel12.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel12.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel12.Location = new System.Drawing.Point(237, 376);
             this.guna2HtmlLabel12.Name = "guna2HtmlLabel12";
             this.guna2HtmlLabel12.Size = new System.Drawing.Size(143, 26);
@@ -632,7 +633,7 @@ namespace HotelManagement.Report
             this.Discount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Discount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Discount_txt.Font = new Font("Cambria", 11.25F);
-            this.Discount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Discount_txt.ForeColor = System.Drawing.Color.Black;
             this.Discount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Discount_txt.Location = new System.Drawing.Point(406, 343);
             this.Discount_txt.Margin = new Padding(4);
@@ -647,7 +648,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel16
             this.guna2HtmlLabel16.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel16.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel16.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel16.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel16.Location = new System.Drawing.Point(66, 444);
             this.guna2HtmlLabel16.Name = "guna2HtmlLabel16";
             this.guna2HtmlLabel16.Size = new System.Drawing.Size(55, 26);
@@ -669,7 +670,7 @@ namespace HotelManagement.Report
             this.TotalAmount_txt.FillColor = System.Drawing.SystemColors.Control;
             this.TotalAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.TotalAmount_txt.Font = new Font("Cambria", 11.25F);
-            this.TotalAmount_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.TotalAmount_txt.ForeColor = System.Drawing.Color.Black;
             this.TotalAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.TotalAmount_txt.Location = new System.Drawing.Point(237, 343);
             this.TotalAmount_txt.Margin = new Padding(4);
@@ -694,7 +695,7 @@ namespace HotelManagement.Report
             this.Payable_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Payable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Payable_txt.Font = new Font("Cambria", 11.25F);
-            this.Payable_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Payable_txt.ForeColor = System.Drawing.Color.Black;
             this.Payable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Payable_txt.Location = new System.Drawing.Point(741, 474);
             this.Payable_txt.Margin = new Padding(4);
@@ -719,7 +720,7 @@ namespace HotelManagement.Report
             this.Sgstvalue_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Sgstvalue_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgstvalue_txt.Font = new Font("Cambria", 11.25F);
-            this.Sgstvalue_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Sgstvalue_txt.ForeColor = System.Drawing.Color.Black;
             this.Sgstvalue_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgstvalue_txt.Location = new System.Drawing.Point(572, 474);
             this.Sgstvalue_txt.Margin = new Padding(4);
@@ -744,7 +745,7 @@ namespace HotelManagement.Report
             this.Sgst_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Sgst_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgst_txt.Font = new Font("Cambria", 11.25F);
-            this.Sgst_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Sgst_txt.ForeColor = System.Drawing.Color.Black;
             this.Sgst_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Sgst_txt.Location = new System.Drawing.Point(404, 474);
             this.Sgst_txt.Margin = new Padding(4);
@@ -769,7 +770,7 @@ namespace HotelManagement.Report
             this.GstValue_txt.FillColor = System.Drawing.SystemColors.Control;
             this.GstValue_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.GstValue_txt.Font = new Font("Cambria", 11.25F);
-            this.GstValue_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GstValue_txt.ForeColor = System.Drawing.Color.Black;
             this.GstValue_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.GstValue_txt.Location = new System.Drawing.Point(235, 474);
             this.GstValue_txt.Margin = new Padding(4);
@@ -794,7 +795,7 @@ namespace HotelManagement.Report
             this.Vat_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Vat_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Vat_txt.Font = new Font("Cambria", 11.25F);
-            this.Vat_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Vat_txt.ForeColor = System.Drawing.Color.Black;
             this.Vat_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Vat_txt.Location = new System.Drawing.Point(66, 474);
             this.Vat_txt.Margin = new Padding(4);
@@ -812,7 +813,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel11
             this.guna2HtmlLabel11.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel11.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel11.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel11.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel11.Location = new System.Drawing.Point(68, 376);
             this.guna2HtmlLabel11.Name = "guna2HtmlLabel11";
             this.guna2HtmlLabel11.Size = new System.Drawing.Size(106, 26);
@@ -834,7 +835,7 @@ namespace HotelManagement.Report
             this.Grand_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Grand_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Grand_txt.Font = new Font("Cambria", 11.25F);
-            this.Grand_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Grand_txt.ForeColor = System.Drawing.Color.Black;
             this.Grand_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Grand_txt.Location = new System.Drawing.Point(743, 406);
             this.Grand_txt.Margin = new Padding(4);
@@ -859,7 +860,7 @@ namespace HotelManagement.Report
             this.Count_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Count_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Count_txt.Font = new Font("Cambria", 11.25F);
-            this.Count_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Count_txt.ForeColor = System.Drawing.Color.Black;
             this.Count_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Count_txt.Location = new System.Drawing.Point(68, 343);
             this.Count_txt.Margin = new Padding(4);
@@ -884,7 +885,7 @@ namespace HotelManagement.Report
             this.DiscountAmt_txt.FillColor = System.Drawing.SystemColors.Control;
             this.DiscountAmt_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.DiscountAmt_txt.Font = new Font("Cambria", 11.25F);
-            this.DiscountAmt_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.DiscountAmt_txt.ForeColor = System.Drawing.Color.Black;
             this.DiscountAmt_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.DiscountAmt_txt.Location = new System.Drawing.Point(574, 406);
             this.DiscountAmt_txt.Margin = new Padding(4);
@@ -909,7 +910,7 @@ namespace HotelManagement.Report
             this.Tota_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Tota_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Tota_txt.Font = new Font("Cambria", 11.25F);
-            this.Tota_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Tota_txt.ForeColor = System.Drawing.Color.Black;
             this.Tota_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Tota_txt.Location = new System.Drawing.Point(406, 406);
             this.Tota_txt.Margin = new Padding(4);
@@ -934,7 +935,7 @@ namespace HotelManagement.Report
             this.Commision_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Commision_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Commision_txt.Font = new Font("Cambria", 11.25F);
-            this.Commision_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Commision_txt.ForeColor = System.Drawing.Color.Black;
             this.Commision_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Commision_txt.Location = new System.Drawing.Point(237, 406);
             this.Commision_txt.Margin = new Padding(4);
@@ -959,7 +960,7 @@ namespace HotelManagement.Report
             this.CommisionPerc_txt.FillColor = System.Drawing.SystemColors.Control;
             this.CommisionPerc_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CommisionPerc_txt.Font = new Font("Cambria", 11.25F);
-            this.CommisionPerc_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.CommisionPerc_txt.ForeColor = System.Drawing.Color.Black;
             this.CommisionPerc_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.CommisionPerc_txt.Location = new System.Drawing.Point(68, 406);
             this.CommisionPerc_txt.Margin = new Padding(4);
@@ -1006,7 +1007,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel22
             this.guna2HtmlLabel22.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel22.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel22.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel22.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel22.Location = new System.Drawing.Point(912, 256);
             this.guna2HtmlLabel22.Name = "guna2HtmlLabel22";
             this.guna2HtmlLabel22.Size = new System.Drawing.Size(59, 26);
@@ -1028,7 +1029,7 @@ namespace HotelManagement.Report
             this.Taxable_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Taxable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Taxable_txt.Font = new Font("Cambria", 11.25F);
-            this.Taxable_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Taxable_txt.ForeColor = System.Drawing.Color.Black;
             this.Taxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Taxable_txt.Location = new System.Drawing.Point(912, 286);
             this.Taxable_txt.Margin = new Padding(4);
@@ -1043,7 +1044,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel23
             this.guna2HtmlLabel23.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel23.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel23.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel23.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel23.Location = new System.Drawing.Point(998, 346);
             this.guna2HtmlLabel23.Name = "guna2HtmlLabel23";
             this.guna2HtmlLabel23.Size = new System.Drawing.Size(100, 26);
@@ -1065,7 +1066,7 @@ namespace HotelManagement.Report
             this.finalTaxable_txt.FillColor = System.Drawing.SystemColors.Control;
             this.finalTaxable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.finalTaxable_txt.Font = new Font("Cambria", 11.25F);
-            this.finalTaxable_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.finalTaxable_txt.ForeColor = System.Drawing.Color.Black;
             this.finalTaxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.finalTaxable_txt.Location = new System.Drawing.Point(998, 376);
             this.finalTaxable_txt.Margin = new Padding(4);
@@ -1080,7 +1081,7 @@ namespace HotelManagement.Report
             // guna2HtmlLabel21
             this.guna2HtmlLabel21.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel21.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel21.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel21.ForeColor = System.Drawing.Color.Black;
             this.guna2HtmlLabel21.Location = new System.Drawing.Point(450, 5);
             this.guna2HtmlLabel21.Name = "guna2HtmlLabel21";
             this.guna2HtmlLabel21.Size = new System.Drawing.Size(59, 26);
@@ -1101,7 +1102,7 @@ namespace HotelManagement.Report
             this.Contact_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Contact_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Contact_txt.Font = new Font("Cambria", 11.25F);
-            this.Contact_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Contact_txt.ForeColor = System.Drawing.Color.Black;
             this.Contact_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Contact_txt.Location = new System.Drawing.Point(450, 35);
             this.Contact_txt.Margin = new Padding(4);
