@@ -292,6 +292,7 @@ namespace HotelManagement.Bill
             this.dataGridView1.Location = new System.Drawing.Point(12, 299);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new System.Drawing.Size(1135, 203);
             this.dataGridView1.TabIndex = 3;
             this.dataGridView1.TabStop = false;
