@@ -806,7 +806,10 @@ namespace HotelManagement
 
         private void login_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            // Application.Exit closes this form too; Mono's Exit, unlike .NET's, runs again when called from
+            // there, and only once is meant.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
        
         private void SoftwareUpdate()

@@ -1,0 +1,130 @@
+extern alias hm;
+
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using hm::System.Data.SqlClient;
+using HotelManagement.Bill;
+using Xunit;
+
+namespace HotelManagement.Tests
+{
+    /// <summary>
+    /// Login and the admin shell, from login's constructor (with its licence checks on a database that has no
+    /// licence rows) to AdminForm and its side menu.
+    /// </summary>
+    public class ShellTests : AppTest
+    {
+        static T F<T>(object form, string name) where T : class =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        static void Sql(string sql, params object[] values)
+        {
+            var cmd = new SqlCommand(sql, Database.con);
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            cmd.ExecuteNonQuery();
+        }
+
+        static object Scalar(string sql) => new SqlCommand(sql, Database.con).ExecuteScalar();
+
+        static void Click(object form, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F<Control>(form, button), new object[] { EventArgs.Empty });
+            Pump();
+        }
+
+        static AdminForm Shell() => Application.OpenForms.OfType<AdminForm>().SingleOrDefault();
+
+        /// <summary>Starts the program's login window and logs in with what it shows (the default admin).</summary>
+        login LogIn(string password = null)
+        {
+            var lg = new login();
+            lg.Show();
+            Pump();
+            if (password != null) F<Control>(lg, "Password_txt").Text = password;
+            Click(lg, "Login_btn");
+            return lg;
+        }
+
+        [Fact]
+        public void DefaultAdminLogsIntoTheAdminShell()
+        {
+            var lg = LogIn();
+
+            var shell = Shell();
+            Assert.NotNull(shell);
+            Assert.True(shell.Visible);
+            Assert.False(lg.Visible);
+            Assert.Equal("ADMIN", F<string>(shell, "login"));
+            Assert.Equal("ADMIN", Scalar("select username from LogReport_tbl"));
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            var lg = LogIn("999");
+
+            Assert.Null(Shell());
+            Assert.True(lg.Visible);
+            Assert.Contains("Kindly check your login credential..", Messages);
+        }
+
+        [Fact]
+        public void DashboardShowsTheDaysSales()
+        {
+            Sql("insert into GstDetails_tbl(name,gst,status) values('Sales','Including','Gst')");
+            Sql("insert into PcSetting_tbl(pcname,machine,code) values('PC1',@p0,'A')", Environment.MachineName);
+            Sql("create table SalesPC1Serial_tbl(id bigint identity(1,1),serialno bigint,trialid nvarchar(max))");
+            Sql("insert into SalesPC1Serial_tbl(serialno,trialid) values(0,'')");
+            Sql("insert into NewItem_tbl(name,code,amount,wholeamount,cgstper,sgstper,finalamount,stock,stockvalue,makingcost) values('Tea','T1',105,110,2.5,2.5,105,'NO',0,0)");
+            Sql("insert into PaytypeSetting_tbl(paytype) values('CASH')");
+            Sql("insert into Expence_tbl(dt,category,description,amount) values(@p0,'Gas','',40)", DateTime.Today.ToString("yyyy-MM-dd"));
+            Sql("insert into OrderRound_tbl(billno,dt,cusname,contact,finalamount,deliverydate) values('O1',@p0,'Ravi','98765',300,@p0)", DateTime.Today.ToString("yyyy-MM-dd"));
+            var bill = new BillEntry("ADMIN", "", "Admin");
+            bill.Show();
+            Pump();
+            var code = F<Control>(bill, "Code_txt");
+            code.Text = "T1";
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(code, new object[] { new KeyEventArgs(Keys.Enter) });
+            var qty = F<Control>(bill, "Qty_txt");
+            qty.Text = "2";
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(qty, new object[] { new KeyEventArgs(Keys.Enter) });
+            Answer = DialogResult.No;
+            Click(bill, "Save_btn");
+            bill.Close();
+
+            LogIn();
+            var shell = Shell();
+            Assert.Equal(210.0, Convert.ToDouble(F<Control>(shell, "SalesAmnt_lbl").Text));
+            Assert.Equal("1", F<Control>(shell, "NoOfSales_lbl").Text);
+            Assert.Equal(300.0, Convert.ToDouble(F<Control>(shell, "OrderAmnt_lbl").Text));
+            Assert.Equal("Tea", F<Control>(shell, "Top1_btn").Text);
+            Assert.Equal(210.0, F<Chart>(shell, "Income_chart").Series["Income"].Points.Single().YValues[0]);
+            Assert.Equal(40.0, F<Chart>(shell, "Expense_chart").Series["Expense"].Points.Single().YValues[0]);
+            Assert.Equal("Ravi", F<DataGridView>(shell, "dataGridView1").Rows[0].Cells["Name"].Value);
+        }
+
+        [Fact]
+        public void ShopDetailsAreSaved()
+        {
+            LogIn();
+            var shell = Shell();
+            Click(shell, "InfoPic_pic");
+            F<Control>(shell, "ShopName_txt").Text = "Annapoorna";
+            F<Control>(shell, "Addres_txt").Text = "Main Road";
+            F<Control>(shell, "Place_txt").Text = "Salem";
+            F<Control>(shell, "Contact_txt").Text = "9000000000";
+            F<Control>(shell, "GST_txt").Text = "33ABCDE1234F1Z5";
+            Click(shell, "ShopInfoUpdate_btn");
+
+            Assert.Contains("Successfully updated your shop details..", Messages);
+            Assert.Equal("Annapoorna", Scalar("select shopname from ShopInfo_tbl"));
+            Assert.Equal("Salem", Scalar("select city from PrintInfo_tbl"));
+            shell.Close();
+            LogIn();
+            Assert.Equal("Main Road", F<Control>(Shell(), "Addres_txt").Text);
+        }
+    }
+}
