@@ -619,6 +619,7 @@ namespace HotelManagement
                 shopcontact = dr["contact"].ToString();
                 GST_txt.Text = dr["gstno"].ToString();
                 gstno = dr["gstno"].ToString();
+                Fssai_txt.Text = dr["fssai"].ToString();
             }
 
             string id1 = "select * from ShopLogo_tbl";

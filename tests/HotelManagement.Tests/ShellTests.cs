@@ -117,6 +117,7 @@ namespace HotelManagement.Tests
             F<Control>(shell, "Place_txt").Text = "Salem";
             F<Control>(shell, "Contact_txt").Text = "9000000000";
             F<Control>(shell, "GST_txt").Text = "33ABCDE1234F1Z5";
+            F<Control>(shell, "Fssai_txt").Text = "12419005000123";
             Click(shell, "ShopInfoUpdate_btn");
 
             Assert.Contains("Successfully updated your shop details..", Messages);
@@ -125,6 +126,70 @@ namespace HotelManagement.Tests
             shell.Close();
             LogIn();
             Assert.Equal("Main Road", F<Control>(Shell(), "Addres_txt").Text);
+            Assert.Equal("12419005000123", F<Control>(Shell(), "Fssai_txt").Text);
+        }
+
+        static Button[] Entries(Control menu) => Flatten(menu).OfType<Button>().Where(b => b.Visible).ToArray();
+
+        static System.Collections.Generic.IEnumerable<Control> Flatten(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Flatten(child)));
+
+        /// <summary>Clicks each entry: one that shows more entries is walked in turn, any other must open a form.</summary>
+        static void Walk(AdminForm shell, Control menu, Button[] entries, System.Collections.Generic.List<string> failed)
+        {
+            foreach (var entry in entries)
+            {
+                var before = Entries(menu);
+                var open = Application.OpenForms.Cast<Form>().ToList();
+                var active = F<Form>(shell, "activeForm");
+                entry.PerformClick();
+                Pump(20);
+                var shown = Entries(menu).Except(before).ToArray();
+                var opened = F<Form>(shell, "activeForm") != active || Application.OpenForms.Cast<Form>().Except(open).Any();
+                if (shown.Length > 0) Walk(shell, menu, shown, failed);
+                else if (!opened) failed.Add(entry.Name);
+                foreach (var own in Application.OpenForms.Cast<Form>().Except(open).Where(f => f.TopLevel).ToList()) own.Dispose();
+            }
+        }
+
+        [Fact]
+        public void EveryMenuEntryOpensItsForm()
+        {
+            Sql("insert into PcSetting_tbl(pcname,machine,code) values('PC1',@p0,'A')", Environment.MachineName);
+            Sql("create table SalesPC1Serial_tbl(id bigint identity(1,1),serialno bigint,trialid nvarchar(max))");
+            LogIn();
+            var shell = Shell();
+            var menu = F<Control>(shell, "panelMenu");
+            var failed = new System.Collections.Generic.List<string>();
+
+            Walk(shell, menu, Entries(menu), failed);
+
+            Assert.Empty(failed);
+            Assert.Empty(Messages.Where(m => m.StartsWith("exception")));
+        }
+
+        [Fact]
+        public void LogOutBacksUpTheDatabaseAndClosesTheProgram()
+        {
+            // With no backup folder set and no D: or E: drive the backup goes to C:/Velnomex/..., here a relative path.
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = DataFolder;
+            try
+            {
+                var lg = LogIn();
+                var shell = Shell();
+                Click(shell, "Setting_pic");
+                Click(shell, "LogOut_btn");
+                Assert.True(F<Control>(shell, "Closing_pnl").Visible);
+
+                Click(shell, "Yesclose_btn");
+                for (int i = 0; i < 100 && !lg.IsDisposed; i++) Pump();
+
+                Assert.Single(System.IO.Directory.GetFiles("C:/Velnomex/Software/RestaurantManagement/Backup", "*RestaurantManagement.bak"));
+                Assert.True(lg.IsDisposed);
+                Assert.True(shell.IsDisposed);
+            }
+            finally { Environment.CurrentDirectory = cwd; }
         }
     }
 }
