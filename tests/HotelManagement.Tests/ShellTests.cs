@@ -1,6 +1,8 @@
 extern alias hm;
 
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -35,6 +37,24 @@ namespace HotelManagement.Tests
             Pump();
         }
 
+        static void Enter(object form, string box, string text)
+        {
+            var c = F<Control>(form, box);
+            c.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        /// <summary>This machine as workstation PC1 through the settings form, which makes its serial tables.</summary>
+        static void SetUpThisPc()
+        {
+            var pc = new Setting.PCSetting("");
+            pc.Show();
+            F<Control>(pc, "PcName_txt").Text = "PC1";
+            F<Control>(pc, "Code_txt").Text = "A";
+            Click(pc, "Save_btn");
+            pc.Close();
+        }
+
         static AdminForm Shell() => Application.OpenForms.OfType<AdminForm>().SingleOrDefault();
 
         /// <summary>Starts the program's login window and logs in with what it shows (the default admin).</summary>
@@ -59,6 +79,7 @@ namespace HotelManagement.Tests
             Assert.False(lg.Visible);
             Assert.Equal("ADMIN", F<string>(shell, "login"));
             Assert.Equal("ADMIN", Scalar("select username from LogReport_tbl"));
+            Assert.DoesNotContain(Messages, m => m.StartsWith("exception"));
         }
 
         [Fact]
@@ -75,9 +96,7 @@ namespace HotelManagement.Tests
         public void DashboardShowsTheDaysSales()
         {
             Sql("insert into GstDetails_tbl(name,gst,status) values('Sales','Including','Gst')");
-            Sql("insert into PcSetting_tbl(pcname,machine,code) values('PC1',@p0,'A')", Environment.MachineName);
-            Sql("create table SalesPC1Serial_tbl(id bigint identity(1,1),serialno bigint,trialid nvarchar(max))");
-            Sql("insert into SalesPC1Serial_tbl(serialno,trialid) values(0,'')");
+            SetUpThisPc();
             Sql("insert into NewItem_tbl(name,code,amount,wholeamount,cgstper,sgstper,finalamount,stock,stockvalue,makingcost) values('Tea','T1',105,110,2.5,2.5,105,'NO',0,0)");
             Sql("insert into PaytypeSetting_tbl(paytype) values('CASH')");
             Sql("insert into Expence_tbl(dt,category,description,amount) values(@p0,'Gas','',40)", DateTime.Today.ToString("yyyy-MM-dd"));
@@ -85,12 +104,8 @@ namespace HotelManagement.Tests
             var bill = new BillEntry("ADMIN", "", "Admin");
             bill.Show();
             Pump();
-            var code = F<Control>(bill, "Code_txt");
-            code.Text = "T1";
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(code, new object[] { new KeyEventArgs(Keys.Enter) });
-            var qty = F<Control>(bill, "Qty_txt");
-            qty.Text = "2";
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(qty, new object[] { new KeyEventArgs(Keys.Enter) });
+            Enter(bill, "Code_txt", "T1");
+            Enter(bill, "Qty_txt", "2");
             Answer = DialogResult.No;
             Click(bill, "Save_btn");
             bill.Close();
@@ -131,11 +146,11 @@ namespace HotelManagement.Tests
 
         static Button[] Entries(Control menu) => Flatten(menu).OfType<Button>().Where(b => b.Visible).ToArray();
 
-        static System.Collections.Generic.IEnumerable<Control> Flatten(Control c) =>
+        static IEnumerable<Control> Flatten(Control c) =>
             c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Flatten(child)));
 
         /// <summary>Clicks each entry: one that shows more entries is walked in turn, any other must open a form.</summary>
-        static void Walk(AdminForm shell, Control menu, Button[] entries, System.Collections.Generic.List<string> failed)
+        static void Walk(AdminForm shell, Control menu, Button[] entries, List<string> failed)
         {
             foreach (var entry in entries)
             {
@@ -155,17 +170,17 @@ namespace HotelManagement.Tests
         [Fact]
         public void EveryMenuEntryOpensItsForm()
         {
-            Sql("insert into PcSetting_tbl(pcname,machine,code) values('PC1',@p0,'A')", Environment.MachineName);
-            Sql("create table SalesPC1Serial_tbl(id bigint identity(1,1),serialno bigint,trialid nvarchar(max))");
+            SetUpThisPc();
             LogIn();
             var shell = Shell();
             var menu = F<Control>(shell, "panelMenu");
-            var failed = new System.Collections.Generic.List<string>();
+            var failed = new List<string>();
+            Messages.Clear();
 
             Walk(shell, menu, Entries(menu), failed);
 
             Assert.Empty(failed);
-            Assert.Empty(Messages.Where(m => m.StartsWith("exception")));
+            Assert.Empty(Messages);
         }
 
         [Fact]
@@ -185,7 +200,7 @@ namespace HotelManagement.Tests
                 Click(shell, "Yesclose_btn");
                 for (int i = 0; i < 100 && !lg.IsDisposed; i++) Pump();
 
-                Assert.Single(System.IO.Directory.GetFiles("C:/Velnomex/Software/RestaurantManagement/Backup", "*RestaurantManagement.bak"));
+                Assert.Single(Directory.GetFiles("C:/Velnomex/Software/RestaurantManagement/Backup", "*RestaurantManagement.bak"));
                 Assert.True(lg.IsDisposed);
                 Assert.True(shell.IsDisposed);
             }
