@@ -101,6 +101,8 @@ namespace HotelManagement.Tests
             Sql("insert into PaytypeSetting_tbl(paytype) values('CASH')");
             Sql("insert into Expence_tbl(dt,category,description,amount) values(@p0,'Gas','',40)", DateTime.Today.ToString("yyyy-MM-dd"));
             Sql("insert into OrderRound_tbl(billno,dt,cusname,contact,finalamount,deliverydate) values('O1',@p0,'Ravi','98765',300,@p0)", DateTime.Today.ToString("yyyy-MM-dd"));
+            Sql("insert into PurchaseRound_tbl(serialno,date,total) values(1,@p0,500)", DateTime.Today.ToString("yyyy-MM-dd"));
+            Sql("insert into SalesRound_tbl(billno,dt,finalamount,Status) values('V1',@p0,120,'Vendor')", DateTime.Today.ToString("yyyy-MM-dd"));
             var bill = new BillEntry("ADMIN", "", "Admin");
             bill.Show();
             Pump();
@@ -115,6 +117,8 @@ namespace HotelManagement.Tests
             Assert.Equal(210.0, Convert.ToDouble(F<Control>(shell, "SalesAmnt_lbl").Text));
             Assert.Equal("1", F<Control>(shell, "NoOfSales_lbl").Text);
             Assert.Equal(300.0, Convert.ToDouble(F<Control>(shell, "OrderAmnt_lbl").Text));
+            Assert.Equal(500.0, Convert.ToDouble(F<Control>(shell, "PurchaseAmnt_txt").Text));
+            Assert.Equal(120.0, Convert.ToDouble(F<Control>(shell, "VendorAmnt_lbl").Text));
             Assert.Equal("Tea", F<Control>(shell, "Top1_btn").Text);
             Assert.Equal(210.0, F<Chart>(shell, "Income_chart").Series["Income"].Points.Single().YValues[0]);
             Assert.Equal(40.0, F<Chart>(shell, "Expense_chart").Series["Expense"].Points.Single().YValues[0]);
