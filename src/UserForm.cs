@@ -1,28 +1,94 @@
 using System;
-using System.ComponentModel;
 using System.Data.SqlClient;
-using HotelManagement.Stock;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Win32;
-using HotelManagement.Report;
-using HotelManagement.Purchase;
-using HotelManagement.Bill;
-using System.Management;
-using System.Security.Cryptography;
-using HotelManagement.Setting;
-using Newtonsoft.Json.Linq;
-using RFusionExport;
-using System.Net.Http;
-using System.Net.NetworkInformation;
-using System.IO.Compression;
-using HotelManagement.Graph;
-using HotelManagement.Kitchen;
 
 namespace HotelManagement
 {
     public partial class UserForm : Form
     {
+        private string role;
+        private string username;
+        private string trailid;
+        private string login;
+        private string menuItemName = "";
+        private string ConfigItemName = "";
+        private Form activeForm = null;
+
+        /// <summary>
+        /// The shell of every login but Admin. login is the user name the child screens record;
+        /// role and username pick the grants in UserManagement_tbl.
+        /// </summary>
+        public UserForm(string role, string username, string trailid)
+        {
+            InitializeComponent();
+            Database c = new Database();
+            // Opens Database.con, on which every menu's grant query runs.
+            c.db();
+            this.role = role;
+            this.username = username;
+            this.login = username;
+            this.trailid = trailid;
+        }
+
+        /// <summary>
+        /// Only one child screen is hosted at a time, as in AdminForm: the previous one is closed
+        /// before the new one is docked into Desktop.
+        /// </summary>
+        private void openChildForm(Form childForm)
+        {
+            if (activeForm != null) activeForm.Close();
+            activeForm = childForm;
+            childForm.TopLevel = false;
+            childForm.FormBorderStyle = FormBorderStyle.None;
+            childForm.Dock = DockStyle.Fill;
+            Desktop.Controls.Add(childForm);
+            Desktop.Tag = childForm;
+            childForm.BringToFront();
+            childForm.Show();
+        }
+
+        private Control[] MenuItems { get { return new Control[] { SalesMenu, OrderSalesMenu, VendorSalesMenu, StockMenu, WastageMenu, KitchenMenu, ReportMenu, DaysheetMenu, GraphMenu, BackUpMenu }; } }
+        private Control[] SubMenuItems { get { return new Control[] { NewSales, EditSales, EstimateSales, PaymentDetailsSales, NewOrderSales, EditOrderSales, PaymentDetailsOrder, NewVendorSales, PaymentDetailsVendor, AddStock, AddWastage, UsageEntry, Income, Expense, BackUp, SalesReport, OrderSalesReport, VendorSalesReport, StockReport, WastageReport, RawMaterialReport, UsageReport, DaysheetReport, BusinessLedgerReport, SummaryReport }; } }
+        private Control[] ConfigMenuItems { get { return new Control[] { ConfigSales, ConfigVendor, ConfigDaysheet, SalesGraph, Others, PurchaseReport }; } }
+        private Control[] SubConfigMenuItems { get { return new Control[] { SalesCustomer, TableCount, BillNoReset, VendorCustomer, ExpenseCategory, last7Days, last1Month, last1Year, DailyDetails, ProductStock, DatewisePurchaseReport, AgentwiseReport, PurchaseLedger, PurchaseAuditing }; } }
+
+        private static void SetBackColor(Control[] items)
+        {
+            foreach (Control item in items)
+            {
+                item.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            }
+        }
+
+        /// <summary>
+        /// Runs first on every main menu click: the menus lose their highlight and every entry
+        /// under them is hidden again, since the menu handlers only ever show the granted ones. So
+        /// an opened menu shows just its own grants, and a second click leaves it closed.
+        /// </summary>
+        private void SetMenuItemsBackColor()
+        {
+            SetBackColor(MenuItems);
+            foreach (Control[] items in new[] { SubMenuItems, ConfigMenuItems, SubConfigMenuItems })
+            {
+                foreach (Control item in items)
+                {
+                    item.Visible = false;
+                }
+            }
+        }
+        private void SetSubMenuItemsBackColor()
+        {
+            SetBackColor(SubMenuItems);
+        }
+        private void SetConfigMenuItemsBackColor()
+        {
+            SetBackColor(ConfigMenuItems);
+        }
+        private void SetSubConfigMenuItemsBackColor()
+        {
+            SetBackColor(SubConfigMenuItems);
+        }
 
         #region Mains Menu
         /// <summary>
@@ -105,6 +171,7 @@ namespace HotelManagement
                 // widens from 230 to 250.
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "Sales";
             }
         }
         /// <summary>
@@ -281,6 +348,7 @@ namespace HotelManagement
                 OrderSalesMenu.BackColor = System.Drawing.Color.FromArgb(0, 120, 175);
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "OrderSales";
             }
         }
         private void NewOrderSales_Click(object sender, EventArgs e)
@@ -360,6 +428,7 @@ namespace HotelManagement
                 VendorSalesMenu.BackColor = System.Drawing.Color.FromArgb(0, 120, 175);
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "VendorSales";
             }
         }
         private void NewVendorSales_Click(object sender, EventArgs e)
@@ -461,6 +530,7 @@ namespace HotelManagement
                 StockMenu.BackColor =   System.Drawing.Color.FromArgb(0, 120, 175);
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "Stock";
             }
         }
         private void AddStock_Click(object sender, EventArgs e)
@@ -512,6 +582,7 @@ namespace HotelManagement
                 WastageMenu.BackColor = System.Drawing.Color.FromArgb(0, 120, 175);
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "Wastage";
             }
         }
         private void AddWastage_Click(object sender, EventArgs e)
@@ -557,6 +628,7 @@ namespace HotelManagement
                 KitchenMenu.BackColor = System.Drawing.Color.FromArgb(0, 120, 175);
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "Kitchen";
 
             }
         }
@@ -620,6 +692,7 @@ namespace HotelManagement
                 DaysheetMenu.BackColor = System.Drawing.Color.FromArgb(0, 120, 175);
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "Daysheet";
 
             }
         }
@@ -725,6 +798,7 @@ namespace HotelManagement
                 GraphMenu.BackColor = System.Drawing.Color.FromArgb(0, 120, 175);
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "Graph";
 
             }
         }
@@ -895,6 +969,7 @@ namespace HotelManagement
                 BackUpMenu.BackColor = System.Drawing.Color.FromArgb(0, 120, 175);
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "BackUp";
 
             }
         }
@@ -1007,6 +1082,7 @@ namespace HotelManagement
                 ReportMenu.BackColor = System.Drawing.Color.FromArgb(0, 120, 175);
                 panel6.Size = new Size(230, 1225);
                 panel5.Size = new Size(250, 825);
+                menuItemName = "Report";
             }
         }
 
@@ -1078,6 +1154,93 @@ namespace HotelManagement
             Cursor.Current = Cursors.WaitCursor;
             AgentwiseReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
             openChildForm(new Report.AgentwiseReport());
+        }
+        private void PurchaseLedger_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubConfigMenuItemsBackColor();
+            PurchaseLedger.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.PurchaseLedgerReport());
+        }
+        private void PurchaseAuditing_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubConfigMenuItemsBackColor();
+            PurchaseAuditing.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.PurchaseAuditing());
+        }
+
+        // The report entries open what AdminForm opens for the same entry; "User" tells the sales
+        // report which screen opened it, as AdminForm passes "Admin".
+        private void SalesReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            SalesReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.SalesReport(login, trailid, "User"));
+        }
+        private void OrderSalesReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            OrderSalesReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.OrderSaleReport());
+        }
+        private void VendorSalesReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            VendorSalesReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.VendorReport(login, trailid));
+        }
+        private void StockReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            StockReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.StockReport());
+        }
+        private void WastageReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            WastageReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.WastageReport(trailid));
+        }
+        private void RawMaterialReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            RawMaterialReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.RawMaterialStockReport());
+        }
+        private void UsageReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            UsageReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.RawMaterialUsageReport(login));
+        }
+        private void DaysheetReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            DaysheetReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.DaySheet(login, trailid));
+        }
+        private void BusinessLedgerReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            BusinessLedgerReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.BusinessLedgerReport());
+        }
+        private void SummaryReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SetSubMenuItemsBackColor();
+            SummaryReport.BackColor = System.Drawing.Color.FromArgb(0, 181, 255);
+            openChildForm(new HotelManagement.Report.Dashboard());
         }
         #endregion
     }
