@@ -518,6 +518,81 @@ namespace HotelManagement.Bill
 
         }
 
+        /// <summary>
+        /// Removes the selected lines and rebuilds the totals from the rows left, as Order's delete
+        /// does. A line saved with the order (its id cell is not "null") also gives its stock back
+        /// and is deleted from OrderDetails_tbl with its combo parts, as EditBill does for a sale
+        /// line, so that Save does not keep it.
+        /// </summary>
+        private void SaleDelete_btn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                foreach (DataGridViewRow row in dataGridView1.SelectedRows)
+                {
+                    string ids = row.Cells["id"].Value.ToString();
+                    SqlCommand line = new SqlCommand("select * from OrderDetails_tbl where billno = @billno and id=@id", Database.con);
+                    line.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                    line.Parameters.AddWithValue("@id", ids);
+                    SqlDataReader dr = ids == "null" ? null : line.ExecuteReader();
+                    if (dr != null && dr.Read())
+                    {
+                        // A combo's parts are its ComboSaleDetails_tbl rows, keyed as Save writes them.
+                        SqlCommand parts = new SqlCommand("select * from ComboSaleDetails_tbl where status=@status and billno = @billno and dt = @dt and sno = @sno and form ='OrderSales' ", Database.con);
+                        parts.Parameters.AddWithValue("@status", dr["Itemname"].ToString());
+                        parts.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                        parts.Parameters.AddWithValue("@dt", Convert.ToDateTime(dr["dt"]).ToString("yyyy-MM-dd"));
+                        parts.Parameters.AddWithValue("@sno", dr["sno"].ToString());
+                        SqlDataReader part = parts.ExecuteReader();
+                        while (dr["status"].ToString() != "Normal" && part.Read())
+                        {
+                            StockBack(part["itemname"].ToString(), part["qty"]);
+                            SqlCommand deletepart = new SqlCommand("delete from ComboSaleDetails_tbl where id=@id", Database.con);
+                            deletepart.Parameters.AddWithValue("@id", part["id"]);
+                            deletepart.ExecuteNonQuery();
+                        }
+                        StockBack(dr["Itemname"].ToString(), dr["qty"]);
+                        SqlCommand delete = new SqlCommand("delete from OrderDetails_tbl where billno = @billno and id=@id", Database.con);
+                        delete.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                        delete.Parameters.AddWithValue("@id", ids);
+                        delete.ExecuteNonQuery();
+                    }
+                    dataGridView1.Rows.Remove(row);
+                }
+                decimal total = 0, cgst = 0, sgst = 0, retail = 0;
+                foreach (DataGridViewRow row in dataGridView1.Rows)
+                {
+                    total += Convert.ToDecimal(row.Cells[5].Value);
+                    cgst += Convert.ToDecimal(row.Cells[3].Value);
+                    sgst += Convert.ToDecimal(row.Cells[4].Value);
+                    retail += Convert.ToDecimal(row.Cells[6].Value);
+                }
+                TotalAmount_txt.Text = total.ToString("0.00");
+                Payable_txt.Text = total.ToString("0.00");
+                DiscountPrer_txt.Text = "0";
+                DiscountAmt_txt.Text = "0";
+                FinalAmount_txt.Text = Math.Round(total).ToString("0.00");
+                GstValue_txt.Text = cgst.ToString("0.00");
+                Sgstvalue_txt.Text = sgst.ToString("0.00");
+                finalretail_txt.Text = retail.ToString("0.00");
+                FinalTaxable_txt.Text = retail.ToString("0.00");
+                label28.Text = Math.Round(total).ToString("0.00");
+                Count_txt.Text = dataGridView1.Rows.Count.ToString();
+                MessageBox.Show("Successfully deleted your product details..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                code1_txt.Focus();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
 
+        private void StockBack(string name, object qty)
+        {
+            SqlCommand back = new SqlCommand("update NewItem_tbl set stockvalue=stockvalue+@qty where name=@name", Database.con);
+            back.Parameters.AddWithValue("@qty", Convert.ToDouble(qty));
+            back.Parameters.AddWithValue("@name", name);
+            back.ExecuteNonQuery();
+        }
     }
 }
