@@ -1,0 +1,267 @@
+namespace HotelManagement.Report
+{
+    partial class ExpenceFrm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.Title_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.dateTimePicker1_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.Category_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Category_combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.Remark_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Remark_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Amount_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Amount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.PayType_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.PayType_combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.Save_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Clear_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.dataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // Title_lbl
+            // 
+            this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.Title_lbl.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Title_lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.Title_lbl.Location = new System.Drawing.Point(20, 15);
+            this.Title_lbl.Name = "Title_lbl";
+            this.Title_lbl.Size = new System.Drawing.Size(400, 28);
+            this.Title_lbl.TabIndex = 0;
+            this.Title_lbl.TabStop = false;
+            this.Title_lbl.Text = "Expense Entry";
+            // 
+            // dateTimePicker1_lbl
+            // 
+            this.dateTimePicker1_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.dateTimePicker1_lbl.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.dateTimePicker1_lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.dateTimePicker1_lbl.Location = new System.Drawing.Point(20, 55);
+            this.dateTimePicker1_lbl.Name = "dateTimePicker1_lbl";
+            this.dateTimePicker1_lbl.Size = new System.Drawing.Size(150, 22);
+            this.dateTimePicker1_lbl.TabIndex = 1;
+            this.dateTimePicker1_lbl.TabStop = false;
+            this.dateTimePicker1_lbl.Text = "Date";
+            // 
+            // dateTimePicker1
+            // 
+            this.dateTimePicker1.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker1.Location = new System.Drawing.Point(20, 80);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.Size = new System.Drawing.Size(150, 30);
+            this.dateTimePicker1.TabIndex = 2;
+            this.dateTimePicker1.ValueChanged += new System.EventHandler(this.dateTimePicker1_ValueChanged);
+            // 
+            // Category_lbl
+            // 
+            this.Category_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.Category_lbl.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Category_lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.Category_lbl.Location = new System.Drawing.Point(185, 55);
+            this.Category_lbl.Name = "Category_lbl";
+            this.Category_lbl.Size = new System.Drawing.Size(200, 22);
+            this.Category_lbl.TabIndex = 3;
+            this.Category_lbl.TabStop = false;
+            this.Category_lbl.Text = "Category";
+            // 
+            // Category_combo
+            // 
+            this.Category_combo.BackColor = System.Drawing.Color.Transparent;
+            this.Category_combo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.Category_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.Category_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Category_combo.ItemHeight = 30;
+            this.Category_combo.Location = new System.Drawing.Point(185, 80);
+            this.Category_combo.Name = "Category_combo";
+            this.Category_combo.Size = new System.Drawing.Size(200, 30);
+            this.Category_combo.TabIndex = 4;
+            // 
+            // Remark_lbl
+            // 
+            this.Remark_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.Remark_lbl.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Remark_lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.Remark_lbl.Location = new System.Drawing.Point(400, 55);
+            this.Remark_lbl.Name = "Remark_lbl";
+            this.Remark_lbl.Size = new System.Drawing.Size(250, 22);
+            this.Remark_lbl.TabIndex = 5;
+            this.Remark_lbl.TabStop = false;
+            this.Remark_lbl.Text = "Remark";
+            // 
+            // Remark_txt
+            // 
+            this.Remark_txt.BorderRadius = 5;
+            this.Remark_txt.DefaultText = "";
+            this.Remark_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Remark_txt.Location = new System.Drawing.Point(400, 80);
+            this.Remark_txt.Name = "Remark_txt";
+            this.Remark_txt.PlaceholderText = "Remark";
+            this.Remark_txt.SelectedText = "";
+            this.Remark_txt.Size = new System.Drawing.Size(250, 30);
+            this.Remark_txt.TabIndex = 6;
+            // 
+            // Amount_lbl
+            // 
+            this.Amount_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.Amount_lbl.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Amount_lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.Amount_lbl.Location = new System.Drawing.Point(665, 55);
+            this.Amount_lbl.Name = "Amount_lbl";
+            this.Amount_lbl.Size = new System.Drawing.Size(120, 22);
+            this.Amount_lbl.TabIndex = 7;
+            this.Amount_lbl.TabStop = false;
+            this.Amount_lbl.Text = "Amount";
+            // 
+            // Amount_txt
+            // 
+            this.Amount_txt.BorderRadius = 5;
+            this.Amount_txt.DefaultText = "";
+            this.Amount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Amount_txt.Location = new System.Drawing.Point(665, 80);
+            this.Amount_txt.Name = "Amount_txt";
+            this.Amount_txt.PlaceholderText = "Amount";
+            this.Amount_txt.SelectedText = "";
+            this.Amount_txt.Size = new System.Drawing.Size(120, 30);
+            this.Amount_txt.TabIndex = 8;
+            // 
+            // PayType_lbl
+            // 
+            this.PayType_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.PayType_lbl.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.PayType_lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.PayType_lbl.Location = new System.Drawing.Point(800, 55);
+            this.PayType_lbl.Name = "PayType_lbl";
+            this.PayType_lbl.Size = new System.Drawing.Size(150, 22);
+            this.PayType_lbl.TabIndex = 9;
+            this.PayType_lbl.TabStop = false;
+            this.PayType_lbl.Text = "Pay Type";
+            // 
+            // PayType_combo
+            // 
+            this.PayType_combo.BackColor = System.Drawing.Color.Transparent;
+            this.PayType_combo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.PayType_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.PayType_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.PayType_combo.ItemHeight = 30;
+            this.PayType_combo.Location = new System.Drawing.Point(800, 80);
+            this.PayType_combo.Name = "PayType_combo";
+            this.PayType_combo.Size = new System.Drawing.Size(150, 30);
+            this.PayType_combo.TabIndex = 10;
+            // 
+            // Save_btn
+            // 
+            this.Save_btn.BorderRadius = 10;
+            this.Save_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Save_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Save_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Save_btn.ForeColor = System.Drawing.Color.White;
+            this.Save_btn.Location = new System.Drawing.Point(20, 125);
+            this.Save_btn.Name = "Save_btn";
+            this.Save_btn.Size = new System.Drawing.Size(110, 35);
+            this.Save_btn.TabIndex = 11;
+            this.Save_btn.Text = "Save";
+            this.Save_btn.Click += new System.EventHandler(this.Save_btn_Click);
+            // 
+            // Clear_btn
+            // 
+            this.Clear_btn.BorderRadius = 10;
+            this.Clear_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Clear_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Clear_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Clear_btn.ForeColor = System.Drawing.Color.White;
+            this.Clear_btn.Location = new System.Drawing.Point(145, 125);
+            this.Clear_btn.Name = "Clear_btn";
+            this.Clear_btn.Size = new System.Drawing.Size(110, 35);
+            this.Clear_btn.TabIndex = 12;
+            this.Clear_btn.Text = "Clear";
+            this.Clear_btn.Click += new System.EventHandler(this.Clear_btn_Click);
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridView1.ColumnHeadersHeight = 35;
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.dataGridView1.Location = new System.Drawing.Point(20, 175);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Size = new System.Drawing.Size(960, 405);
+            this.dataGridView1.TabIndex = 13;
+            // 
+            // ExpenceFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.Clear_btn);
+            this.Controls.Add(this.Save_btn);
+            this.Controls.Add(this.PayType_combo);
+            this.Controls.Add(this.PayType_lbl);
+            this.Controls.Add(this.Amount_txt);
+            this.Controls.Add(this.Amount_lbl);
+            this.Controls.Add(this.Remark_txt);
+            this.Controls.Add(this.Remark_lbl);
+            this.Controls.Add(this.Category_combo);
+            this.Controls.Add(this.Category_lbl);
+            this.Controls.Add(this.dateTimePicker1);
+            this.Controls.Add(this.dateTimePicker1_lbl);
+            this.Controls.Add(this.Title_lbl);
+            this.Name = "ExpenceFrm";
+            this.Text = "Expense Entry";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private Guna.UI2.WinForms.Guna2HtmlLabel Title_lbl;
+        private Guna.UI2.WinForms.Guna2HtmlLabel dateTimePicker1_lbl;
+        private System.Windows.Forms.DateTimePicker dateTimePicker1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel Category_lbl;
+        private Guna.UI2.WinForms.Guna2ComboBox Category_combo;
+        private Guna.UI2.WinForms.Guna2HtmlLabel Remark_lbl;
+        private Guna.UI2.WinForms.Guna2TextBox Remark_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel Amount_lbl;
+        private Guna.UI2.WinForms.Guna2TextBox Amount_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel PayType_lbl;
+        private Guna.UI2.WinForms.Guna2ComboBox PayType_combo;
+        private Guna.UI2.WinForms.Guna2GradientButton Save_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton Clear_btn;
+        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
+    }
+}
