@@ -99,7 +99,7 @@ namespace HotelManagement.Purchase
                     payno = Convert.ToInt64(dr0[0].ToString()) + 1;
                 }
 
-                SqlCommand cmd1 = new SqlCommand("insert into PurchasePayments_tbl (agentname,paytype,amount,date,reference,chequeno,chequedt,serialno,payno,trialid) values(@agentname,@paytype,@amount,@dt,'','',@dt,@serialno,@payno,@trailid)", Database.con);
+                SqlCommand cmd1 = new SqlCommand("insert into PurchasePayments_tbl values(@serialno,@agentname,@paytype,@amount,@dt,'','',@dt,@serialno,@payno,@trailid)", Database.con);
                 cmd1.Parameters.AddWithValue("@agentname", Name_txt.Text);
                 cmd1.Parameters.AddWithValue("@paytype", PayType_combo.Text);
                 cmd1.Parameters.AddWithValue("@amount", amount);

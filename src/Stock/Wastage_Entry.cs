@@ -12,14 +12,12 @@ namespace HotelManagement.Stock
     /// </summary>
     public partial class Wastage_Entry : Form
     {
-        private string login;
         private string trailid;
 
         public Wastage_Entry(string login, string trailid)
         {
             InitializeComponent();
             new Database().db();
-            this.login = login;
             this.trailid = trailid;
             item();
             show();
@@ -65,12 +63,11 @@ namespace HotelManagement.Stock
             }
             else
             {
-                string query = "insert into WastageDetail_tbl values(@dt,@productname,@qty,@user,@trailid)";
+                string query = "insert into WastageDetail_tbl values(@dt,@productname,@qty,@trailid)";
                 SqlCommand cmd = new SqlCommand(query, Database.con);
                 cmd.Parameters.AddWithValue("@dt", dateTimePicker1.Value.ToString("yyyy-MM-dd"));
                 cmd.Parameters.AddWithValue("@productname", ItemName_combo.Text);
                 cmd.Parameters.AddWithValue("@qty", qty);
-                cmd.Parameters.AddWithValue("@user", login ?? "");
                 cmd.Parameters.AddWithValue("@trailid", trailid ?? "");
                 cmd.ExecuteNonQuery();
 
