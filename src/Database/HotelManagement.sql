@@ -106,7 +106,7 @@ CREATE TABLE [dbo].[TrailUserRegistration_tbl]([id] [bigint] IDENTITY(1,1) NOT N
 GO
 CREATE TABLE [dbo].[Vendor_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[name] [nvarchar](max) NULL,[Commision] [float] NULL)
 GO
-CREATE TABLE [dbo].[WastageDetail_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[productname] [nvarchar](max) NULL,[qty] [float] NULL)
+CREATE TABLE [dbo].[WastageDetail_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[dt] [date] NULL,[productname] [nvarchar](max) NULL,[qty] [float] NULL)
 GO
 -- Rows the program cannot work without: the Admin role and the default login that login.cs fills in, one row
 -- for the tables the program only updates, and the starting serials. The licence tables get none.
@@ -123,4 +123,8 @@ GO
 INSERT INTO [dbo].[ItemSno_tbl]([sno]) VALUES (0)
 GO
 INSERT INTO [dbo].[PurchaseSno_tbl]([serialno]) VALUES (0)
+GO
+-- Kitchen.UsageEntry: raw materials used in the kitchen, read by the raw-material usage report (the trialid
+-- column comes from Script.cs as on every base table).
+CREATE TABLE [dbo].[KitchenUsage_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[dt] [date] NULL,[name] [nvarchar](max) NULL,[qty] [float] NULL,[user] [nvarchar](max) NULL)
 GO
