@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace HotelManagement.Bill
@@ -7,11 +8,9 @@ namespace HotelManagement.Bill
     /// <summary>
     /// Payment of one of today's bills in one or more pay types, opened from the bill entry's
     /// bill list when sales payments are not taken with the bill. Each pay type and amount is a
-    /// grid line; Save writes them as the bill entry writes a split payment (one
-    /// SalesPaymentRound_tbl row and one SalesPayment_tbl row of type 'Other' per line, under the
-    /// next SalesPaymentSno_tbl number), raises the bill's paidamount and books the amount as
-    /// income of the day. The bill entry's timer refreshes its list while a form of this name is
-    /// open.
+    /// grid line; Save writes them as the bill entry writes a split payment (SalesPayment_tbl
+    /// rows of type 'Other'), see SalesPayment.Record. The bill entry's timer refreshes its list
+    /// while a form of this name is open.
     /// </summary>
     public partial class SalesOtherPayment : Form
     {
@@ -79,11 +78,9 @@ namespace HotelManagement.Bill
 
         private void Save_btn_Click(object sender, EventArgs e)
         {
-            decimal total = 0;
-            foreach (DataGridViewRow row in dataGridView1.Rows)
-            {
-                total += Convert.ToDecimal(row.Cells[1].Value);
-            }
+            var pays = dataGridView1.Rows.Cast<DataGridViewRow>()
+                .Select(row => Tuple.Create(row.Cells[0].Value.ToString(), Convert.ToDecimal(row.Cells[1].Value))).ToArray();
+            decimal total = pays.Sum(p => p.Item2);
             if (finalamount == "")
             {
                 MessageBox.Show("Kindly check your billno..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -99,62 +96,7 @@ namespace HotelManagement.Bill
             }
             else
             {
-                string today = DateTime.Today.ToString("yyyy-MM-dd");
-                decimal totpaid = Convert.ToDecimal(paid) + total;
-                string payno = "1";
-                SqlCommand cmd0 = new SqlCommand("select top 1 sno from SalesPaymentSno_tbl order by sno desc", Database.con);
-                SqlDataReader dr0 = cmd0.ExecuteReader();
-                if (dr0.Read())
-                {
-                    payno = (Convert.ToInt32(dr0["sno"].ToString()) + 1).ToString();
-                }
-                foreach (DataGridViewRow row in dataGridView1.Rows)
-                {
-                    string paytype = row.Cells[0].Value.ToString();
-                    decimal amount = Convert.ToDecimal(row.Cells[1].Value);
-
-                    SqlCommand cmd1 = new SqlCommand("insert into SalesPaymentRound_tbl values(@payno,@cusname,@contact,@dt,@paytype,'',@dt,'',@amount,'Sales',@trailid)", Database.con);
-                    cmd1.Parameters.AddWithValue("@payno", payno);
-                    cmd1.Parameters.AddWithValue("@cusname", cusname);
-                    cmd1.Parameters.AddWithValue("@contact", contact);
-                    cmd1.Parameters.AddWithValue("@dt", today);
-                    cmd1.Parameters.AddWithValue("@paytype", paytype);
-                    cmd1.Parameters.AddWithValue("@amount", amount);
-                    cmd1.Parameters.AddWithValue("@trailid", trailid ?? "");
-                    cmd1.ExecuteNonQuery();
-
-                    SqlCommand cmd2 = new SqlCommand("insert into SalesPayment_tbl values(@payno,'Other',@paytype,@amount,@dt,@billdt,@final,@billno,@cusname,@contact,@paid,@trailid)", Database.con);
-                    cmd2.Parameters.AddWithValue("@payno", payno);
-                    cmd2.Parameters.AddWithValue("@paytype", paytype);
-                    cmd2.Parameters.AddWithValue("@amount", amount);
-                    cmd2.Parameters.AddWithValue("@dt", today);
-                    cmd2.Parameters.AddWithValue("@billdt", dt);
-                    cmd2.Parameters.AddWithValue("@final", Convert.ToDecimal(finalamount));
-                    cmd2.Parameters.AddWithValue("@billno", BillNo_txt.Text);
-                    cmd2.Parameters.AddWithValue("@cusname", cusname);
-                    cmd2.Parameters.AddWithValue("@contact", contact);
-                    cmd2.Parameters.AddWithValue("@paid", totpaid);
-                    cmd2.Parameters.AddWithValue("@trailid", trailid ?? "");
-                    cmd2.ExecuteNonQuery();
-                }
-
-                SqlCommand cmd3 = new SqlCommand("insert into SalesPaymentSno_tbl values(@payno,@trailid)", Database.con);
-                cmd3.Parameters.AddWithValue("@payno", Convert.ToDecimal(payno));
-                cmd3.Parameters.AddWithValue("@trailid", trailid ?? "");
-                cmd3.ExecuteNonQuery();
-
-                SqlCommand cmd4 = new SqlCommand("update SalesRound_tbl set paidamount=@paid where billno=@billno and dt=@billdt and Status='Normal'", Database.con);
-                cmd4.Parameters.AddWithValue("@paid", totpaid);
-                cmd4.Parameters.AddWithValue("@billno", BillNo_txt.Text);
-                cmd4.Parameters.AddWithValue("@billdt", dt);
-                cmd4.ExecuteNonQuery();
-
-                SqlCommand cmd5 = new SqlCommand("insert into Income_tbl values(@dt,@description,@amount,@trailid)", Database.con);
-                cmd5.Parameters.AddWithValue("@dt", today);
-                cmd5.Parameters.AddWithValue("@description", "Sales Payment:" + BillNo_txt.Text);
-                cmd5.Parameters.AddWithValue("@amount", total);
-                cmd5.Parameters.AddWithValue("@trailid", trailid ?? "");
-                cmd5.ExecuteNonQuery();
+                SalesPayment.Record(BillNo_txt.Text, dt, cusname, contact, Convert.ToDecimal(finalamount), Convert.ToDecimal(paid), "Other", pays, trailid);
 
                 MessageBox.Show("Saved Successfully..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();

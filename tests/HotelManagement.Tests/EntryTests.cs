@@ -17,9 +17,20 @@ namespace HotelManagement.Tests
     /// </summary>
     public class EntryTests : AppTest
     {
+        // A control or handler of the form, declared on its class or on the class it derives from.
         static T Get<T>(Form form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return (T)Member<FieldInfo>(form, name).GetValue(form);
+        }
+
+        static M Member<M>(Form form, string name) where M : MemberInfo
+        {
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                var member = type.GetMember(name, BindingFlags.Instance | BindingFlags.NonPublic).OfType<M>().FirstOrDefault();
+                if (member != null)
+                    return member;
+            }
         }
 
         static void Set(Form form, string name, string text)
@@ -37,8 +48,7 @@ namespace HotelManagement.Tests
         static void Pick(Form form, int row)
         {
             form.Show();
-            form.GetType().GetMethod("dataGridView1_CellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { null, new DataGridViewCellEventArgs(0, row) });
+            Member<MethodInfo>(form, "dataGridView1_CellClick").Invoke(form, new object[] { null, new DataGridViewCellEventArgs(0, row) });
         }
 
         static void Exec(string sql)

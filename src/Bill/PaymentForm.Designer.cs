@@ -1,6 +1,6 @@
 namespace HotelManagement.Bill
 {
-    partial class AddPaymentFrm
+    partial class PaymentForm
     {
         /// <summary>
         /// Required designer variable.
@@ -55,7 +55,7 @@ namespace HotelManagement.Bill
             this.Title_lbl.Size = new System.Drawing.Size(400, 28);
             this.Title_lbl.TabIndex = 0;
             this.Title_lbl.TabStop = false;
-            this.Title_lbl.Text = "Order Payment Details";
+            this.Title_lbl.Text = "Payment Details";
             // 
             // BillNo_lbl
             // 
@@ -225,7 +225,7 @@ namespace HotelManagement.Bill
             this.dataGridView1.TabIndex = 13;
             this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
             // 
-            // AddPaymentFrm
+            // SalesPayment
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -245,8 +245,8 @@ namespace HotelManagement.Bill
             this.Controls.Add(this.BillNo_txt);
             this.Controls.Add(this.BillNo_lbl);
             this.Controls.Add(this.Title_lbl);
-            this.Name = "AddPaymentFrm";
-            this.Text = "Order Payment Details";
+            this.Name = "PaymentForm";
+            this.Text = "Payment Details";
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
