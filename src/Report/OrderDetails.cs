@@ -11,11 +11,21 @@ namespace HotelManagement.Report
     public partial class OrderDetails : Form
     {
         public OrderDetails(string billno, string dt)
+            : this("Order Details", "select billno, dt, cusname as name, finalamount from OrderRound_tbl where billno=@billno and dt=@dt", "OrderDetails_tbl", billno, dt)
+        {
+        }
+
+        /// <summary>
+        /// Shows the bill <paramref name="billno"/> of the day <paramref name="dt"/>: its header
+        /// from <paramref name="bill"/> and its lines from <paramref name="lines"/>.
+        /// </summary>
+        protected OrderDetails(string title, string bill, string lines, string billno, string dt)
         {
             InitializeComponent();
             new Database().db();
+            Title_lbl.Text = title;
             string date = Convert.ToDateTime(dt).ToString("yyyy-MM-dd");
-            SqlCommand cmd = new SqlCommand("select * from OrderRound_tbl where billno=@billno and dt=@dt", Database.con);
+            SqlCommand cmd = new SqlCommand(bill, Database.con);
             cmd.Parameters.AddWithValue("@billno", billno);
             cmd.Parameters.AddWithValue("@dt", date);
             SqlDataReader dr = cmd.ExecuteReader();
@@ -23,10 +33,10 @@ namespace HotelManagement.Report
             {
                 BillNo_txt.Text = dr["billno"].ToString();
                 Date_txt.Text = Convert.ToDateTime(dr["dt"]).ToString("dd-MM-yyyy");
-                Name_txt.Text = dr["cusname"].ToString();
+                Name_txt.Text = dr["name"].ToString();
                 Amount_txt.Text = dr["finalamount"].ToString();
             }
-            SqlDataAdapter da = new SqlDataAdapter("select Itemname as Item, rate as Rate, qty as Qty, amount as Amount from OrderDetails_tbl where billno=@billno and dt=@dt order by sno asc", Database.con);
+            SqlDataAdapter da = new SqlDataAdapter("select Itemname as Item, rate as Rate, qty as Qty, amount as Amount from " + lines + " where billno=@billno and dt=@dt order by sno asc", Database.con);
             da.SelectCommand.Parameters.AddWithValue("@billno", billno);
             da.SelectCommand.Parameters.AddWithValue("@dt", date);
             DataTable table = new DataTable();
