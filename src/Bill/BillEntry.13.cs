@@ -8,11 +8,7 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using HotelManagement.Kitchen;
-using HotelManagement.Purchase;
-using HotelManagement.Report;
 using HotelManagement.Setting;
-using HotelManagement.Stock;
 using QRCoder;
 using static System.Net.WebRequestMethods;
 using PrintDialog = System.Windows.Forms.PrintDialog;
@@ -170,8 +166,9 @@ namespace HotelManagement.Bill
             Cursor.Current = Cursors.WaitCursor;
             // This opens a separate bill window with the same login, trail id and role, and the
             // current bill stays open.
-            BillEntry H = new BillEntry(login,trailid,role);
-            H.Show();
+            BE = new BillEntry(login,trailid,role);
+            BE.FormClosed += BE_FormClosed;
+            BE.Show();
         }
 
         private void CusAddress_txt_KeyDown(object sender, KeyEventArgs e)

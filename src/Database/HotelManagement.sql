@@ -124,6 +124,9 @@ INSERT INTO [dbo].[ItemSno_tbl]([sno]) VALUES (0)
 GO
 INSERT INTO [dbo].[PurchaseSno_tbl]([serialno]) VALUES (0)
 GO
+-- CategorySetting: the expense categories it keeps and offers to the expense entry.
+CREATE TABLE [dbo].[ExpenseCategory_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[name] [nvarchar](max) NULL)
+GO
 -- Kitchen.UsageEntry: raw materials used in the kitchen, read by the raw-material usage report (the trialid
 -- column comes from Script.cs as on every base table).
 CREATE TABLE [dbo].[KitchenUsage_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[dt] [date] NULL,[name] [nvarchar](max) NULL,[qty] [float] NULL,[user] [nvarchar](max) NULL)
