@@ -15,7 +15,7 @@ namespace HotelManagement.Tests
     /// the bill lists, each built with the constructor its menu entry or button uses, on rows laid
     /// out as the program's own bills, orders and purchases write them.
     /// </summary>
-    public class EntryTests : AppTest
+    public partial class EntryTests : AppTest
     {
         // A control or handler of the form, declared on its class or on the class it derives from.
         static T Get<T>(Form form, string name)

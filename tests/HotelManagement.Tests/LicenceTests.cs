@@ -15,17 +15,19 @@ namespace HotelManagement.Tests
     /// The licence, trial, version, billing and super-admin stand-ins, reached as the program
     /// reaches them: each refuses or answers unpaid, and nothing passes the licence checks.
     /// </summary>
-    public class LicenceTests : AppTest
+    public partial class LicenceTests : AppTest
     {
         static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        static void Click(Form form, string button)
+        // A click on the control, as the user makes it on the shown form.
+        static void Click(Form form, string control)
         {
             form.Show();
-            Get<Button>(form, button).PerformClick();
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(form, control), new object[] { EventArgs.Empty });
+            Pump();
         }
 
         [Fact]
