@@ -1,8 +1,10 @@
 extern alias hm;
 
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using HotelManagement.Report;
 using HotelManagement.Setting;
@@ -173,22 +175,46 @@ namespace HotelManagement.Tests
             }
             Sql("delete from NewItem_tbl");
 
+            var ui = new ThisThread();
             using (var form = new RestoreBackup())
             {
                 form.Show();
                 SaveAs = backup;
                 Click(form, "Browse_btn");
                 Assert.Equal(backup, Get<TextBox>(form, "StorePath_txt").Text);
+                // The restore's awaited end comes back to this thread, as to the program's UI thread.
+                SynchronizationContext.SetSynchronizationContext(ui);
                 Click(form, "Restore_btn");
                 for (int i = 0; i < 100 && !Messages.Contains("Successfully Restored.."); i++)
                 {
                     Pump();
+                    ui.Run();
                 }
             }
 
             Assert.Contains("Successfully Restored..", Messages);
             Assert.Equal("Filter Coffee", Scalar("select name from NewItem_tbl"));
             File.Delete(backup);
+        }
+
+        // Runs what is posted to it when the test calls Run (Mono's WindowsFormsSynchronizationContext, which showing
+        // a form installs, posts to the thread that first made one, which need not be the test's).
+        sealed class ThisThread : SynchronizationContext
+        {
+            readonly ConcurrentQueue<Action> posted = new ConcurrentQueue<Action>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                posted.Enqueue(() => d(state));
+            }
+
+            public void Run()
+            {
+                while (posted.TryDequeue(out Action action))
+                {
+                    action();
+                }
+            }
         }
 
         [Fact]
