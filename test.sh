@@ -5,4 +5,4 @@ cd "$(dirname "$0")"
 dotnet build HotelManagement.sln -nologo -v q
 tools/prepare.sh
 runner="$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)"
-xvfb-run -a -s "-screen 0 1366x768x24" mono "$runner" tests/HotelManagement.Tests/bin/Debug/net48/HotelManagement.Tests.dll -parallel none -noshadow "$@"
+timeout 3600 xvfb-run -a -s "-screen 0 1366x768x24" mono "$runner" tests/HotelManagement.Tests/bin/Debug/net48/HotelManagement.Tests.dll -parallel none -noshadow "$@"

@@ -27,6 +27,7 @@ namespace HotelManagement.Tests
         protected string SaveAs;
         protected readonly string DataFolder;
         readonly Timer closer = new Timer { Interval = 50 };
+        readonly HashSet<Form> answered = new HashSet<Form>();
 
         protected AppTest()
         {
@@ -56,10 +57,11 @@ namespace HotelManagement.Tests
                 var all = Flatten(form).ToList();
                 var name = all.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
                 var accept = all.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
-                if (SaveAs != null && name != null && accept != null)
+                if (SaveAs != null && name != null && accept != null && answered.Add(form))
                 {
                     name.Text = SaveAs;
-                    accept.PerformClick();
+                    // Clicked once this tick is over, so that a message box the dialog shows is closed by the next tick.
+                    form.BeginInvoke((Action)accept.PerformClick);
                 }
             }
         }
