@@ -1,7 +1,7 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting, whose Mono copy is an empty shell
 // (ChartAreas.Add throws). Only the members the program uses: a Chart keeps its chart areas,
-// legends, titles and series; a series keeps the points added to it or bound from the chart's
-// DataSource; OnPaint draws them plainly as columns or lines with axis titles and a legend.
+// legends and series; a series keeps the points added to it or bound from the chart's
+// DataSource; OnPaint draws them plainly as columns with axis titles and a legend.
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -14,7 +14,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum SeriesChartType
     {
-        Line,
         Column,
         StackedColumn
     }
@@ -60,12 +59,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public bool IsTextAutoFit { get; set; } = true;
         public float MaximumAutoSize { get; set; } = 50F;
         public StringAlignment TitleAlignment { get; set; }
-    }
-
-    public class Title : ChartNamedElement
-    {
-        public string Text { get; set; } = "";
-        public Font Font { get; set; }
     }
 
     public class DataPoint
@@ -138,7 +131,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public NamedCollection<ChartArea> ChartAreas { get; } = new NamedCollection<ChartArea>();
         public NamedCollection<Legend> Legends { get; } = new NamedCollection<Legend>();
         public NamedCollection<Series> Series { get; } = new NamedCollection<Series>();
-        public NamedCollection<Title> Titles { get; } = new NamedCollection<Title>();
         public object DataSource { get; set; }
 
         public void BeginInit()
@@ -189,14 +181,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             base.OnPaint(e);
             Graphics g = e.Graphics;
             Rectangle plot = Rectangle.Inflate(ClientRectangle, -6, -6);
-            foreach (Title title in Titles)
-            {
-                Font font = title.Font ?? Font;
-                TextRenderer.DrawText(g, title.Text, font, new Rectangle(plot.X, plot.Y, plot.Width, font.Height), ForeColor,
-                    TextFormatFlags.HorizontalCenter);
-                plot.Y += font.Height;
-                plot.Height -= font.Height;
-            }
             List<Series> shown = Series.Where(s => s.Points.Count > 0).ToList();
             if (Legends.Count > 0 && Series.Count > 0)
             {
@@ -232,7 +216,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             DrawSeries(g, plot, shown);
         }
 
-        /// <summary>Columns side by side (stacked ones on top of each other) or lines, scaled to the largest value.</summary>
+        /// <summary>Columns side by side (stacked ones on top of each other), scaled to the largest value.</summary>
         private void DrawSeries(Graphics g, Rectangle plot, List<Series> shown)
         {
             using (Pen axis = new Pen(Color.Gray))
@@ -268,21 +252,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 Series s = shown[n];
                 Color color = Palette[Series.IndexOf(s) % Palette.Length];
-                PointF? last = null;
                 for (int i = 0; i < s.Points.Count; i++)
                 {
                     DataPoint p = s.Points[i];
                     float height = (float)(Math.Max(0, p.YValues.FirstOrDefault()) / max * plot.Height);
                     float x = plot.Left + i * slot;
-                    if (s.ChartType == SeriesChartType.Line)
-                    {
-                        PointF point = new PointF(x + slot / 2, plot.Bottom - height);
-                        if (last.HasValue)
-                            using (Pen pen = new Pen(color, s.BorderWidth))
-                                g.DrawLine(pen, last.Value, point);
-                        last = point;
-                    }
-                    else
                     {
                         float width = slot * 0.7f, left = x + slot * 0.15f, bottom = plot.Bottom;
                         if (s.ChartType == SeriesChartType.StackedColumn)
