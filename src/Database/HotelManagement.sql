@@ -12,7 +12,7 @@ CREATE TABLE [dbo].[DatabasePath_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[stor
 GO
 CREATE TABLE [dbo].[Expence_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[dt] [date] NULL,[category] [nvarchar](max) NULL,[description] [nvarchar](max) NULL,[amount] [float] NULL,[username] [nvarchar](max) NULL)
 GO
-CREATE TABLE [dbo].[GstDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[name] [nvarchar](max) NULL,[gst] [nvarchar](max) NULL,[status] [nvarchar](max) NULL)
+CREATE TABLE [dbo].[GstDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[name] [nvarchar](max) NULL,[status] [nvarchar](max) NULL,[gst] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[Income_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[dt] [date] NULL,[description] [nvarchar](max) NULL,[amount] [float] NULL)
 GO

@@ -53,9 +53,9 @@ namespace HotelManagement.Tests
 
         /// <summary>
         /// The supplier and two raw materials set up through their settings forms, purchases priced without tax
-        /// (GST added on top), and a Cash pay type.
+        /// (GST added on top) unless left as a fresh database has them (no GST), and a Cash pay type.
         /// </summary>
-        void Setup()
+        void Setup(bool gst = true)
         {
             var supplier = Open(new SupplierSeting("1"));
             C<TextBox>(supplier, "Name_txt").Text = "Fresh Farms";
@@ -71,7 +71,8 @@ namespace HotelManagement.Tests
                 C<TextBox>(raw, "Sgst_txt").Text = item[2];
                 Click(raw, "Add_btn");
             }
-            new SqlCommand("update GstDetails_tbl set gst='Excluding', status='Gst' where name='Purchase'", Database.con).ExecuteNonQuery();
+            if (gst)
+                new SqlCommand("update GstDetails_tbl set gst='Excluding', status='Gst' where name='Purchase'", Database.con).ExecuteNonQuery();
             new SqlCommand("insert into PaytypeSetting_tbl(paytype) values('Cash')", Database.con).ExecuteNonQuery();
         }
 
@@ -123,6 +124,19 @@ namespace HotelManagement.Tests
             Assert.Equal(10.0, Scalar("select stock from RawMetrial_tbl where name='Rice'"));
             Assert.Equal(2.0, Scalar("select stock from RawMetrial_tbl where name='Oil'"));
             Assert.Equal(673.0, Scalar("select amount from Expence_tbl where description='1 - Fresh Farms'"));
+        }
+
+        /// <summary>Issue 20: a fresh database's purchases carry no GST, on their lines or in the saved total.</summary>
+        [Fact]
+        public void PurchaseWithGstOffCarriesNoTax()
+        {
+            Setup(gst: false);
+            EnterPurchase();
+
+            Assert.Equal(0.0, Scalar("select sum(cgstamount + sgstamount) from PurchaseDetails_tbl where serialno=1"));
+            Assert.Equal(650.0, Scalar("select sum(finaltotal) from PurchaseDetails_tbl where serialno=1"));
+            Assert.Equal(0.0, Scalar("select totcgst + totsgst from PurchaseRound_tbl where serialno=1"));
+            Assert.Equal(617.42, Math.Round((double)Scalar("select total from PurchaseRound_tbl where serialno=1"), 2));
         }
 
         [Fact]
