@@ -3136,6 +3136,10 @@ namespace HotelManagement.Bill
             this.guna2GradientButton3.Text = "Close";
             this.guna2GradientButton3.Click += new System.EventHandler(this.guna2GradientButton3_Click);
             // 
+            // Print3Inch
+            // 
+            this.Print3Inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.Print3Inch_PrintPage);
+            // 
             // Print4Inch
             // 
             this.Print4Inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.Print4Inch_PrintPage);
