@@ -435,6 +435,7 @@ namespace HotelManagement
             dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView1.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
             this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.RowTemplate.Height = 26;
             this.dataGridView1.Size = new System.Drawing.Size(595, 177);
             this.dataGridView1.TabIndex = 75;
             this.dataGridView1.TabStop = false;
