@@ -476,16 +476,16 @@ namespace HotelManagement
             SqlCommand cmd = new SqlCommand(qry, Database.con);
             SqlDataReader rdr = cmd.ExecuteReader();
             DirectoryInfo DI = null;
-            // Only the first row of DatabasePath_tbl is read. A trailing backslash is appended to
-            // the stored path, so a stored path that already ends in one gives a doubled
-            // separator, which Windows accepts.
+            // Only the first row of DatabasePath_tbl is read. The platform's separator is appended
+            // to the stored path, so a stored path that already ends in one gives a doubled
+            // separator, which the file system accepts.
             if (rdr.Read())
             {
                 // A stored path is not created here, so DI.GetFiles below throws if that folder is
                 // missing, and FormClose is then never reached.
                 string path = rdr["storepath"].ToString();
-                pathdir = path + "\\";
-                DI = new DirectoryInfo(path + "\\");
+                pathdir = path + Path.DirectorySeparatorChar;
+                DI = new DirectoryInfo(path + Path.DirectorySeparatorChar);
 
             }
             else

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -83,6 +84,26 @@ namespace HotelManagement.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             } while (DateTime.Now < until);
+        }
+
+        // Runs what is posted to it when the test calls Run (Mono's WindowsFormsSynchronizationContext, which showing
+        // a form installs, posts to the thread that first made one, which need not be the test's).
+        protected sealed class ThisThread : System.Threading.SynchronizationContext
+        {
+            readonly ConcurrentQueue<Action> posted = new ConcurrentQueue<Action>();
+
+            public override void Post(System.Threading.SendOrPostCallback d, object state)
+            {
+                posted.Enqueue(() => d(state));
+            }
+
+            public void Run()
+            {
+                while (posted.TryDequeue(out Action action))
+                {
+                    action();
+                }
+            }
         }
 
         static void CloseDatabase()

@@ -188,27 +188,30 @@ namespace HotelManagement.Tests
         }
 
         [Fact]
-        public void LogOutBacksUpTheDatabaseAndClosesTheProgram()
+        public void LogOutBacksUpTheDatabaseIntoTheChosenFolderAndClosesTheProgram()
         {
-            // With no backup folder set and no D: or E: drive the backup goes to C:/Velnomex/..., here a relative path.
-            string cwd = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = DataFolder;
-            try
+            string folder = Path.Combine(DataFolder, "bk");
+            Directory.CreateDirectory(folder);
+            Sql("insert into DatabasePath_tbl(storepath) values(@p0)", folder);
+            var lg = LogIn();
+            var shell = Shell();
+            Click(shell, "Setting_pic");
+            Click(shell, "LogOut_btn");
+            Assert.True(F<Control>(shell, "Closing_pnl").Visible);
+
+            // The backup's awaited end comes back to this thread, as to the program's UI thread.
+            var ui = new ThisThread();
+            System.Threading.SynchronizationContext.SetSynchronizationContext(ui);
+            Click(shell, "Yesclose_btn");
+            for (int i = 0; i < 100 && !lg.IsDisposed; i++)
             {
-                var lg = LogIn();
-                var shell = Shell();
-                Click(shell, "Setting_pic");
-                Click(shell, "LogOut_btn");
-                Assert.True(F<Control>(shell, "Closing_pnl").Visible);
-
-                Click(shell, "Yesclose_btn");
-                for (int i = 0; i < 100 && !lg.IsDisposed; i++) Pump();
-
-                Assert.Single(Directory.GetFiles("C:/Velnomex/Software/RestaurantManagement/Backup", "*RestaurantManagement.bak"));
-                Assert.True(lg.IsDisposed);
-                Assert.True(shell.IsDisposed);
+                Pump();
+                ui.Run();
             }
-            finally { Environment.CurrentDirectory = cwd; }
+
+            Assert.Single(Directory.GetFiles(folder, "*RestaurantManagement.bak"));
+            Assert.True(lg.IsDisposed);
+            Assert.True(shell.IsDisposed);
         }
     }
 }
