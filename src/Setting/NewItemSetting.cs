@@ -287,6 +287,10 @@ namespace HotelManagement.Setting
         {
             try
             {
+                if (OnlineAmt_txt.Text == "")
+                {
+                    OnlineAmt_txt.Text = "0";
+                }
                 // A blank CGST rate sets every rate and tax field to "0", so the sums below can
                 // still parse.
                 if (cgst_txt.Text == "")
@@ -316,10 +320,6 @@ namespace HotelManagement.Setting
                 // 103.5 becomes 104.00.
                 FinalAmount_txt.Text = Math.Round(res13).ToString("0.00");
 
-                if (OnlineAmt_txt.Text == "")
-                {
-                    OnlineAmt_txt.Text = "0";
-                }
                 // The online final amount adds the same tax values, which come from the retail
                 // amount, to the online price.
                 double res123 = Convert.ToDouble(OnlineAmt_txt.Text) + Convert.ToDouble(CgstValue_txt.Text) + Convert.ToDouble(Sgstvalue_txt.Text);

@@ -1,7 +1,6 @@
 extern alias hm;
 
 using System;
-using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -78,13 +77,13 @@ namespace HotelManagement.Tests
                 Get<TextBox>(form, "MakingCost_txt").Text = "8";
                 Get<TextBox>(form, "Amount_txt").Text = "20";
                 Get<TextBox>(form, "TakeAwayAmount_txt").Text = "22";
-                Get<TextBox>(form, "OnlineAmt_txt").Text = "25";
+                // The online amount left blank counts as 0 (issue 23).
                 Get<ComboBox>(form, "Stock_combo").SelectedItem = "Yes";
                 Get<TextBox>(form, "Stockvalue_txt").Text = "40";
                 Get<ComboBox>(form, "cgst_txt").SelectedItem = "2.5";
                 Click(form, "Add_btn");
 
-                Assert.Contains("Successfully saved your product details..", Messages);
+                Assert.Equal(new[] { "Successfully saved your product details.." }, Messages);
                 SqlDataReader item = new SqlCommand("select * from NewItem_tbl where name = 'Masala Tea'", Database.con).ExecuteReader();
                 Assert.True(item.Read());
                 Assert.Equal("1", item["code"].ToString());
@@ -96,7 +95,7 @@ namespace HotelManagement.Tests
                 Assert.Equal(2.5, item["sgstper"]);
                 Assert.Equal(0.5, item["cgstvalue"]);
                 Assert.Equal(21.0, item["finalamount"]);
-                Assert.Equal(26.0, item["OnlineFinalAmt"]);
+                Assert.Equal(1.0, item["OnlineFinalAmt"]);
                 Assert.Equal("Normal", item["status"]);
                 // The next item takes the next code.
                 Assert.Equal("2", Get<TextBox>(form, "Code_txt").Text);
@@ -195,26 +194,6 @@ namespace HotelManagement.Tests
             Assert.Contains("Successfully Restored..", Messages);
             Assert.Equal("Filter Coffee", Scalar("select name from NewItem_tbl"));
             File.Delete(backup);
-        }
-
-        // Runs what is posted to it when the test calls Run (Mono's WindowsFormsSynchronizationContext, which showing
-        // a form installs, posts to the thread that first made one, which need not be the test's).
-        sealed class ThisThread : SynchronizationContext
-        {
-            readonly ConcurrentQueue<Action> posted = new ConcurrentQueue<Action>();
-
-            public override void Post(SendOrPostCallback d, object state)
-            {
-                posted.Enqueue(() => d(state));
-            }
-
-            public void Run()
-            {
-                while (posted.TryDequeue(out Action action))
-                {
-                    action();
-                }
-            }
         }
 
         [Fact]
