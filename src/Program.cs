@@ -11,7 +11,13 @@ namespace HotelManagement
             FontResolver.Use();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new login());
+            login start = new login();
+            // A licence check in login's constructor minimises and hides it behind the screen it opens, whose
+            // close ends the program: the login then stays hidden.
+            if (start.WindowState == FormWindowState.Minimized)
+                Application.Run();
+            else
+                Application.Run(start);
         }
     }
 }

@@ -16,6 +16,43 @@ namespace HotelManagement.Tests
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Runs the program's start (Program.Main) on this thread. Once it runs, <paramref name="whileRunning"/> looks at
+        /// what the start shows and names the screen that the user then closes, which ends the program.
+        /// </summary>
+        static void Start(Func<Form> whileRunning)
+        {
+            Exception failed = null;
+            // Mono's forms timers do not tick in Application.Run() with no main form on a thread other than the first that
+            // used forms (xunit's threads vary), and Application.Exit ends only that first thread's loop; a call posted to a
+            // control of this thread runs, and the closed screen made this loop's main form ends it, as in the program.
+            var waker = new Control();
+            IntPtr handle = waker.Handle;
+            new System.Threading.Thread(() =>
+            {
+                System.Threading.Thread.Sleep(300);
+                waker.BeginInvoke((Action)(() =>
+                {
+                    Form screen = null;
+                    try { screen = whileRunning(); }
+                    catch (Exception ex) { failed = ex; }
+                    if (screen == null)
+                    {
+                        screen = new Form();
+                        screen.Show();
+                    }
+                    var thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic);
+                    var loop = thread.GetProperty("Current", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+                    var context = (ApplicationContext)thread.GetProperty("Context", BindingFlags.Instance | BindingFlags.Public).GetValue(loop);
+                    if (context.MainForm == null) context.MainForm = screen;
+                    screen.Close();
+                }));
+            }).Start();
+            typeof(login).Assembly.GetType("HotelManagement.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            waker.Dispose();
+            if (failed != null) throw new Exception("While the program ran", failed);
+        }
+
         [Fact]
         public void StoppedLicenceBlocksTheProgramAndItsRenewalIsRefused()
         {
@@ -24,21 +61,36 @@ namespace HotelManagement.Tests
             stop.Parameters.AddWithValue("@dt", DateTime.Today.ToString("yyyy-MM-dd"));
             stop.Parameters.AddWithValue("@expiry", DateTime.Today.AddDays(60).ToString("yyyy-MM-dd"));
             stop.ExecuteNonQuery();
-            var lg = new login();
-            try
+            bool loginShown = true, upgradeShown = true;
+            Start(() =>
             {
+                loginShown = Application.OpenForms.OfType<login>().Any(f => f.Visible);
                 var expiry = Application.OpenForms.OfType<ExpiryUpgradeForm>().Single();
-                Assert.False(lg.Visible);
                 Click(expiry, "Upgrade_btn");
+                upgradeShown = Application.OpenForms.OfType<Setting.UpgradeSetting>().Any();
+                // The balloon the hidden login showed would outlive the display otherwise; Mono's balloon names its icon's window.
+                var balloon = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "BalloonWindow");
+                Get<NotifyIcon>(Control.FromHandle(Get<IntPtr>(balloon, "owner")), "owner").Dispose();
+                return expiry;
+            });
 
-                Assert.Empty(Application.OpenForms.OfType<Setting.UpgradeSetting>());
-                Assert.EndsWith("The connection's current state is closed.", Messages.Last());
-            }
-            finally
+            Assert.False(loginShown);
+            Assert.False(upgradeShown);
+            Assert.EndsWith("The connection's current state is closed.", Messages.Last());
+        }
+
+        [Fact]
+        public void WithoutALicenceRowTheStartShowsTheLogin()
+        {
+            bool loginShown = false;
+            Start(() =>
             {
-                // The balloon login showed would outlive the display otherwise.
-                Get<NotifyIcon>(lg, "notifyIcon1").Dispose();
-            }
+                var lg = Application.OpenForms.OfType<login>().Single();
+                loginShown = lg.Visible;
+                return lg;
+            });
+
+            Assert.True(loginShown);
         }
 
         [Fact]
