@@ -365,7 +365,7 @@ namespace HotelManagement.Bill
                                     SqlDataReader sr4 = cm4.ExecuteReader();
                                     if (sr4.Read())
                                     {
-                                        
+                                        ItemName_combo.Text = sr4[4].ToString();
                                         if (SCode_combo.Text == "DineIn")
                                         {
                                             Retailamount_txt.Text = sr4[2].ToString();
@@ -382,7 +382,6 @@ namespace HotelManagement.Bill
                                         string sgstt = sr4[1].ToString();
                                         string retailvalue = sr4[2].ToString();
 
-                                        ItemName_combo.Text = sr4[4].ToString();
                                         // The names are crossed: sgstpercent receives cgstper and
                                         // cgstpercent receives sgstper.
                                         sgstpercent = sr4[0].ToString();
@@ -410,6 +409,7 @@ namespace HotelManagement.Bill
                                     SqlDataReader sr4 = cm4.ExecuteReader();
                                     if (sr4.Read())
                                     {
+                                        ItemName_combo.Text = sr4[4].ToString();
                                         if (SCode_combo.Text == "DineIn")
                                         {
                                             Retailamount_txt.Text = sr4[2].ToString();
@@ -425,7 +425,6 @@ namespace HotelManagement.Bill
                                         string cgstt = sr4[0].ToString();
                                         string sgstt = sr4[1].ToString();
                                         string retailvalue = sr4[2].ToString();
-                                        ItemName_combo.Text = sr4[4].ToString();
                                         sgstpercent = sr4[0].ToString();
                                         cgstpercent = sr4[1].ToString();
                                         decimal cgstspercent = Convert.ToDecimal(cgstt) + Convert.ToDecimal(sgstt);
