@@ -27,7 +27,7 @@ namespace HotelManagement.Tests
             // used forms (xunit's threads vary), and Application.Exit ends only that first thread's loop; a call posted to a
             // control of this thread runs, and the closed screen made this loop's main form ends it, as in the program.
             var waker = new Control();
-            IntPtr handle = waker.Handle;
+            _ = waker.Handle;
             new System.Threading.Thread(() =>
             {
                 System.Threading.Thread.Sleep(300);
@@ -49,6 +49,11 @@ namespace HotelManagement.Tests
                 }));
             }).Start();
             typeof(login).Assembly.GetType("HotelManagement.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            // A second quit that the close posted can be left for this thread; a loop of the test's own takes it, so
+            // that it does not end the next message box at once.
+            var drain = new Form();
+            drain.Load += (s, e) => drain.BeginInvoke((Action)drain.Close);
+            Application.Run(drain);
             waker.Dispose();
             if (failed != null) throw new Exception("While the program ran", failed);
         }
