@@ -637,8 +637,8 @@ namespace HotelManagement
                     ms = new MemoryStream(photo_aray);
                     iconPictureBox1.Image = Image.FromStream(ms);
                     iconPictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
-                    // Both images are decoded from the same stream.
-                    InfoPic_pic.Image = Image.FromStream(ms);
+                    // The second image is a copy of the first, so the stream is read only once.
+                    InfoPic_pic.Image = new Bitmap(iconPictureBox1.Image);
                     InfoPic_pic.SizeMode = PictureBoxSizeMode.StretchImage;
 
                 }
