@@ -481,8 +481,8 @@ namespace HotelManagement
             // separator, which the file system accepts.
             if (rdr.Read())
             {
-                // A stored path is not created here, so DI.GetFiles below throws if that folder is
-                // missing, and FormClose is then never reached.
+                // A stored path is not created here, so DI.GetFiles below fails if that folder is
+                // missing, and the pruning of old backups is then skipped.
                 string path = rdr["storepath"].ToString();
                 pathdir = path + Path.DirectorySeparatorChar;
                 DI = new DirectoryInfo(path + Path.DirectorySeparatorChar);
@@ -540,10 +540,24 @@ namespace HotelManagement
             string Backuppath = pathdir + DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " RestaurantManagement.bak";
             // Awaited so that pruning and closing wait for the backup. The UI thread stays
             // responsive in the meantime, so the buttons can still be clicked during the backup.
-            await bak.BackupDatabaseAsync(Backuppath);
+            try
+            {
+                await bak.BackupDatabaseAsync(Backuppath);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
 
+            FileSystemInfo[] FSI = new FileSystemInfo[0];
+            try
+            {
+                FSI = DI.GetFiles();
+            }
+            catch
+            {
 
-            FileSystemInfo[] FSI = DI.GetFiles();
+            }
 
             foreach (FileSystemInfo fInfo in FSI)
             {
