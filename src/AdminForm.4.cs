@@ -603,8 +603,8 @@ namespace HotelManagement
             // Today's date is formatted as yyyy-MM-dd to match the dt column, so only today's
             // sales count. Rows come back highest summed quantity first, at most six.
             string queryT = "select distinct top 6 Itemname , sum(qty) as Qty from SaleDetails_tbl Where dt= '" + Convert.ToDateTime(DateTime.Now).ToString("yyyy-MM-dd") + "' group by itemname order by Qty Desc";
-            SqlCommand command = new SqlCommand(queryT, Database.con);
-            SqlDataReader reader = command.ExecuteReader();
+            using (SqlCommand command = new SqlCommand(queryT, Database.con))
+            using (SqlDataReader reader = command.ExecuteReader())
             while (reader.Read())
             {
                 // A blank item name still takes up its rank, but its button shows "Not Available"
