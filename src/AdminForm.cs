@@ -465,11 +465,10 @@ namespace HotelManagement
                 Income_chart.Series["Income"].BorderWidth = 3;
                 // The window runs from midnight seven days ago up to, but not including,
                 // tomorrow's midnight. That is eight calendar days including today. Rows are
-                // grouped by the full dt value, so rows that share a date but differ in time of
-                // day give separate points. Day(dt) is only the day of the month, so a window
-                // crossing a month end plots labels such as 30, 31, 1, 2, and these do not sort
-                // numerically.
-                SqlCommand cmd = new SqlCommand("SELECT SUM(amount) as amount, Day(dt) as date FROM Income_tbl WHERE dt >= CAST (DATEADD(day,-7, GETDATE()) AS Date) AND dt < CAST (DATEADD(day,1, GETDATE()) AS Date) GROUP BY dt ORDER BY dt ASC", Database.con);
+                // grouped by calendar date, so each day gives one summed point. The day-of-month
+                // label is returned as text, so a window crossing a month end keeps points in
+                // date order (for example 30, 31, 1, 2).
+                SqlCommand cmd = new SqlCommand("SELECT SUM(amount) as amount, CAST(Day(CAST(dt AS Date)) AS varchar(2)) as date FROM Income_tbl WHERE dt >= CAST (DATEADD(day,-7, GETDATE()) AS Date) AND dt < CAST (DATEADD(day,1, GETDATE()) AS Date) GROUP BY CAST(dt AS Date) ORDER BY CAST(dt AS Date) ASC", Database.con);
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
                 // The result table is named "amount", the same as its amount column. The
@@ -508,10 +507,10 @@ namespace HotelManagement
             try
             {
                 Expense_chart.Series["Expense"].BorderWidth = 3;
-                // Uses the same eight-calendar-day window, per-dt grouping and day-of-month labels
+                // Uses the same eight-calendar-day window, per-date grouping and day-of-month labels
                 // as the income query. Any change to one query should be matched in the other, or
                 // the two charts will cover different days.
-                SqlCommand cmd = new SqlCommand("SELECT SUM(amount) as amount, Day(dt) as date FROM Expence_tbl WHERE dt >= CAST (DATEADD(day,-7, GETDATE()) AS Date) AND dt < CAST (DATEADD(day,1, GETDATE()) AS Date) GROUP BY dt ORDER BY dt ASC", Database.con);
+                SqlCommand cmd = new SqlCommand("SELECT SUM(amount) as amount, CAST(Day(CAST(dt AS Date)) AS varchar(2)) as date FROM Expence_tbl WHERE dt >= CAST (DATEADD(day,-7, GETDATE()) AS Date) AND dt < CAST (DATEADD(day,1, GETDATE()) AS Date) GROUP BY CAST(dt AS Date) ORDER BY CAST(dt AS Date) ASC", Database.con);
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
                 da.Fill(ds, "amount");
