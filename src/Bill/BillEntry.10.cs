@@ -103,7 +103,9 @@ namespace HotelManagement.Bill
                         e.Graphics.DrawString(dataGridView3.Rows[i].Cells[3].FormattedValue.ToString(), new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(235, p));
                         p = p + 25;
                     }
+                    dr1.Close();
                 }
+                dr.Close();
                 i = i + 1;
                 hg = hg + 1;
 
@@ -157,9 +159,11 @@ namespace HotelManagement.Bill
                             itemcatecondn = "Yes";
                             if (itemcatecondn == "Yes")
                             {
+                                dr1.Close();
                                 break;
                             }
                         }
+                        dr1.Close();
                     }
 
                     if (itemcatecondn == "Yes")
@@ -334,6 +338,7 @@ namespace HotelManagement.Bill
                         if (drm.Read())
                         {
                             string getno = drm["tableno"].ToString();
+                            drm.Close();
 
                             string sqlmname = "select * from TableOrders_tbl where tableno=@tableno";
                             SqlCommand cmdmname = new SqlCommand(sqlmname, Database.con);
@@ -344,6 +349,7 @@ namespace HotelManagement.Bill
                                 string getname = drmname["name"].ToString();
                                 Sname1_txt.Text = getname;
                             }
+                            drmname.Close();
 
                             BillTableNo_tbl.Text = getno;
                             SCode_combo.Text = "DineIn";
@@ -360,6 +366,7 @@ namespace HotelManagement.Bill
                             {
                                 Paytype_combo.Text = null;
                             }
+                            drpaymenttype.Close();
 
 
                             string sql = "select * from  TableOrders_tbl where tableno=@tableno";
@@ -415,6 +422,7 @@ namespace HotelManagement.Bill
                                         retailamti = dr1[3].ToString();
                                         dataGridView1.Rows[n].Cells[7].Value = retailamti.ToString();
                                     }
+                                    dr1.Close();
                                 }
                                 else
                                 {
@@ -448,6 +456,7 @@ namespace HotelManagement.Bill
                                         retailamti = dr1[3].ToString();
                                         dataGridView1.Rows[n].Cells[7].Value = retailamti.ToString();
                                     }
+                                    dr1.Close();
 
                                 }
 
@@ -495,6 +504,7 @@ namespace HotelManagement.Bill
                                             goet = drse[0].ToString();
                                         }
                                     }
+                                    drse.Close();
                                 }
                                 else
                                 {
@@ -521,6 +531,7 @@ namespace HotelManagement.Bill
                                             goet = drse[0].ToString();
                                         }
                                     }
+                                    drse.Close();
                                 }
 
 
@@ -603,15 +614,17 @@ namespace HotelManagement.Bill
 
 
 
-                                // Removing the order lines frees the table, since AvailableTables
-                                // lists only tables absent from TableOrders_tbl.
-                                string sqlee = "delete from TableOrders_tbl where tableno=@tableno";
-                                SqlCommand cmdee = new SqlCommand(sqlee, Database.con);
-                                cmdee.Parameters.AddWithValue("@tableno", getno);
-                                cmdee.ExecuteNonQuery();
                                 Amount_txt.Text = "";
                                 ItemName_combo.Text = "";
                             }
+                            dr.Close();
+
+                            // Removing the order lines frees the table, since AvailableTables
+                            // lists only tables absent from TableOrders_tbl.
+                            string sqlee = "delete from TableOrders_tbl where tableno=@tableno";
+                            SqlCommand cmdee = new SqlCommand(sqlee, Database.con);
+                            cmdee.Parameters.AddWithValue("@tableno", getno);
+                            cmdee.ExecuteNonQuery();
                             label16.Visible = true;
                             label31.Visible = true;
                             label32.Visible = true;
@@ -683,6 +696,11 @@ namespace HotelManagement.Bill
                 if (dataGridView3.Rows.Count == 0)
                 {
                     MessageBox.Show("Kindly check your product details to swap..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (comboBox1.Text == "")
+                {
+                    MessageBox.Show("Kindly select a table to swap..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 string nm = $"select * from TableOrders_tbl where tableno=@tableno";
