@@ -88,9 +88,11 @@ namespace HotelManagement.Bill
                                 Mybutton1.BackColor = System.Drawing.Color.Red;
                             }
                         }
+                        sdr1.Close();
                         Mybutton1.Click += Mybutton1_Click;
                     }
                 }
+                sdr.Close();
             }
             catch (Exception ex)
             {
@@ -162,6 +164,7 @@ namespace HotelManagement.Bill
                     dataGridView3.Rows[a1].Cells[2].Value = amt;
                     dataGridView3.Rows[a1].Cells[3].Value = qty;
                 }
+                dr1.Close();
             }
             catch (Exception ex)
             {
@@ -578,6 +581,7 @@ namespace HotelManagement.Bill
                         // The fourth cell holds the TableOrders_tbl id.
                         dataGridView2.Rows[a].Cells[3].Value = trans;
                     }
+                    read.Close();
                 }
                 else
                 {
@@ -761,6 +765,7 @@ namespace HotelManagement.Bill
             {
                 Paytype_combo.Text = null;
             }
+            rde8.Close();
 
         }
     }
