@@ -43,7 +43,11 @@ namespace HotelManagement.Bill
                 {
                     // Only the first row of SalesPrintLogo_tbl is used. ImgWidth and ImgHeight
                     // come from that row, not from the decoded image.
-                    logoimg = Image.FromStream(mStream);
+                    using (Image streamImg = Image.FromStream(mStream))
+                    {
+                        logoimg = new Bitmap(streamImg);
+                        ((Bitmap)logoimg).SetResolution(streamImg.HorizontalResolution, streamImg.VerticalResolution);
+                    }
                 }
 
                 float center_of_printable_width;
@@ -77,6 +81,7 @@ namespace HotelManagement.Bill
                 letterhead = "No";
                 y = 10;
             }
+            lorea.Close();
             // "Yes" means the logo already carries the shop name, so no name text is drawn.
             // Printheightlogoadjustno pulls the following lines up. For example, y = 100 with an
             // adjust of 15 gives 85, and the address then lands at 110.
