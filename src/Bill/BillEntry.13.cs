@@ -54,7 +54,7 @@ namespace HotelManagement.Bill
                     string d = "Sales"+ System_txt.Text + "Serial_tbl";
                     string da = "select top 1 serialno from " + QuoteTableName(d) + " order by serialno desc";
                     SqlCommand cmd1 = new SqlCommand(da, Database.con);
-                    SqlDataReader dr1 = cmd1.ExecuteReader();
+                    using (SqlDataReader dr1 = cmd1.ExecuteReader())
                     // If the serial table is empty, a stays 0, the bill number stays blank and
                     // serial 0 is inserted below.
                     if (dr1.Read())
@@ -69,7 +69,7 @@ namespace HotelManagement.Bill
                     }
                     string sno = "select top 1 sno from [BillSno_tbl] order by sno desc";
                     SqlCommand cmd2 = new SqlCommand(sno, Database.con);
-                    SqlDataReader dr2 = cmd2.ExecuteReader();
+                    using (SqlDataReader dr2 = cmd2.ExecuteReader())
                     if (dr2.Read())
                     {
                         string sno1 = dr2["sno"].ToString();
@@ -123,8 +123,12 @@ namespace HotelManagement.Bill
                 string keyword1 = "select cusname from CustomerSetting_tbl where contact like @contact + '%' ";
                 SqlCommand cmd = new SqlCommand(keyword1, Database.con);
                 cmd.Parameters.AddWithValue("@contact", Contact_txt.Text);
-                SqlDataReader dr = cmd.ExecuteReader();
-                if (dr.Read())
+                bool found;
+                using (SqlDataReader dr = cmd.ExecuteReader())
+                {
+                    found = dr.Read();
+                }
+                if (found)
                 {
                     dataGridView5.Visible = true;
                     // The match is by prefix, so every keystroke narrows the suggestions.
@@ -208,7 +212,7 @@ namespace HotelManagement.Bill
                     string a = "select amount,cgstvalue,sgstvalue,cgstper,sgstper,wholeamount from NewItem_tbl where name=@name";
                     SqlCommand cmd = new SqlCommand(a, Database.con);
                     cmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                    SqlDataReader dr = cmd.ExecuteReader();
+                    using (SqlDataReader dr = cmd.ExecuteReader())
                     if (dr.Read())
                     {
                         // Any service code other than "DineIn" takes the wholeamount column as the
@@ -243,7 +247,7 @@ namespace HotelManagement.Bill
                         string a = "select cgstper,sgstper,amount,wholeamount from NewItem_tbl where name=@name";
                         SqlCommand cmd = new SqlCommand(a, Database.con);
                         cmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                        SqlDataReader dr = cmd.ExecuteReader();
+                        using (SqlDataReader dr = cmd.ExecuteReader())
                         if (dr.Read())
                         {
                             if (SCode_combo.Text == "DineIn")
@@ -258,7 +262,7 @@ namespace HotelManagement.Bill
                             }
                             string sgst = dr[0].ToString();
                             string cgst = dr[1].ToString();
-                            string amt = dr[2].ToString();
+                            string amt = Amount_txt.Text;
                             sgstpercent = dr[0].ToString();
                             cgstpercent = dr[1].ToString();
                             // With the exclusive rate the shares are added on top of the amount.
@@ -280,7 +284,7 @@ namespace HotelManagement.Bill
                         string a = "select cgstper,sgstper,amount,wholeamount from NewItem_tbl where name=@name";
                         SqlCommand cmd = new SqlCommand(a, Database.con);
                         cmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                        SqlDataReader dr = cmd.ExecuteReader();
+                        using (SqlDataReader dr = cmd.ExecuteReader())
                         if (dr.Read())
                         {
                             if (SCode_combo.Text == "DineIn")
@@ -295,7 +299,7 @@ namespace HotelManagement.Bill
                             }
                             string sgstvalue = dr[0].ToString();
                             string cgstvalue = dr[1].ToString();
-                            string wholeamount = dr[2].ToString();
+                            string wholeamount = Retailamount_txt.Text;
                             sgstpercent = dr[0].ToString();
                             cgstpercent = dr[1].ToString();
                             decimal gsttot = Convert.ToDecimal(sgstvalue) + Convert.ToDecimal(cgstvalue);
