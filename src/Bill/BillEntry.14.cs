@@ -58,8 +58,11 @@ namespace HotelManagement.Bill
                 logoheightadjust = logorrr1["Printheightlogoadjustno"].ToString();
 
                 using (MemoryStream ms = new MemoryStream(pinlogo))
+                using (Image src = Image.FromStream(ms))
                 {
-                    logoimg = Image.FromStream(ms);
+                    Bitmap copy = new Bitmap(src);
+                    copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                    logoimg = copy;
                 }
                 // Centring uses the stored ImgWidth, not the decoded image's own width. With a
                 // printable width of 190 and ImgWidth 150, x is (190 - 150) / 2 = 20. An image
