@@ -40,6 +40,7 @@ namespace HotelManagement.Bill
                         {
                             label35.Text = dr1[0].ToString();
                         }
+                        dr1.Close();
                         // If the contact has no settings row, label42 keeps whatever it showed
                         // before.
                         string query3 = "select Points from CustomerSetting_tbl where contact=@contact ";
@@ -50,6 +51,7 @@ namespace HotelManagement.Bill
                         {
                             label42.Text = dr2[0].ToString();
                         }
+                        dr2.Close();
                         dataGridView5.Visible = false;
                     }
                 }
@@ -88,7 +90,9 @@ namespace HotelManagement.Bill
                     cmd.Parameters.AddWithValue("@contact", Contact_txt.Text);
                     cmd.Parameters.AddWithValue("@redeem", check);
                     SqlDataReader dr1 = cmd.ExecuteReader();
-                    if (dr1.Read())
+                    bool found = dr1.Read();
+                    dr1.Close();
+                    if (found)
                     {
                         Discount_txt_KeyDown(sender, e);
                         Save_btn.Focus();
@@ -166,6 +170,7 @@ namespace HotelManagement.Bill
             {
                 Scode_txt.Text = dr["code"].ToString();
             }
+            dr.Close();
         }
         #endregion
 
