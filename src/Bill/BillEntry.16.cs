@@ -86,8 +86,10 @@ namespace HotelManagement.Bill
                 shopposition = shopposition + Convert.ToInt32(imgwid);
 
                 using (var stream = new System.IO.MemoryStream(img))
+                using (var srcimg = Image.FromStream(stream))
                 {
-                    logoimg = Image.FromStream(stream);
+                    logoimg = new Bitmap(srcimg);
+                    ((Bitmap)logoimg).SetResolution(srcimg.HorizontalResolution, srcimg.VerticalResolution);
                 }
 
                 // Centres the logo vertically in the 156-unit header band. For a logo 100 high,
@@ -106,6 +108,7 @@ namespace HotelManagement.Bill
                 imghei = "0";
                 printlogo = "No";
             }
+            sqllogoselect.Close();
 
             // Each header line is drawn only when its value is non-empty. The place and pincode
             // line is printed when either one is set, so it can show a bare " - ".
@@ -231,6 +234,7 @@ namespace HotelManagement.Bill
                 e.Graphics.DrawString(ShipPartyGstNo_txt.Text, new System.Drawing.Font("cambria", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(310, 270));
 
             }
+            showshiptopartysqlread.Close();
 
 
             PointF last4indexpoint1 = new System.Drawing.PointF(575.0F, 136.0F);
