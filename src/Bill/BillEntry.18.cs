@@ -152,6 +152,7 @@ namespace HotelManagement.Bill
                 e.Graphics.DrawString(ShipPartyContct_txt.Text, new Font("cambria", 8, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(195, 185));
                 e.Graphics.DrawString(ShipPartyGstNo_txt.Text, new Font("cambria", 8, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(195, 200));
             }
+            rs.Close();
 
             
              // The invoice date is the moment of printing, taken from the clock rather than from a
@@ -466,9 +467,9 @@ namespace HotelManagement.Bill
            while (m < dataGridView1.Rows.Count)
             {
                 // left_margin is the vertical position of the next item row, not a left margin.
-                // Rows start at 255 and the page breaks once it passes 925. With no wrapped names,
-                // rows land at 255, 280, …, 905, which is 27 rows per page.
-                if (left_margin > 925)
+                // Rows start at 255 and the page breaks once it passes 630, keeping rows above the
+                // totals at 652. With no wrapped names, rows land at 255, 280, …, 630, which is 16 rows per page.
+                if (left_margin > 630)
                 {
 
                     // Everything above the loop runs on every call, so the header, tax table and
