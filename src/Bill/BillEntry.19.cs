@@ -115,6 +115,7 @@ namespace HotelManagement.Bill
                 }
                 // The total is rebuilt from the rows that are left; an empty grid gives "0.00".
                 this.BillTotal_txt.Text = paidSum.ToString("0.00");
+                this.PaidAmount_txt.Text = paidSum.ToString("0.00");
             }
         }
 
