@@ -307,7 +307,7 @@ namespace HotelManagement.Bill
                                 }
                                 string value = sqlDataReader2[0].ToString();
                                 string value2 = sqlDataReader2[1].ToString();
-                                string value3 = sqlDataReader2[2].ToString();
+                                string value3 = this.Amount_txt.Text;
                                 // Column 0 (cgstper) goes to sgstpercent and column 1 (sgstper) to
                                 // cgstpercent. add() writes them to grid columns 8 and 9 in that
                                 // order.
@@ -345,7 +345,7 @@ namespace HotelManagement.Bill
                                 }
                                 string value4 = sqlDataReader3[0].ToString();
                                 string value5 = sqlDataReader3[1].ToString();
-                                string value6 = sqlDataReader3[2].ToString();
+                                string value6 = this.Amount_txt.Text;
                                 this.sgstpercent = sqlDataReader3[0].ToString();
                                 this.cgstpercent = sqlDataReader3[1].ToString();
                                 // In Including mode, the price already holds the tax, so each part
