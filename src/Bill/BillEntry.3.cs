@@ -320,12 +320,12 @@ namespace HotelManagement.Bill
                                rowIndex = dff.Index;
                                 string qty = dff.Cells[2].Value.ToString();
                                 string amt = dff.Cells[1].Value.ToString();
-                                // Quantities add up, and the amount cell gains one unit price per
-                                // add, not price × qty. A row at 100.00 with qty 2 plus another
-                                // qty 3 becomes qty 5 and amount 200.00. A non-numeric qty throws
+                                // Quantities add up, and the amount cell keeps its unit price.
+                                // A row at 100.00 with qty 2 plus another qty 3 becomes qty 5
+                                // at 100.00. A non-numeric qty throws
                                 // here and the catch shows the message.
                                 qty1 = Convert.ToDecimal(qty) + Convert.ToDecimal(TableQty_txt.Text);
-                                amount1 = Convert.ToDecimal(amt) + Convert.ToDecimal(textBox1.Text);
+                                amount1 = Convert.ToDecimal(amt);
                                
                             }
                         }
