@@ -11,10 +11,14 @@ namespace HotelManagement.Bill
     {
         private void Save_btn_Click(object sender, EventArgs e)
         {
-            // Both boxes must hold decimal text in the current culture, or Convert.ToDecimal
-            // throws before any check runs.
-            Decimal final = Convert.ToDecimal(FinalAmount_txt.Text);
-            Decimal paid = Convert.ToDecimal(PaidAmount_txt.Text);
+            // Both boxes must hold decimal text in the current culture, or a warning is shown
+            // and nothing is saved.
+            Decimal final, paid;
+            if (!Decimal.TryParse(FinalAmount_txt.Text, out final) || !Decimal.TryParse(PaidAmount_txt.Text, out paid))
+            {
+                MessageBox.Show("Kindly check your amount..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             // The customer is checked only when payment is short and SalesPayment is the text
             // "True". An exact or higher payment always saves directly.
@@ -35,8 +39,10 @@ namespace HotelManagement.Bill
                         SqlCommand cmd = new SqlCommand(selectquery, Database.con);
                         cmd.Parameters.AddWithValue("@contact", Contact_txt.Text);
                         cmd.Parameters.AddWithValue("@cusname", CustomerName_txt.Text);
-                        SqlDataReader reader = cmd.ExecuteReader();
-                        if (reader.Read())
+                        bool found;
+                        using (SqlDataReader reader = cmd.ExecuteReader())
+                            found = reader.Read();
+                        if (found)
                         {
                             save();
                         }
@@ -83,21 +89,21 @@ namespace HotelManagement.Bill
                             // Add a new page to the document
                             PdfPage page = document.AddPage();
 
-                            RFusionExport.RFusionExport rFusionExport1 = new RFusionExport.RFusionExport();
-                            rFusionExport1.ToPDF(A4Print, filePath);
-
                             // Save the document to the specified file path
                             document.Save(filePath);
+
+                            RFusionExport.RFusionExport rFusionExport1 = new RFusionExport.RFusionExport();
+                            rFusionExport1.ToPDF(A4Print, filePath);
                         }
                         else
                         {
                             PdfPage page = document.AddPage();
 
-                            RFusionExport.RFusionExport rFusionExport1 = new RFusionExport.RFusionExport();
-                            rFusionExport1.ToPDF(A4Print, filePath);
-
                             // Save the document to the specified file path
                             document.Save(filePath);
+
+                            RFusionExport.RFusionExport rFusionExport1 = new RFusionExport.RFusionExport();
+                            rFusionExport1.ToPDF(A4Print, filePath);
                         }
                     }
                 }
@@ -650,7 +656,7 @@ namespace HotelManagement.Bill
             // exists. Otherwise it is cleared.
             string pay = "SELECT * FROM CustomizeSetting_tbl where name = 'PaymentType' and status = 'True'";
             SqlCommand cc11 = new SqlCommand(pay, Database.con);
-            SqlDataReader dr = cc11.ExecuteReader();
+            using (SqlDataReader dr = cc11.ExecuteReader())
             if (dr.Read())
             {
                 Paytype_combo.Text = "CASH";
@@ -721,7 +727,7 @@ namespace HotelManagement.Bill
                                 string str1 = "select amount,cgstvalue,sgstvalue,name,wholeamount from NewItem_tbl where code=@code";
                                 SqlCommand cc1 = new SqlCommand(str1, Database.con);
                                 cc1.Parameters.AddWithValue("@code", Code_txt.Text);
-                                SqlDataReader dr1 = cc1.ExecuteReader();
+                                using (SqlDataReader dr1 = cc1.ExecuteReader())
                                 if (dr1.Read())
                                 {
                                     // A DineIn bill takes the amount column. Any other type takes
@@ -757,7 +763,7 @@ namespace HotelManagement.Bill
                                     string str = "select cgstper,sgstper,amount,wholeamount,name from NewItem_tbl where code=@code ";
                                     SqlCommand cc = new SqlCommand(str, Database.con);
                                     cc.Parameters.AddWithValue("@code", Code_txt.Text);
-                                    SqlDataReader dr = cc.ExecuteReader();
+                                    using (SqlDataReader dr = cc.ExecuteReader())
                                     if (dr.Read())
                                     {
                                         ItemName_combo.Text = dr[4].ToString();
@@ -799,7 +805,7 @@ namespace HotelManagement.Bill
                                     string str = "select cgstper,sgstper,amount,wholeamount,name from NewItem_tbl where code=@code ";
                                     SqlCommand cc = new SqlCommand(str, Database.con);
                                     cc.Parameters.AddWithValue("@code", Code_txt.Text);
-                                    SqlDataReader dr = cc.ExecuteReader();
+                                    using (SqlDataReader dr = cc.ExecuteReader())
                                     if (dr.Read())
                                     {
                                         ItemName_combo.Text = dr[4].ToString();
