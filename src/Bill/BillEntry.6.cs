@@ -35,7 +35,7 @@ namespace HotelManagement.Bill
                                 "code=@code";
                             SqlCommand cmd5 = new SqlCommand(query5, Database.con);
                             cmd5.Parameters.AddWithValue("@code", TableCode_txt.Text);
-                            SqlDataReader dr5 = cmd5.ExecuteReader();
+                            using (SqlDataReader dr5 = cmd5.ExecuteReader())
                             if (dr5.Read())
                             {
                                 textBox1.Text = dr5[0].ToString();
@@ -64,7 +64,7 @@ namespace HotelManagement.Bill
                                     "code=@code";
                                 SqlCommand cmd = new SqlCommand(query, Database.con);
                                 cmd.Parameters.AddWithValue("@code", TableCode_txt.Text);
-                                SqlDataReader dr = cmd.ExecuteReader();
+                                using (SqlDataReader dr = cmd.ExecuteReader())
                                 if (dr.Read())
                                 {
                                     retailamti = dr[2].ToString();
@@ -99,7 +99,7 @@ namespace HotelManagement.Bill
                                    "code=@code";
                                 SqlCommand cmd = new SqlCommand(query, Database.con);
                                 cmd.Parameters.AddWithValue("@code", TableCode_txt.Text);
-                                SqlDataReader dr = cmd.ExecuteReader();
+                                using (SqlDataReader dr = cmd.ExecuteReader())
                                 if (dr.Read())
                                 {
                                     textBox1.Text = dr[2].ToString();
