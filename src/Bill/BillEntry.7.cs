@@ -48,7 +48,11 @@ namespace HotelManagement.Bill
                 )
                 {
                     // From here the logo is kept in the logoimg field.
-                    this.logoimg = System.Drawing.Image.FromStream(ms);
+                    using (System.Drawing.Image src = System.Drawing.Image.FromStream(ms))
+                    {
+                        this.logoimg = new System.Drawing.Bitmap(src);
+                        ((System.Drawing.Bitmap)this.logoimg).SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                    }
                 }
 
                 // Converting Width of Logo image -- To Bring it to MiddleAlign
@@ -82,6 +86,8 @@ namespace HotelManagement.Bill
                 logostatus1 = "No";
                 ys = 10;
             }
+            reader1102.Close();
+            cmd1122.Dispose();
 
             // "Yes" means the logo image already carries the shop name. In that case the text name
             // is skipped and the cursor is pulled back up by the stored adjustment.
