@@ -260,7 +260,7 @@ namespace HotelManagement.Bill
                 string nonamount = "select amount,cgstvalue,sgstvalue from NewItem_tbl where name=@name";
                 SqlCommand namt = new SqlCommand(nonamount, Database.con);
                 namt.Parameters.AddWithValue("@name", Item_txt.Text);
-                SqlDataReader nread = namt.ExecuteReader();
+                using (SqlDataReader nread = namt.ExecuteReader())
                 if (nread.Read())
                 {
                     textBox1.Text = nread[0].ToString();
@@ -280,7 +280,7 @@ namespace HotelManagement.Bill
                     string str3 = "select cgstper,sgstper,amount from NewItem_tbl where name=@name";
                     SqlCommand cmd4 = new SqlCommand(str3, Database.con);
                     cmd4.Parameters.AddWithValue("@name", Item_txt.Text);
-                    SqlDataReader sdr4 = cmd4.ExecuteReader();
+                    using (SqlDataReader sdr4 = cmd4.ExecuteReader())
                     if (sdr4.Read())
                     {
                         retailamti = sdr4[2].ToString();
@@ -302,7 +302,7 @@ namespace HotelManagement.Bill
                     string str3 = "select cgstper,sgstper,amount from NewItem_tbl where name=@name";
                     SqlCommand cmd4 = new SqlCommand(str3, Database.con);
                     cmd4.Parameters.AddWithValue("@name", Item_txt.Text);
-                    SqlDataReader sdr4 = cmd4.ExecuteReader();
+                    using (SqlDataReader sdr4 = cmd4.ExecuteReader())
                     if (sdr4.Read())
                     {
                         textBox1.Text = sdr4[2].ToString();
@@ -460,7 +460,7 @@ namespace HotelManagement.Bill
                             string stri = "select cgstper,sgstper,amount,name from NewItem_tbl where  name=@name";
                             SqlCommand cmd = new SqlCommand(stri, Database.con);
                             cmd.Parameters.AddWithValue("@name", serialnum);
-                            SqlDataReader sdr = cmd.ExecuteReader();
+                            using (SqlDataReader sdr = cmd.ExecuteReader())
                             if (sdr.Read())
                             {
 
@@ -495,7 +495,7 @@ namespace HotelManagement.Bill
                             string stri = "select cgstper,sgstper,amount,name from NewItem_tbl where name=@name";
                             SqlCommand cmd = new SqlCommand(stri, Database.con);
                             cmd.Parameters.AddWithValue("@name", serialnum);
-                            SqlDataReader sdr = cmd.ExecuteReader();
+                            using (SqlDataReader sdr = cmd.ExecuteReader())
                             if (sdr.Read())
                             {
                                 Retailamount_txt.Text = sdr[2].ToString();
@@ -629,7 +629,7 @@ namespace HotelManagement.Bill
                         string strcode = "select * from Servent_tbl where code=@code";
                         SqlCommand cmdcode = new SqlCommand(strcode, Database.con);
                         cmdcode.Parameters.AddWithValue("@code", Scode_txt.Text);
-                        SqlDataReader sdrcode = cmdcode.ExecuteReader();
+                        using (SqlDataReader sdrcode = cmdcode.ExecuteReader())
                         if (sdrcode.Read())
                         {
                             SName_txt.Text = sdrcode["serventname"].ToString();
