@@ -57,11 +57,14 @@ namespace HotelManagement.Bill
                         SqlCommand exe = new SqlCommand(select, Database.con);
                         exe.Parameters.AddWithValue("@code", Scode1_txt.Text);
                         SqlDataReader read = exe.ExecuteReader();
+                        bool found = read.Read();
+                        string servent = found ? read["serventname"].ToString() : "";
+                        read.Close();
                         // A known staff code fills in the name and moves on to item entry. An
                         // unknown code clears the box and keeps focus there.
-                        if (read.Read())
+                        if (found)
                         {
-                            Sname1_txt.Text = read["serventname"].ToString();
+                            Sname1_txt.Text = servent;
                             ActiveControl = Code_txt;
                         }
                         else
@@ -143,8 +146,11 @@ namespace HotelManagement.Bill
                                 string select = "SELECT * FROM  TableOrders_tbl where tableno=@tableno";
                                 SqlCommand exe = new SqlCommand(select, Database.con);
                                 exe.Parameters.AddWithValue("@tableno", word);
-                                SqlDataReader read = exe.ExecuteReader();
-                                while (read.Read())
+                                SqlDataReader reader = exe.ExecuteReader();
+                                DataTable orders = new DataTable();
+                                orders.Load(reader);
+                                reader.Close();
+                                foreach (DataRow read in orders.Rows)
                                 {
                                     string code = read[0].ToString();
                                     string itemname = read["item"].ToString();
@@ -174,6 +180,7 @@ namespace HotelManagement.Bill
                                         dataGridView1.Rows[nRowIndex].Cells[7].Value = retailamti.ToString();
 
                                     }
+                                    readn.Close();
                              
                                     // The line total is unit amount times quantity, for example
                                     // 120 × 3 = 360.00.
@@ -205,6 +212,7 @@ namespace HotelManagement.Bill
                                         getcgstperc = reads[1].ToString();
                                         getsgstperc = reads[2].ToString();
                                     }
+                                    reads.Close();
 
                                     if (dataGridView1.Rows[nRowIndex].Cells[3].Value.ToString() == "")
                                     {
@@ -272,13 +280,6 @@ namespace HotelManagement.Bill
                                     int count = dataGridView1.Rows.Count;
                                     Count_txt.Text = count.ToString();
 
-                                    // This deletes every open order for this table, so the orders
-                                    // now in the bill are no longer in TableOrders_tbl.
-                                    string delete = "delete from TableOrders_tbl where tableno=@tableno";
-                                    SqlCommand exec = new SqlCommand(delete, Database.con);
-                                    exec.Parameters.AddWithValue("@tableno", word);
-                                    exec.ExecuteNonQuery();
-
                                     Amount_txt.Text = "";
                                     ItemName_combo.Text = "";
                                     label16.Visible = true;
@@ -291,6 +292,12 @@ namespace HotelManagement.Bill
                                     panel1.Visible = false;
                                 }
 
+                                // This deletes every open order for this table, so the orders
+                                // now in the bill are no longer in TableOrders_tbl.
+                                string delete = "delete from TableOrders_tbl where tableno=@tableno";
+                                SqlCommand exec = new SqlCommand(delete, Database.con);
+                                exec.Parameters.AddWithValue("@tableno", word);
+                                exec.ExecuteNonQuery();
                             }
                         }
                     }
@@ -339,7 +346,9 @@ namespace HotelManagement.Bill
                     string select = "select cusname from CustomerSetting_tbl where cusname like '" + CustomerName_txt.Text.Replace("'", "''") + "%' ";
                     SqlCommand exe = new SqlCommand(select, Database.con);
                     SqlDataReader read = exe.ExecuteReader();
-                    if (read.Read())
+                    bool found = read.Read();
+                    read.Close();
+                    if (found)
                     {
                         dataGridView5.Visible = true;
                         // The GstNo column is loaded but hidden. It must stay in the grid because
@@ -403,6 +412,7 @@ namespace HotelManagement.Bill
                             {
                                 label35.Text = reads[0].ToString();
                             }
+                            reads.Close();
 
 
                             // Loyalty points are looked up by contact, not by customer id.
@@ -414,6 +424,7 @@ namespace HotelManagement.Bill
                             {
                                 label42.Text = readsn[0].ToString();
                             }
+                            readsn.Close();
 
                             // This must stay after CustomerName_txt.Text is set above, because
                             // that assignment fires CustomerName_txt_TextChanged, which can make
@@ -452,7 +463,9 @@ namespace HotelManagement.Bill
                 string select1 = "SELECT * FROM CustomizeSetting_tbl  WHERE name = 'ProductName Focus In Sales' and status = 'True' ";
                 SqlCommand exe1 = new SqlCommand(select1, Database.con);
                 SqlDataReader read1 = exe1.ExecuteReader();
-                if (read1.Read())
+                bool found1 = read1.Read();
+                read1.Close();
+                if (found1)
                 {
                     ActiveControl = ItemName_combo;
                 }
@@ -491,9 +504,12 @@ namespace HotelManagement.Bill
                     SqlCommand exe = new SqlCommand(select, Database.con);
                     exe.Parameters.AddWithValue("@refno", Redeem_txt.Text);
                     SqlDataReader read = exe.ExecuteReader();
-                    if (read.Read())
+                    bool found = read.Read();
+                    string discount = found ? read["discount"].ToString() : "";
+                    read.Close();
+                    if (found)
                     {
-                        PointDis_txt.Text = read["discount"].ToString();
+                        PointDis_txt.Text = discount;
                         ActiveControl = Code_txt;
                     }
                     else
@@ -606,6 +622,7 @@ namespace HotelManagement.Bill
                             height = height + 37;
                         }
                     }
+                    reads.Close();
                 }
                 i++;
                 count++;
