@@ -152,6 +152,8 @@ namespace HotelManagement.Bill
             decimal gross14amt = Convert.ToDecimal(sgstsgst14amt);
             decimal dis14amt = ((gross14amt) * discountamt) / 100;
             decimal net14amt = gross14amt - dis14amt;
+            decimal grossallamt = sgstsgst0amt + gross25amt + gross6amt + gross9amt + gross14amt;
+            decimal redeemamt = Convert.ToDecimal(RedeemAmount_txt.Text);
 
             string sgst25amtt = "2.5";
             string sgst6amtt = "6";
@@ -167,9 +169,9 @@ namespace HotelManagement.Bill
                     // of the net amount, because state and central each take 2.5, so the total is
                     // 105. For example, 210.00 net gives 210 * 2.5 / 105 = 5.00 state tax and 5.00
                     // central tax.
-                    decimal disgst = (Convert.ToDecimal(net25amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(sgst25amtt);
-                    // The redeem amount is taken off each rate group in full before the tax share
-                    // is worked out. With several groups present, it is subtracted once per group.
+                    decimal disgst = (Convert.ToDecimal(net25amt) - (redeemamt * gross25amt / grossallamt)) * Convert.ToDecimal(sgst25amtt);
+                    // The redeem amount is shared out over the rate groups in proportion to their
+                    // amounts before the tax share is worked out.
                     sgst25amt = disgst / 105;
                 }
             }
@@ -177,7 +179,7 @@ namespace HotelManagement.Bill
             {
                 if (net25amt != 0)
                 {
-                    decimal disgst = (Convert.ToDecimal(net25amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(sgst25amtt);
+                    decimal disgst = (Convert.ToDecimal(net25amt) - (redeemamt * gross25amt / grossallamt)) * Convert.ToDecimal(sgst25amtt);
                     // Prices here exclude tax, so the share is a plain percentage of the net
                     // amount. For example, 200.00 at 2.5 gives 5.00.
                     sgst25amt = disgst / 100;
@@ -188,7 +190,7 @@ namespace HotelManagement.Bill
             {
                 if (net6amt != 0)
                 {
-                    decimal disgst = (Convert.ToDecimal(net6amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(sgst6amtt);
+                    decimal disgst = (Convert.ToDecimal(net6amt) - (redeemamt * gross6amt / grossallamt)) * Convert.ToDecimal(sgst6amtt);
                     // The 6 rate pairs with an equal central share, so a tax-inclusive amount is
                     // 112 parts. For example, 112.00 net gives 6.00 state tax.
                     sgst6amt = disgst / 112;
@@ -198,7 +200,7 @@ namespace HotelManagement.Bill
             {
                 if (net6amt != 0)
                 {
-                    decimal disgst = (Convert.ToDecimal(net6amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(sgst6amtt);
+                    decimal disgst = (Convert.ToDecimal(net6amt) - (redeemamt * gross6amt / grossallamt)) * Convert.ToDecimal(sgst6amtt);
                     sgst6amt = disgst / 100;
                 }
             }
@@ -207,7 +209,7 @@ namespace HotelManagement.Bill
             {
                 if (net9amt != 0)
                 {
-                    decimal disgst = (Convert.ToDecimal(net9amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(sgst9amtt);
+                    decimal disgst = (Convert.ToDecimal(net9amt) - (redeemamt * gross9amt / grossallamt)) * Convert.ToDecimal(sgst9amtt);
                     // The 9 rate pairs with 9 central, so the divisor is 118. For example, 236.00
                     // net gives 18.00 state tax.
                     sgst9amt = disgst / 118;
@@ -217,7 +219,7 @@ namespace HotelManagement.Bill
             {
                 if (net9amt != 0)
                 {
-                    decimal disgst = (Convert.ToDecimal(net9amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(sgst9amtt);
+                    decimal disgst = (Convert.ToDecimal(net9amt) - (redeemamt * gross9amt / grossallamt)) * Convert.ToDecimal(sgst9amtt);
                     sgst9amt = disgst / 100;
                 }
             }
@@ -225,7 +227,7 @@ namespace HotelManagement.Bill
             {
                 if (net14amt != 0)
                 {
-                    decimal disgst = (Convert.ToDecimal(net14amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(sgst14amtt);
+                    decimal disgst = (Convert.ToDecimal(net14amt) - (redeemamt * gross14amt / grossallamt)) * Convert.ToDecimal(sgst14amtt);
                     // The 14 rate pairs with 14 central, so the divisor is 128. For example,
                     // 128.00 net gives 14.00 state tax.
                     sgst14amt = disgst / 128;
@@ -235,7 +237,7 @@ namespace HotelManagement.Bill
             {
                 if (net14amt != 0)
                 {
-                    decimal disgst = (Convert.ToDecimal(net14amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(sgst14amtt);
+                    decimal disgst = (Convert.ToDecimal(net14amt) - (redeemamt * gross14amt / grossallamt)) * Convert.ToDecimal(sgst14amtt);
                     sgst14amt = disgst / 100;
                 }
             }
@@ -461,6 +463,8 @@ namespace HotelManagement.Bill
                     decimal gross14amt = Convert.ToDecimal(sgstsgst14amt);
                     decimal dis14amt = ((gross14amt) * percvalue) / 100;
                     decimal net14amt = gross14amt - dis14amt;
+                    decimal grossallamt = sgstsgst0amt + gross25amt + gross6amt + gross9amt + gross14amt;
+                    decimal redeemamt = Convert.ToDecimal(RedeemAmount_txt.Text);
 
                     string dss25amtt = "2.5";
                     string dssc6amtt = "6";
@@ -473,7 +477,7 @@ namespace HotelManagement.Bill
                         {
                             // These use the same divisors as the percentage path: 105, 112, 118
                             // and 128 for tax-inclusive prices.
-                            decimal disgst = (Convert.ToDecimal(net25amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(dss25amtt);
+                            decimal disgst = (Convert.ToDecimal(net25amt) - (redeemamt * gross25amt / grossallamt)) * Convert.ToDecimal(dss25amtt);
                             dsamt = disgst / 105;
                         }
                     }
@@ -481,7 +485,7 @@ namespace HotelManagement.Bill
                     {
                         if (net25amt != 0)
                         {
-                            decimal disgst = (Convert.ToDecimal(net25amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(dss25amtt);
+                            decimal disgst = (Convert.ToDecimal(net25amt) - (redeemamt * gross25amt / grossallamt)) * Convert.ToDecimal(dss25amtt);
                             dsamt = disgst / 100;
                         }
                     }
@@ -490,7 +494,7 @@ namespace HotelManagement.Bill
                     {
                         if (net6amt != 0)
                         {
-                            decimal disgst = (Convert.ToDecimal(net6amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(dssc6amtt);
+                            decimal disgst = (Convert.ToDecimal(net6amt) - (redeemamt * gross6amt / grossallamt)) * Convert.ToDecimal(dssc6amtt);
                             dscamt = disgst / 112;
                         }
                     }
@@ -498,7 +502,7 @@ namespace HotelManagement.Bill
                     {
                         if (net6amt != 0)
                         {
-                            decimal disgst = (Convert.ToDecimal(net6amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(dssc6amtt);
+                            decimal disgst = (Convert.ToDecimal(net6amt) - (redeemamt * gross6amt / grossallamt)) * Convert.ToDecimal(dssc6amtt);
                             dscamt = disgst / 100;
                         }
                     }
@@ -507,7 +511,7 @@ namespace HotelManagement.Bill
                     {
                         if (net9amt != 0)
                         {
-                            decimal disgst = (Convert.ToDecimal(net9amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(dssdsc9amtt);
+                            decimal disgst = (Convert.ToDecimal(net9amt) - (redeemamt * gross9amt / grossallamt)) * Convert.ToDecimal(dssdsc9amtt);
                             dscdsamt = disgst / 118;
                         }
                     }
@@ -515,7 +519,7 @@ namespace HotelManagement.Bill
                     {
                         if (net9amt != 0)
                         {
-                            decimal disgst = (Convert.ToDecimal(net9amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(dssdsc9amtt);
+                            decimal disgst = (Convert.ToDecimal(net9amt) - (redeemamt * gross9amt / grossallamt)) * Convert.ToDecimal(dssdsc9amtt);
                             dscdsamt = disgst / 100;
                         }
                     }
@@ -523,7 +527,7 @@ namespace HotelManagement.Bill
                     {
                         if (net14amt != 0)
                         {
-                            decimal disgst = (Convert.ToDecimal(net14amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(dsss00amtt);
+                            decimal disgst = (Convert.ToDecimal(net14amt) - (redeemamt * gross14amt / grossallamt)) * Convert.ToDecimal(dsss00amtt);
                             dsscamt = disgst / 128;
                         }
                     }
@@ -531,7 +535,7 @@ namespace HotelManagement.Bill
                     {
                         if (net14amt != 0)
                         {
-                            decimal disgst = (Convert.ToDecimal(net14amt) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(dsss00amtt);
+                            decimal disgst = (Convert.ToDecimal(net14amt) - (redeemamt * gross14amt / grossallamt)) * Convert.ToDecimal(dsss00amtt);
                             dsscamt = disgst / 100;
                         }
                     }
