@@ -45,8 +45,10 @@ namespace HotelManagement.Bill
                 imgheight = (dauotset["ImgHeight"].ToString());
                 printno = (dauotset["Printheightlogoadjustno"].ToString());
                 using (var ms = new MemoryStream(img))
+                using (var src = System.Drawing.Image.FromStream(ms))
                 {
-                    logoimg = System.Drawing.Image.FromStream(ms);
+                    logoimg = new Bitmap(src);
+                    ((Bitmap)logoimg).SetResolution(src.HorizontalResolution, src.VerticalResolution);
                 }
 
                 float img1 = float.Parse(imgwiidh);
@@ -76,6 +78,7 @@ namespace HotelManagement.Bill
                 // forces the text shop name to be printed.
                 z = 10;
             }
+            dauotset.Close();
             // "Yes" means the logo image already contains the shop name. The text name is then
             // skipped, and z is pulled up by Printheightlogoadjustno to close the gap under the
             // image.
@@ -335,6 +338,7 @@ namespace HotelManagement.Bill
 
                 }
             }
+            myDecimal1 = taxprintamt;
             e.Graphics.DrawString("Items : " + Count_txt.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, Y1 = Y1 + 15));
             decimal c1 = default(decimal);
             for (int i2 = 0; i2 < dataGridView1.Rows.Count; i2++)
