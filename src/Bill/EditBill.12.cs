@@ -21,7 +21,9 @@ namespace HotelManagement.Bill
             // below.
             ret.Parameters.AddWithValue("@dt", System.Convert.ToDateTime(dt0).ToString("yyyy/MM/dd"));
             SqlDataReader rea = ret.ExecuteReader();
-            if (rea.Read())
+            bool billFound = rea.Read();
+            rea.Close();
+            if (billFound)
             {
                 foreach (DataGridViewRow row in dataGridView1.SelectedRows)
                 {
@@ -77,7 +79,9 @@ namespace HotelManagement.Bill
                                         stockvalueup.Parameters.AddWithValue("@name", itmnm);
                                         stockvalueup.ExecuteNonQuery();
                                     }
+                                    EditInventoryRead.Close();
                                 }
+                                sdrr.Close();
                                 string del = "select * from NewItem_tbl where name=@name ";
                                 SqlCommand me = new SqlCommand(del, Database.con);
                                 me.Parameters.AddWithValue("@name", ce);
@@ -92,6 +96,7 @@ namespace HotelManagement.Bill
                                     cmd.Parameters.AddWithValue("@name", ce);
                                     cmd.ExecuteNonQuery();
                                 }
+                                sd.Close();
 
                             }
                             else
@@ -110,6 +115,7 @@ namespace HotelManagement.Bill
                                     stockvalueup.Parameters.AddWithValue("@name", ce);
                                     stockvalueup.ExecuteNonQuery();
                                 }
+                                EditInventoryRead.Close();
                             }
 
                             // This runs for normal items too. When nothing matches, the delete
@@ -132,6 +138,7 @@ namespace HotelManagement.Bill
                             // saved rowIndex.
                             dataGridView1.Rows.RemoveAt(row.Index);
                         }
+                        rd.Close();
                     }
                     else
                     {
@@ -290,7 +297,9 @@ namespace HotelManagement.Bill
                     rets3.Parameters.AddWithValue("@contact", Contact_txt.Text);
                     rets3.Parameters.AddWithValue("@points", redeem);
                     SqlDataReader reaa3 = rets3.ExecuteReader();
-                    if (reaa3.Read())
+                    bool hasPoints = reaa3.Read();
+                    reaa3.Close();
+                    if (hasPoints)
                     {
                         disperc();
                         Save_btn.Focus();
