@@ -127,7 +127,7 @@ namespace HotelManagement.Bill
             string cmdss = "SELECT * FROM CustomizeSetting_tbl WHERE name = 'Ship to Party In Print' and status = 'True'";
             SqlCommand cmss = new SqlCommand(cmdss, Database.con);
 
-            // The reader is not closed in this method. While it is open, the shared connection
+            // The reader is closed after the ship-to check. While it is open, the shared connection
             // cannot run another command unless multiple active result sets are enabled.
             SqlDataReader dr = cmss.ExecuteReader();
 
@@ -147,6 +147,7 @@ namespace HotelManagement.Bill
                 e.Graphics.DrawString(ShipPartyContct_txt.Text, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(310, 250));
                 e.Graphics.DrawString(ShipPartyGstNo_txt.Text, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(310, 270));
             }
+            dr.Close();
 
             PointF point7r = new PointF(575, 136);
             PointF point7v = new PointF(575, 300);
