@@ -360,10 +360,10 @@ namespace HotelManagement.Bill
             // that ends early leaves them mid-way for the next print.
             while (m < dataGridView1.Rows.Count)
             {
-                // Rows stop below y 925. Returning with HasMorePages set makes the framework call
-                // this handler again for the next page. That call redraws the whole header, tax
-                // table and totals block before carrying on with row m.
-                if (num > 925)
+                // Rows stop before they reach the totals at y 652. Returning with HasMorePages set
+                // makes the framework call this handler again for the next page. That call redraws
+                // the whole header, tax table and totals block before carrying on with row m.
+                if (num + 25 > 652)
                 {
                     e.HasMorePages = true;
                     num = 255;
