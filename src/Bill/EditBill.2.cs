@@ -33,7 +33,7 @@ namespace HotelManagement.Bill
                         string cmdText = "select amount,cgstvalue,sgstvalue,name,wholeamount from NewItem_tbl where code=@code";
                         SqlCommand sqlCommand = new SqlCommand(cmdText, Database.con);
                         sqlCommand.Parameters.AddWithValue("@code", Code_txt.Text);
-                        SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                        using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                         // When no item matches, every field keeps its earlier value.
                         if (sqlDataReader.Read())
                         {
@@ -63,7 +63,7 @@ namespace HotelManagement.Bill
                         string cmdText = "select cgstper,sgstper,amount,name,wholeamount from NewItem_tbl where code=@code";
                         SqlCommand sqlCommand = new SqlCommand(cmdText, Database.con);
                         sqlCommand.Parameters.AddWithValue("@code", Code_txt.Text);
-                        SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                        using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                         if (sqlDataReader.Read())
                         {
                             if (Type_txt.Text == "DineIn")
@@ -102,7 +102,7 @@ namespace HotelManagement.Bill
                         string cmdText = "select cgstper,sgstper,amount,name,wholeamount from NewItem_tbl where code=@code";
                         SqlCommand sqlCommand = new SqlCommand(cmdText, Database.con);
                         sqlCommand.Parameters.AddWithValue("@code", Code_txt.Text);
-                        SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                        using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                         if (sqlDataReader.Read())
                         {
                             if (Type_txt.Text == "DineIn")
@@ -175,7 +175,7 @@ namespace HotelManagement.Bill
                         string cmdText = "select amount,cgstvalue,sgstvalue,name,wholeamount from NewItem_tbl where name=@name";
                         SqlCommand sqlCommand = new SqlCommand(cmdText, Database.con);
                         sqlCommand.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                        SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                        using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                         if (sqlDataReader.Read())
                         {
                             if (Type_txt.Text == "DineIn")
@@ -199,7 +199,7 @@ namespace HotelManagement.Bill
                         string cmdText = "select cgstper,sgstper,amount,name,wholeamount from NewItem_tbl where name=@name";
                         SqlCommand sqlCommand = new SqlCommand(cmdText, Database.con);
                         sqlCommand.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                        SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                        using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                         if (sqlDataReader.Read())
                         {
                             if (Type_txt.Text == "DineIn")
@@ -234,7 +234,7 @@ namespace HotelManagement.Bill
                         string cmdText = "select cgstper,sgstper,amount,name,wholeamount from NewItem_tbl where name=@name";
                         SqlCommand sqlCommand = new SqlCommand(cmdText, Database.con);
                         sqlCommand.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                        SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                        using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                         if (sqlDataReader.Read())
                         {
                             if (Type_txt.Text == "DineIn")
