@@ -185,10 +185,10 @@ namespace HotelManagement.Bill
                                             decimal totalGST = Convert.ToDecimal(cgst01) + Convert.ToDecimal(sgst01);
                                             // For "Including" tax, each tax share is taken out of
                                             // the inclusive price as price × rate / (100 + total
-                                            // rate), rounded to two places, and then added back
-                                            // onto the price. For example, price 105 with 2.5% +
+                                            // rate), rounded to two places, and the rate stays the
+                                            // inclusive price. For example, price 105 with 2.5% +
                                             // 2.5%: each share is 105 × 2.5 / 105 = 2.50, and the
-                                            // rate comes to 105 + 2.50 + 2.50 = 110.
+                                            // rate stays 105.
                                             if (Status_txt.Text == "Including")
                                             {
                                                 decimal ccgst01234 = Convert.ToDecimal(comboitem03) * Convert.ToDecimal(cgst01);
@@ -197,7 +197,7 @@ namespace HotelManagement.Bill
                                                 decimal csgst01234 = Convert.ToDecimal(comboitem03) * Convert.ToDecimal(sgst01);
                                                 decimal csgst01234V = csgst01234 / (100 + totalGST);
                                                 string csgst01234V1 = csgst01234V.ToString("0.00");
-                                                decimal tcgst01234 = Convert.ToDecimal(ccgst01234V1) + Convert.ToDecimal(csgst01234V1) + Convert.ToDecimal(comboitem03);
+                                                decimal tcgst01234 = Convert.ToDecimal(comboitem03);
                                                 double fadouble6 = Convert.ToDouble(tcgst01234);
                                                 // Math.Round on a double uses banker's rounding, so
                                                 // a value of x.5 goes to the even neighbour: 102.5
@@ -205,8 +205,8 @@ namespace HotelManagement.Bill
                                                 double pnd00 = Math.Round(fadouble6);
                                                 string rateV1 = pnd00.ToString("0.00");
                                                 // The line amount is the rounded unit rate times the
-                                                // total component quantity. For example, 110 × 6 =
-                                                // 660.00.
+                                                // total component quantity. For example, 105 × 6 =
+                                                // 630.00.
                                                 amount01 = (Convert.ToDouble(rateV1) * Convert.ToDouble(totalqty01S2)).ToString("0.00");
                                                 retail01 = (Convert.ToDouble(retailrate01) * Convert.ToDouble(totalqty01S2)).ToString("0.00");
                                                 // The literal 'Sales' fills the form column. The
@@ -487,7 +487,7 @@ namespace HotelManagement.Bill
                                                     decimal csgst01234 = Convert.ToDecimal(comboitem03) * Convert.ToDecimal(sgst01);
                                                     decimal csgst01234V = csgst01234 / (100 + totalGST);
                                                     string csgst01234V1 = csgst01234V.ToString("0.00");
-                                                    decimal tcgst01234 = Convert.ToDecimal(ccgst01234V1) + Convert.ToDecimal(csgst01234V1) + Convert.ToDecimal(comboitem03);
+                                                    decimal tcgst01234 = Convert.ToDecimal(comboitem03);
                                                     double fadouble6 = Convert.ToDouble(tcgst01234);
                                                     double pnd00 = Math.Round(fadouble6);
                                                     string rateV1 = pnd00.ToString("0.00");
