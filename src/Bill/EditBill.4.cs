@@ -22,6 +22,8 @@ namespace HotelManagement.Bill
             // The name is built from trailid and the bill number text, so saving the same bill
             // again targets the same path.
             string filepath = System.IO.Path.Combine(Path, trailid + " - " + FolderBill + " - Bill No - " + Billno_txt.Text + ".pdf");
+            if (File.Exists(filepath))
+                File.Delete(filepath);
             if (IsMicrosoftPrintToPdfAvailable())
             {
                 // Print to PDF using Microsoft Print to PDF
