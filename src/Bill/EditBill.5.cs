@@ -49,7 +49,7 @@ namespace HotelManagement.Bill
                 string cmdstr = "select * from NewItem_tbl where name=@name AND stock='YES'";
                 SqlCommand cmd = new SqlCommand(cmdstr, Database.con);
                 cmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                SqlDataReader dr = cmd.ExecuteReader();
+                using (SqlDataReader dr = cmd.ExecuteReader())
                 // No row means the item is not stock-tracked, or the name is not in NewItem_tbl.
                 // That case is handled in the else branch further down.
                 if (dr.Read())
@@ -66,7 +66,7 @@ namespace HotelManagement.Bill
                         string amtstr = "select amount,cgstvalue,sgstvalue,name,cgstper,sgstper from NewItem_tbl where name=@name";
                         SqlCommand amtcmd = new SqlCommand(amtstr, Database.con);
                         amtcmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                        SqlDataReader amtdr = amtcmd.ExecuteReader();
+                        using (SqlDataReader amtdr = amtcmd.ExecuteReader())
                         if (amtdr.Read())
                         {
                             amount = amtdr[0].ToString();
@@ -86,7 +86,7 @@ namespace HotelManagement.Bill
                         string excludestr = "select cgstper,sgstper,amount,name from NewItem_tbl where name=@name";
                         SqlCommand excludecmd = new SqlCommand(excludestr, Database.con);
                         excludecmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                        SqlDataReader excludedr = excludecmd.ExecuteReader();
+                        using (SqlDataReader excludedr = excludecmd.ExecuteReader())
                         if (excludedr.Read())
                         {
                             string cgst = excludedr[0].ToString();
@@ -118,7 +118,7 @@ namespace HotelManagement.Bill
                         string Includestr = "select cgstper,sgstper,amount,name from NewItem_tbl where name=@name";
                         SqlCommand Includecmd = new SqlCommand(Includestr, Database.con);
                         Includecmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                        SqlDataReader Includedr = Includecmd.ExecuteReader();
+                        using (SqlDataReader Includedr = Includecmd.ExecuteReader())
                         if (Includedr.Read())
                         {
                             string cgst = Includedr[0].ToString();
@@ -533,7 +533,7 @@ namespace HotelManagement.Bill
                     cmd1.Parameters.AddWithValue("@name", ItemName_combo.Text);
                     // dr is still open at this point. A second reader on the same connection needs
                     // that connection to allow several open readers.
-                    SqlDataReader dr1 = cmd1.ExecuteReader();
+                    using (SqlDataReader dr1 = cmd1.ExecuteReader())
                     if (dr1.Read())
                     {
                         decimal tcgst = 0;
@@ -544,7 +544,7 @@ namespace HotelManagement.Bill
                             string amtstr = "select amount,cgstvalue,sgstvalue,name,cgstper,sgstper from NewItem_tbl where name=@name";
                             SqlCommand amtcmd = new SqlCommand(amtstr, Database.con);
                             amtcmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                            SqlDataReader amtdr = amtcmd.ExecuteReader();
+                            using (SqlDataReader amtdr = amtcmd.ExecuteReader())
                             if (amtdr.Read())
                             {
                                 amount = amtdr[0].ToString();
@@ -560,7 +560,7 @@ namespace HotelManagement.Bill
                             string excludestr = "select cgstper,sgstper,amount,name from NewItem_tbl where name=@name";
                             SqlCommand excludecmd = new SqlCommand(excludestr, Database.con);
                             excludecmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                            SqlDataReader excludedr = excludecmd.ExecuteReader();
+                            using (SqlDataReader excludedr = excludecmd.ExecuteReader())
                             if (excludedr.Read())
                             {
                                 string cgst = excludedr[0].ToString();
@@ -581,7 +581,7 @@ namespace HotelManagement.Bill
                             string Includestr = "select cgstper,sgstper,amount,name from NewItem_tbl where name=@name";
                             SqlCommand Includecmd = new SqlCommand(Includestr, Database.con);
                             Includecmd.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                            SqlDataReader Includedr = Includecmd.ExecuteReader();
+                            using (SqlDataReader Includedr = Includecmd.ExecuteReader())
                             if (Includedr.Read())
                             {
                                 string cgst = Includedr[0].ToString();
