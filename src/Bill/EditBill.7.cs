@@ -32,7 +32,8 @@ namespace HotelManagement.Bill
             SqlCommand cmds = new SqlCommand(PrintLogo_q, Database.con);
             // Only the first row of SalesPrintLogo_tbl is used. Logo must be non-null, because the
             // cast to byte[] fails on DBNull.
-            SqlDataReader dr = cmds.ExecuteReader();
+            using (SqlDataReader dr = cmds.ExecuteReader())
+            {
             if (dr.Read())
             {
                 byte[] img = (byte[])dr["Logo"];
@@ -43,7 +44,11 @@ namespace HotelManagement.Bill
                 using (MemoryStream ms = new MemoryStream(img))
                 {
                     // Convert byte[] to Image
-                    logoimg = Image.FromStream(ms);
+                    using (Image tmp = Image.FromStream(ms))
+                    {
+                        logoimg = new Bitmap(tmp);
+                        ((Bitmap)logoimg).SetResolution(tmp.HorizontalResolution, tmp.VerticalResolution);
+                    }
                 }
 
                 // The logo is centred with the stored width, not the image's own width. For
@@ -72,6 +77,7 @@ namespace HotelManagement.Bill
                 // With no logo row, the shop name is printed as text starting at y 10.
                 logoname = "No";
                 height = 10;
+            }
             }
 
 
