@@ -48,6 +48,7 @@ namespace HotelManagement.Bill
                 imgw = drl["ImgWidth"].ToString();
                 imgh = drl["ImgHeight"].ToString();
                 gethpadjst = drl["Printheightlogoadjustno"].ToString();
+                drl.Close();
                 using (var ms = new MemoryStream(img))
                 {
                     logoimg = Image.FromStream(ms);
@@ -68,6 +69,7 @@ namespace HotelManagement.Bill
             }
             else
             {
+                drl.Close();
                 // Without a logo row, Logosq is forced to "No", so the shop name is printed as
                 // text further down.
                 imgw = "0";
