@@ -142,6 +142,8 @@ namespace HotelManagement.Bill
 
 
 
+            reads.Close();
+
             PointF P21 = new PointF(575, 136);
             PointF P22 = new PointF(575, 300);
             e.Graphics.DrawLine(p, P21, P22);
