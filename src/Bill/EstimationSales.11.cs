@@ -137,8 +137,8 @@ namespace HotelManagement.Bill
             e.Graphics.DrawString(Contact_txt.Text, new Font("cambria", 8.0f, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(20, 185));
             e.Graphics.DrawString(GstNo_txt.Text, new Font("cambria", 8.0f, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(20, 200));
             // The ship-to block is printed only when this setting row exists with status 'True'.
-            // The reader is never closed here, so the shared connection still has an open reader
-            // after this point.
+            // The reader is closed once the ship-to block has been drawn, so the shared connection
+            // has no open reader after this point.
             string sql0 = "SELECT * FROM CustomizeSetting_tbl WHERE name = 'Ship to Party In Print' and status = 'True'";
 
             SqlCommand cmd0 = new SqlCommand(sql0, Database.con);
@@ -161,6 +161,7 @@ namespace HotelManagement.Bill
                 e.Graphics.DrawString(ShipPartyGstNo_txt.Text, new Font("cambria", 8.0f, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(195, 200));
 
             }
+            dr0.Close();
 
 
             e.Graphics.DrawString("Invoice Date : " + Convert.ToDateTime(DateTime.Now).ToString("dd/MM/yyyy"), new Font("cambria", 9, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(370, 128));
@@ -434,11 +435,11 @@ namespace HotelManagement.Bill
             while (m < dataGridView1.Rows.Count)
             {
 
-                // Page break rule: once the next row would start below y = 925, the page is ended
+                // Page break rule: once the next row would run into the totals at y = 652, the page is ended
                 // and the same row is printed again on the next page, because m is not advanced
-                // before the return. Rows start at 255 and step 25, so a page holds about 28
+                // before the return. Rows start at 255 and step 25, so a page holds about 15
                 // single-line rows.
-                if (print_height > 925)
+                if (print_height + 25 > 652)
                 {
                     // Setting HasMorePages and returning makes the print framework raise PrintPage
                     // again for the next page, with print_height back at the first row position.
