@@ -417,8 +417,9 @@ namespace HotelManagement.Bill
                     }
                     string nnetresult1 = nnettotsaleamt.ToString();
                     decimal dtot3 = Convert.ToDecimal(nnetresult1);
-                    // Unlike add(), FinalTaxable_txt is left as it was after a deletion.
+                    // As in add(), FinalTaxable_txt is set to the same sum of column 6.
                     finalretail_txt.Text = dtot3.ToString("0.00");
+                    FinalTaxable_txt.Text = dtot3.ToString("0.00");
 
                     // Any discount applied earlier is dropped, because it would no longer match
                     // the new totals.
