@@ -732,7 +732,8 @@ string productname = row.Cells[0].Value.ToString();
             }
 
             // Wait until the PDF file is completely written
-            while (IsFileLocked(new FileInfo(filePath)))
+            DateTime waitDeadline = DateTime.UtcNow.AddSeconds(30);
+            while (IsFileLocked(new FileInfo(filePath)) && DateTime.UtcNow < waitDeadline)
             {
                 System.Threading.Thread.Sleep(100);
             }
