@@ -521,12 +521,12 @@ namespace HotelManagement.Bill
 
                             string sgstper = dr12[0].ToString();
                             string cgstper = dr12[1].ToString();
-                            string amount = dr12[2].ToString();
+                            string amount = Retailamount_txt.Text;
 
                             sgstpercent = dr12[0].ToString();
                             cgstpercent = dr12[1].ToString();
 
-                            // The tax is computed from "amount" even when the price shown is
+                            // The tax is computed from the price shown, "amount" or
                             // "wholeamount". For example, 100 × 2.5 / 100 = 2.50 for each half,
                             // which gives an Amount of 105.00.
                             decimal cgst = Convert.ToDecimal(amount) * Convert.ToDecimal(cgstper) / 100;
@@ -562,7 +562,7 @@ namespace HotelManagement.Bill
                             }
                             string sgstper = dr13[0].ToString();
                             string cgstper = dr13[1].ToString();
-                            string amount = dr13[2].ToString();
+                            string amount = Retailamount_txt.Text;
 
                             sgstpercent = dr13[0].ToString();
                             cgstpercent = dr13[1].ToString();
