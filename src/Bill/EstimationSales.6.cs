@@ -48,7 +48,11 @@ namespace HotelManagement.Bill
 
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(images))
                 {
-                    logoimg = System.Drawing.Image.FromStream(ms);
+                    using (System.Drawing.Image streamimg = System.Drawing.Image.FromStream(ms))
+                    {
+                        logoimg = new Bitmap(streamimg);
+                        ((Bitmap)logoimg).SetResolution(streamimg.HorizontalResolution, streamimg.VerticalResolution);
+                    }
                 }
 
                 float W = float.Parse(ImgWidth);
@@ -70,6 +74,7 @@ namespace HotelManagement.Bill
                 shopnamewithlogo = "No";
                 h = 10;
             }
+            re.Close();
 
             // When the logo image already contains the shop name, the name is not drawn. The
             // cursor is moved up by the configured adjust value so the address sits closer to the
@@ -335,7 +340,7 @@ namespace HotelManagement.Bill
             // The "0" format rounds fractional quantities, so a total of 2.5 prints as a whole
             // number.
             e.Graphics.DrawString("Qty : " + get1.ToString("0"), new System.Drawing.Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(120, y), format);
-            e.Graphics.DrawString(amout.ToString("0.00"), new System.Drawing.Font("Calibri", 8, FontStyle.Bold), Brushes.Black, 180, y, format);
+            e.Graphics.DrawString(finalitmamt.ToString("0.00"), new System.Drawing.Font("Calibri", 8, FontStyle.Bold), Brushes.Black, 180, y, format);
 
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(0, y = y + 12));
 
