@@ -35,8 +35,10 @@ namespace HotelManagement.Bill
                 Height = loadcustomer["ImgHeight"].ToString();
                 adjustvalue = loadcustomer["Printheightlogoadjustno"].ToString();
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imageData))
+                using (System.Drawing.Image tmpimg = System.Drawing.Image.FromStream(ms))
                 {
-                    logoimg = System.Drawing.Image.FromStream(ms);
+                    logoimg = new Bitmap(tmpimg);
+                    ((Bitmap)logoimg).SetResolution(tmpimg.HorizontalResolution, tmpimg.VerticalResolution);
                 }
                 float centerlogo = float.Parse(Width);
                 // The logo is centred across the printable width. For example, a printable width
@@ -61,6 +63,7 @@ namespace HotelManagement.Bill
                 shoplogo_tbl = "No";
                 h = 10;
             }
+            loadcustomer.Close();
             // "Yes" means the logo image already shows the shop name, so the text name is skipped.
             // The stored adjustment then pulls the following lines up by that many units. For
             // example, a height of 60 with an adjustment of 15 gives 20 + 60 - 15 = 65.
@@ -315,7 +318,7 @@ namespace HotelManagement.Bill
             string grandTotal = gTotal.ToString();
             decimal fnlgrandTotal = Convert.ToDecimal(grandTotal);
             e.Graphics.DrawString("Qty : " + fnlgrandTotal.ToString("0"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(222, newreceipt), format);
-            e.Graphics.DrawString(discountAmt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 285, newreceipt, format);
+            e.Graphics.DrawString(fnlamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 285, newreceipt, format);
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, newreceipt = newreceipt + 12));
             // Empty discount and redeem boxes are written back to the form as "0". This changes
             // the on-screen value as well as the printed one, and lets the Convert.ToDecimal calls
