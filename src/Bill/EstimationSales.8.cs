@@ -34,8 +34,10 @@ namespace HotelManagement.Bill
                 ImgHeight = idr["ImgHeight"].ToString();
                 PrintHeightLogoAdjust = idr["Printheightlogoadjustno"].ToString();
                 using (var ms = new MemoryStream(bb))
+                using (var src = Image.FromStream(ms))
                 {
-                    logoimg = Image.FromStream(ms);
+                    logoimg = new Bitmap(src);
+                    ((Bitmap)logoimg).SetResolution(src.HorizontalResolution, src.VerticalResolution);
                 }
                 // The logo is centred on the stored ImgWidth, not on the decoded image's own
                 // width. If the two differ, the logo is placed off centre. For example, a
@@ -61,6 +63,7 @@ namespace HotelManagement.Bill
                 logopath = "No";
                 t = 10;
             }
+            idr.Close();
 
             // When the logo row's Shopnamewithlogo is "Yes", the logo already shows the shop name.
             // The text name is skipped and t moves back up by the configured adjustment so the
@@ -345,7 +348,7 @@ namespace HotelManagement.Bill
             decimal qty = Convert.ToDecimal(v);
 
             e.Graphics.DrawString("Qty : " + qty.ToString("0"), new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(222, height), format);
-            e.Graphics.DrawString(totamt.ToString("0.00"), new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 370, height, format);
+            e.Graphics.DrawString(amount.ToString("0.00"), new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 370, height, format);
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (new Point(0, height = height + 12)));
             // Blank discount and redeem boxes are written back as "0" on the form itself, so they
             // can be parsed and stay filled after printing.
