@@ -610,10 +610,9 @@ namespace HotelManagement.Bill
                                             string valcgst = dr[0].ToString();
                                             string valsgst = dr[1].ToString();
                                             // This local val shadows the class field val, so the
-                                            // field is not changed here. It always holds the
-                                            // dine-in amount column, even when the takeaway price
-                                            // was put into the text boxes above.
-                                            string val = dr[2].ToString();
+                                            // field is not changed here. It holds the same price
+                                            // column that was put into the text boxes above.
+                                            string val = SCode_combo.Text == "DineIn" ? dr[2].ToString() : dr[3].ToString();
                                             sgstpercent = dr[0].ToString();
                                             cgstpercent = dr[1].ToString();
 
@@ -657,7 +656,7 @@ namespace HotelManagement.Bill
                                             }
                                             string valcgst = dr[0].ToString();
                                             string valsgst = dr[1].ToString();
-                                            string val = dr[2].ToString();
+                                            string val = SCode_combo.Text == "DineIn" ? dr[2].ToString() : dr[3].ToString();
                                             sgstpercent = dr[0].ToString();
                                             cgstpercent = dr[1].ToString();
 
