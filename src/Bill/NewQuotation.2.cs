@@ -47,9 +47,10 @@ namespace HotelManagement.Bill
                 pdf.ToPDF(A4Print, fullFilePath);
             }
             // Both print paths can return before the file is fully written, so this spins until an
-            // exclusive open succeeds. It has no timeout: if the file is never created or stays
-            // held, the loop never ends.
-            while (IsFileLocked(new FileInfo(fullFilePath)))
+            // exclusive open succeeds. It gives up after 30 seconds if the file is never created or
+            // stays held.
+            DateTime waitDeadline = DateTime.UtcNow.AddSeconds(30);
+            while (IsFileLocked(new FileInfo(fullFilePath)) && DateTime.UtcNow < waitDeadline)
             {
                 System.Threading.Thread.Sleep(100);
             }
