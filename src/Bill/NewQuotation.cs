@@ -77,10 +77,12 @@ namespace HotelManagement.Bill
                     string perchecking = "select * from Permissions_tbl where qtycheck = 'true' ";
                     SqlCommand cmd3 = new SqlCommand(perchecking, Database.con);
                     SqlDataReader dr3 = cmd3.ExecuteReader();
+                    bool perok = dr3.Read();
+                    dr3.Close();
                     // A new line is only added when some Permissions_tbl row has qtycheck =
                     // 'true'. If no such row exists, nothing is added, but the totals below are
                     // still recomputed and the fields cleared.
-                    if (dr3.Read())
+                    if (perok)
                     {
 
                         // The item may be looked up by its name or by its Tamil name. If no item
@@ -89,9 +91,11 @@ namespace HotelManagement.Bill
                         SqlCommand pmscheckcmd = new SqlCommand(pmscheck, Database.con);
                         pmscheckcmd.Parameters.AddWithValue("@name", getprod ?? "");
                         SqlDataReader pmscheckreader = pmscheckcmd.ExecuteReader();
-                        if (pmscheckreader.Read())
+                        bool itemfound = pmscheckreader.Read();
+                        string qtyss = itemfound ? pmscheckreader["qty"].ToString() : "";
+                        pmscheckreader.Close();
+                        if (itemfound)
                         {
-                            string qtyss = pmscheckreader["qty"].ToString();
                             decimal stkqty = Convert.ToDecimal(qtyss);
                             // ShachetQty_txt is converted here, before it is defaulted to "0"
                             // further down. A blank value therefore throws and goes to the catch.
@@ -187,7 +191,7 @@ namespace HotelManagement.Bill
                                         CurDis_txt.Text = "0";
                                     }
 
-                                    decimal totalgst = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc);
+                                    decimal totalgst = IGST_Check.Checked == true ? Convert.ToDecimal(getigstperc) : Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
 
                                     // The discount percentage comes from CurDis_txt and is applied
                                     // before tax. For example, 10% of 118 gives 11.80 and leaves
@@ -220,11 +224,12 @@ namespace HotelManagement.Bill
                                     // The taxable value is what is left after subtracting the tax
                                     // amounts. They are read back from the cells as three-decimal
                                     // strings, so the rounded values are the ones subtracted.
-                                    decimal taxcheck = Convert.ToDecimal(amtdics) - (Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["igstamount"].Value));
+                                    decimal taxcheck = Convert.ToDecimal(amtdics) - (Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["cessamount"].Value) + (IGST_Check.Checked == true ? Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["igstamount"].Value) : Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["sgstamount"].Value)));
 
                                     SaleBill1_Grid.Rows[i1].Cells["taxable"].Value = taxcheck.ToString("0.00");
                                     decimal amount = amtdics;
                                     Amount1_txt.Text = amount.ToString("0.00");
+                                    SaleBill1_Grid.Rows[i1].Cells["amount"].Value = amtdics.ToString("0.00");
 
                                     // Only one of IGST or CGST+SGST stays on the line. The amounts
                                     // were computed first and are zeroed afterwards, so the footer
