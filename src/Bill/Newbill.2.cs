@@ -28,6 +28,10 @@ namespace HotelManagement.Bill
             {
                 MessageBox.Show("Please Choose Type", "SR PrilaNo", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
+            else if (!IsNumericValue(FinalAmount_txt.Text) || !IsNumericValue(GstValue_txt.Text) || !IsNumericValue(Sgstvalue_txt.Text) || !IsNumericValue(Sgst_txt.Text))
+            {
+                MessageBox.Show("Please Check Amount", "SR PrilaNo", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
             else
             {
                 try
@@ -119,7 +123,8 @@ namespace HotelManagement.Bill
                 cmd.Parameters.AddWithValue("@discount", NumericValue(Discount_txt.Text));
                 cmd.Parameters.AddWithValue("@vat", NumericValue(Vat_txt.Text));
                 // NumericValue throws on any empty or non-numeric text except "null". If that
-                // happens here, the line items above are already saved but there is no header row.
+                // happens here for a field not checked before saving, the line items above are
+                // already saved but there is no header row.
                 cmd.Parameters.AddWithValue("@final", NumericValue(FinalAmount_txt.Text));
                 cmd.Parameters.AddWithValue("@gstvalue", NumericValue(GstValue_txt.Text));
                 cmd.Parameters.AddWithValue("@sgstvalue", NumericValue(Sgstvalue_txt.Text));
@@ -334,6 +339,12 @@ namespace HotelManagement.Bill
                 return DBNull.Value;
             }
             return Convert.ToDecimal(text);
+        }
+
+        private static bool IsNumericValue(string text)
+        {
+            decimal value;
+            return text == "null" || decimal.TryParse(text, out value);
         }
 
         /// <summary>
