@@ -386,7 +386,7 @@ namespace HotelManagement.Bill
                 {
                     try
                     {
-                        string if2 = "select finalamount,cgstvalue,sgstvalue,name from NewItem_tbl where code=@code";
+                        string if2 = "select finalamount,cgstvalue,sgstvalue,amount,name from NewItem_tbl where code=@code";
                         SqlCommand cmd2 = new SqlCommand(if2, Database.con);
                         cmd2.Parameters.AddWithValue("@code", Code_txt_2.Text);
                         SqlDataReader dr2 = cmd2.ExecuteReader();
@@ -403,8 +403,7 @@ namespace HotelManagement.Bill
                             presgst_txt_2.Text = dr2[2].ToString();
                             decimal C2 = Convert.ToDecimal(presgst_txt_2.Text);
                             presgst_txt_2.Text = Math.Round(C2).ToString("0.00");
-                            // Column 3 of this query is the item name, so the name is what goes
-                            // into Retailamount_txt_2.
+                            // Column 3 is the amount column, which is used as the per-unit retail value.
                             Retailamount_txt_2.Text = dr2[3].ToString();
                             Qty_txt_2.Focus();
                         }
