@@ -524,10 +524,10 @@ namespace HotelManagement.Bill
                 double num = Convert.ToDouble(TotalAmount_txt_3.Text) - Convert.ToDouble(Discount_txt_3.Text);
                 // Rates are percentages. For example, a total of 1000 with discount 100 and a 2.5
                 // rate gives 900 × 2.5 / 100 = 22.50.
-                double num2 = num * Convert.ToDouble(Vat_txt_2.Text);
+                double num2 = num * Convert.ToDouble(Vat_txt_3.Text);
                 this.res2_3 = num2 / 100.0;
                 GstValue_txt_3.Text = this.res2_3.ToString("0.00");
-                double num3 = num * Convert.ToDouble(Sgst_txt_2.Text);
+                double num3 = num * Convert.ToDouble(Sgst_txt_3.Text);
                 this.sgstfinal_3 = num3 / 100.0;
                 Sgstvalue_txt_3.Text = this.sgstfinal_3.ToString("0.00");
                 double num4 = (num + this.res2_3) + this.sgstfinal_3;
