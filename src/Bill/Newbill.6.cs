@@ -404,6 +404,7 @@ namespace HotelManagement.Bill
                 SqlDataReader dr2 = cmd2.ExecuteReader();
 
                 bool row = dr2.Read();
+                dr2.Close();
                 // A row prints only when the item's category type matches kitchenname. Rows for
                 // other kitchens take no vertical space, because h only advances here.
                 if (row == true)
@@ -471,6 +472,7 @@ namespace HotelManagement.Bill
                 SqlDataReader dr2 = cmd2.ExecuteReader();
 
                 bool row = dr2.Read();
+                dr2.Close();
                 // Only items whose category type matches kitchenname are listed. Names are cut to
                 // 25 characters as on tab 2.
                 if (row == true)
