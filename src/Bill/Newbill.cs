@@ -41,6 +41,7 @@ namespace HotelManagement.Bill
                     presgst_txt.Text = Math.Round(valu1).ToString("0.00");
                     Retailamount_txt.Text = rdrr[3].ToString();
                 }
+                rdrr.Close();
                 // Focus moves on whether or not the item was found, so Return in the quantity box
                 // can add the line straight away.
                 Qty_txt.Focus();
@@ -152,6 +153,7 @@ namespace HotelManagement.Bill
 
                     string valu5 = rdrr["finalamount"].ToString();
                     val = rdrr["stockvalue"].ToString();
+                    rdrr.Close();
                     // An empty stock value counts as zero, so any positive quantity of such an
                     // item brings up the shortage prompt.
                     if (val == "")
@@ -461,6 +463,7 @@ namespace HotelManagement.Bill
                     // Items whose stock flag is anything other than 'YES' are added without a
                     // stock check. In SQL a NULL flag matches neither query, so such an item adds
                     // nothing.
+                    rdrr.Close();
                     string nn1 = "select * from NewItem_tbl where name=@name AND stock!='YES'";
                     SqlCommand cmm1 = new SqlCommand(nn1, Database.con);
                     cmm1.Parameters.AddWithValue("@name", ItemName_combo.Text);
@@ -600,6 +603,7 @@ namespace HotelManagement.Bill
                         NTfinal_txt.Text = "";
                         Code_txt.Focus();
                     }
+                    rdrr1.Close();
                 }
             }
         }
