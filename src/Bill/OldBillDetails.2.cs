@@ -42,8 +42,10 @@ namespace HotelManagement.Bill
                 heigthadjust = dataReader["Printheightlogoadjustno"].ToString();
 
                 using (var ms = new System.IO.MemoryStream(img))
+                using (var srcImg = Image.FromStream(ms))
                 {
-                    logoimg = Image.FromStream(ms);
+                    logoimg = new Bitmap(srcImg);
+                    ((Bitmap)logoimg).SetResolution(srcImg.HorizontalResolution, srcImg.VerticalResolution);
                 }
 
 
@@ -69,6 +71,7 @@ namespace HotelManagement.Bill
                 // With no logo row, the header starts near the top of the page.
                 yTop = 10;
             }
+            dataReader.Close();
 
 
             // "Yes" marks a logo that already contains the shop name, so the name is not printed
