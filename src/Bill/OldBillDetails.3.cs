@@ -17,13 +17,15 @@ namespace HotelManagement.Bill
         {
             string str = "select printer from KitchenPrinter_tbl where type='Sales'";
             SqlCommand cmd = new SqlCommand(str, Database.con);
-            SqlDataReader r = cmd.ExecuteReader();
+            using (SqlDataReader r = cmd.ExecuteReader())
+            {
             // Every row is read and each overwrites the one before, so the order of rows decides
             // which printer is used.
             while (r.Read())
             {
 
                 salesdefaultprinter = r[0].ToString();
+            }
             }
         }
 
