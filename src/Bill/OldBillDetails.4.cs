@@ -43,6 +43,7 @@ namespace HotelManagement.Bill
                 text2 = sqlDataReader["ImgWidth"].ToString();
                 text3 = sqlDataReader["ImgHeight"].ToString();
                 text4 = sqlDataReader["Printheightlogoadjustno"].ToString();
+                sqlDataReader.Close();
                 using (MemoryStream memoryStream = new MemoryStream(buffer))
                 {
                     this.logoimg = Image.FromStream(memoryStream);
@@ -62,6 +63,7 @@ namespace HotelManagement.Bill
             }
             else
             {
+                sqlDataReader.Close();
                 text2 = "0";
                 text3 = "0";
                 text = "No";
