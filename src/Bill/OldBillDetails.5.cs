@@ -86,6 +86,7 @@ namespace HotelManagement.Bill
                 showlogo = "No";
                 Height = 10;
             }
+            drrr.Close();
             // The value "Yes" means the logo image already carries the shop name. The text name is
             // then skipped, and the cursor is pulled up by the configured adjustment, so a
             // positive adjustment tightens the gap under the logo.
