@@ -315,9 +315,8 @@ namespace HotelManagement.Bill
             }
 
             e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, 652));
-            // Quantities are summed as whole numbers, so a fractional quantity cell throws during
-            // printing.
-            int getquantity = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToInt32(row.Cells["qty"].Value));
+            // Quantities are summed as decimals, so fractional quantities are kept in the total.
+            decimal getquantity = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["qty"].Value));
             string quan = getquantity.ToString();
             e.Graphics.DrawString("No Of Qty : " + quan, new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(285, 652));
            
@@ -405,10 +404,11 @@ namespace HotelManagement.Bill
             // again from row 0, page 1, serial 1.
             while (m < dataGridView1.Rows.Count)
             {               
-                // Each row is checked before it is drawn: once y passes 925 the page is ended,
+                // Each row is checked before it is drawn: once a row would reach the totals at
+                // y = 652 the page is ended,
                 // HasMorePages asks for another PrintPage call, and the loop returns without
                 // advancing m, so the current row is drawn first on the next page.
-                if (y > 925)
+                if (y + 25 > 652)
                 {
                     e.HasMorePages = true;
                     y = 255;                  
