@@ -41,7 +41,11 @@ namespace HotelManagement.Bill
                 adjustnmbr = dr7["Printheightlogoadjustno"].ToString();
                 using (MemoryStream ms = new MemoryStream(imgdata))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image src = Image.FromStream(ms))
+                    {
+                        logoimg = new Bitmap(src);
+                        ((Bitmap)logoimg).SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                    }
                 }
                 float width = float.Parse(imgwidth);
                 // Centres the logo within the printable width. For example, a width of 280 and an
@@ -190,7 +194,7 @@ namespace HotelManagement.Bill
                         string aq2 = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
                         double mrpad2 = Convert.ToDouble(aq2);
                         string aa52 = mrpad2.ToString("0.00");
-                        e.Graphics.DrawString(aa52, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 285, x, format);
+                        e.Graphics.DrawString(aa52, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 180, x, format);
                     }
                     else
                     {
@@ -324,6 +328,10 @@ namespace HotelManagement.Bill
                     {
                         decimal ret56 = Convert.ToDecimal(DiscountAmt_txt.Text);
                         e.Graphics.DrawString("Discount    -: " + ret56.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, x = x + 20));
+                    }
+                    else
+                    {
+                        x = x + 20;
                     }
                     e.Graphics.DrawString("Taxable -: " + FinalTaxable_txt.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, 180, x, format);
                     e.Graphics.DrawString("Total Item -: " + Count_txt.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, x = x + 20));
