@@ -33,7 +33,7 @@ namespace HotelManagement.Bill
                     // The discount amount becomes a percentage of the tax-inclusive grid total.
                     // For example, 50 off 1000 gives 5.00.
                     decimal minus = Convert.ToDecimal(DiscountAmt_txt.Text) * 100;
-                    decimal divide = minus / (Convert.ToDecimal(plus));
+                    decimal divide = plus == 0 ? 0 : minus / (Convert.ToDecimal(plus));
                     // The percentage is rounded to two places here, and that rounded value scales
                     // every rate bucket. So 100 off 3000 becomes 3.33 %, and the buckets lose
                     // 99.90 in total, not 100.
@@ -378,6 +378,7 @@ namespace HotelManagement.Bill
                                     MessageBox.Show("Kindly check your code...!!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     code1_txt.Focus();
                                 }
+                                read1.Close();
 
                             }
                             else
@@ -416,6 +417,7 @@ namespace HotelManagement.Bill
                                         MessageBox.Show("Kindly check your code...!!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                         code1_txt.Focus();
                                     }
+                                    read.Close();
 
                                 }
                                 else if (GstStatus == "Including")
@@ -452,6 +454,7 @@ namespace HotelManagement.Bill
                                         MessageBox.Show("Kindly check your code...!!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                         code1_txt.Focus();
                                     }
+                                    read.Close();
                                 }
                             }
                             // Focus moves to quantity even after an unknown code has shown its
@@ -498,6 +501,7 @@ namespace HotelManagement.Bill
                 ktche = read1["KitchenPrinter"].ToString();
                 status = read1["Status"].ToString();
             }
+            read1.Close();
         }
 
         private void salesprinter()
@@ -511,6 +515,7 @@ namespace HotelManagement.Bill
             {
                 salesdefaultprinter = read1[0].ToString();
             }
+            read1.Close();
         }
     }
 }
