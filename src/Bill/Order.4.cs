@@ -28,8 +28,21 @@ namespace HotelManagement.Bill
 			return "[" + (name ?? "").Replace("]", "]]") + "]";
 		}
 
+		private static void RemoveSavedRows(string table, List<string> ids)
+		{
+			foreach (string id in ids)
+			{
+				SqlCommand sqlCommand = new SqlCommand("delete from " + table + " where id=@id", Database.con);
+				sqlCommand.Parameters.AddWithValue("@id", Convert.ToInt64(id));
+				sqlCommand.ExecuteNonQuery();
+			}
+		}
+
 		private void Save_btn_Click(object sender, EventArgs e)
 		{
+			List<string> savedDetailIds = new List<string>();
+			List<string> savedComboIds = new List<string>();
+			bool headerSaved = false;
 			try
 			{
 				// All seven checks must pass and the grid must have rows. Otherwise the method
@@ -74,7 +87,7 @@ namespace HotelManagement.Bill
 				foreach (DataGridViewRow row in (IEnumerable)((DataGridView)dataGridView1).Rows)
 				{
 					// A cell whose Value is null throws here. The outer catch then shows the
-					// error, and rows from earlier grid lines stay written.
+					// error and removes the detail rows already written for earlier grid lines.
 					string text3 = ((DataGridViewRow)row).Cells[0].Value.ToString();
 					string text4 = ((DataGridViewRow)row).Cells[1].Value.ToString();
 					string text5 = ((DataGridViewRow)row).Cells[2].Value.ToString();
@@ -145,6 +158,7 @@ namespace HotelManagement.Bill
 						if (sqlDataReader5.Read())
 						{
 							string value2 = ((IDataRecord)sqlDataReader5)[0].ToString();
+							savedDetailIds.Add(value2);
 							// A Sync_tbl row holds the source id, the table name, 'Order',
 							// 'Insert', the date as yyyy/MM/dd, a 12-hour time with AM/PM, the
 							// trail id and 'Processing'.
@@ -235,6 +249,7 @@ namespace HotelManagement.Bill
 									if (sqlDataReader8.Read())
 									{
 										string value3 = ((IDataRecord)sqlDataReader8)[0].ToString();
+										savedComboIds.Add(value3);
 										string cmdText12 = "insert into Sync_tbl values(" + value3 + ",'ComboSaleDetails_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 										SqlCommand sqlCommand22 = new SqlCommand(cmdText12, Database.con);
 										sqlCommand22.Parameters.AddWithValue("@trailid", trailid ?? "");
@@ -285,6 +300,7 @@ namespace HotelManagement.Bill
 								if (sqlDataReader9.Read())
 								{
 									string value4 = ((IDataRecord)sqlDataReader9)[0].ToString();
+									savedComboIds.Add(value4);
 									string cmdText15 = "insert into Sync_tbl values(" + value4 + ",'ComboSaleDetails_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 									SqlCommand sqlCommand25 = new SqlCommand(cmdText15, Database.con);
 									sqlCommand25.Parameters.AddWithValue("@trailid", trailid ?? "");
@@ -322,6 +338,7 @@ namespace HotelManagement.Bill
 						if (sqlDataReader10.Read())
 						{
 							string value5 = ((IDataRecord)sqlDataReader10)[0].ToString();
+							savedDetailIds.Add(value5);
 							string cmdText18 = "insert into Sync_tbl values(" + value5 + ",'OrderDetails_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 							SqlCommand sqlCommand28 = new SqlCommand(cmdText18, Database.con);
 							sqlCommand28.Parameters.AddWithValue("@trailid", trailid ?? "");
@@ -368,6 +385,7 @@ namespace HotelManagement.Bill
 				sqlCommand29.Parameters.AddWithValue("@p25", ((Control)CusID_txt).Text);
 				sqlCommand29.Parameters.AddWithValue("@p26", trailid ?? "");
 				sqlCommand29.ExecuteNonQuery();
+				headerSaved = true;
 				string cmdText20 = "select * from OrderRound_tbl order by id desc";
 				SqlCommand sqlCommand30 = new SqlCommand(cmdText20, Database.con);
 				SqlDataReader sqlDataReader11 = sqlCommand30.ExecuteReader();
@@ -636,7 +654,19 @@ namespace HotelManagement.Bill
 			}
 			catch (Exception ex2)
 			{
-				// Only the message is shown. Rows written before the failure stay in the database.
+				// If the header was not written, the detail and combo rows already written are
+				// removed. Other rows written before the failure stay in the database.
+				if (!headerSaved)
+				{
+					try
+					{
+						RemoveSavedRows("OrderDetails_tbl", savedDetailIds);
+						RemoveSavedRows("ComboSaleDetails_tbl", savedComboIds);
+					}
+					catch (Exception)
+					{
+					}
+				}
 				MessageBox.Show(ex2.Message);
 			}
 		}
