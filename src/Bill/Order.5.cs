@@ -77,13 +77,14 @@ namespace HotelManagement.Bill
 
             // A missing file also counts as locked, since FileNotFoundException derives from
             // IOException, so this loop waits both for the printer to create the file and for it
-            // to be released.
-            while (IsFileLocked(new FileInfo(pdfFilePath)))
+            // to be released. It gives up after 30 seconds.
+            DateTime waitDeadline = DateTime.UtcNow.AddSeconds(30);
+            while (IsFileLocked(new FileInfo(pdfFilePath)) && DateTime.UtcNow < waitDeadline)
             {
                 Thread.Sleep(100); // Wait for 100 milliseconds and check again
             }
 
-            // Returned only once the file can be opened exclusively.
+            // Returned once the file can be opened exclusively, or after the 30-second limit.
             return pdfFilePath;
         }
 
