@@ -44,7 +44,11 @@ namespace HotelManagement.Bill
                 adjust = dr["Printheightlogoadjustno"].ToString();
                 using (MemoryStream mem = new MemoryStream(image))
                 {
-                    logoimg = Image.FromStream(mem);
+                    using (Image src = Image.FromStream(mem))
+                    {
+                        logoimg = new Bitmap(src);
+                        ((Bitmap)logoimg).SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                    }
                 }
                 // The logo is centred horizontally. With a printable width of 280 and an image
                 // width of 200, x is (280 - 200) / 2 = 40. Convert.ToInt16 rounds to the nearest
@@ -66,6 +70,7 @@ namespace HotelManagement.Bill
                 jj = "No";
                 p = 10;
             }
+            dr.Close();
             // "Yes" means the logo image already carries the shop name. The text name is then
             // skipped, and the stored adjust value moves the following lines up by that many
             // units. With no logo row, jj is "No", so the name is drawn as text.
