@@ -34,7 +34,11 @@ namespace HotelManagement.Bill
                 Imgadjust = sdr["Printheightlogoadjustno"].ToString();
                 using (MemoryStream ms = new MemoryStream(Logo))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image src = Image.FromStream(ms))
+                    {
+                        logoimg = new Bitmap(src);
+                        ((Bitmap)logoimg).SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                    }
                 }
                 // Draw the Logo Image at the specified location
                 float l = float.Parse(Imgwidth);
@@ -61,6 +65,7 @@ namespace HotelManagement.Bill
                 // always printed as text.
                 h = 10;
             }
+            sdr.Close();
 
             // When the shop name is part of the logo image, no name line is drawn.
             // Printheightlogoadjustno pulls the next line up by that many units to close the gap.
