@@ -28,7 +28,7 @@ namespace HotelManagement.Bill
                         string TopBill = "select top 1 serialno from " + TableCheck + " order by " +
                               "serialno desc";
                         SqlCommand cmdd = new SqlCommand(TopBill, Database.con);
-                        SqlDataReader dr = cmdd.ExecuteReader();
+                        using (SqlDataReader dr = cmdd.ExecuteReader())
                         {
                             // If the table has no rows, BillNo stays 0, the bill box stays blank,
                             // and 0 is inserted.
@@ -59,6 +59,7 @@ namespace HotelManagement.Bill
                         if (DrL.Read())
                         {
                             string TrndoctorID = DrL[0].ToString();
+                            DrL.Close();
                             // The date is written as yyyy/MM/dd and the time in 12-hour form with
                             // AM/PM. Each entry starts as 'Processing'.
                             string Synccmd = "insert into Sync_tbl values(" + TrndoctorID + ",@tablename,"
@@ -69,6 +70,7 @@ namespace HotelManagement.Bill
                             SyncCmd.Parameters.AddWithValue("@trailid", trailid ?? "");
                             SyncCmd.ExecuteNonQuery();
                         }
+                        DrL.Close();
                         Number();
                     }
                 }
@@ -86,9 +88,11 @@ namespace HotelManagement.Bill
                 string selectquery = "select cusname from CustomerSetting_tbl where contact like '" + Contact_txt.Text.Replace("'", "''") + "%' ";
                 SqlCommand cmd = new SqlCommand(selectquery, Database.con);
                 SqlDataReader dr1 = cmd.ExecuteReader();
+                bool hasRow = dr1.Read();
+                dr1.Close();
                 // This first query only checks that some row matches. The grid is filled and shown
                 // only then.
-                if (dr1.Read())
+                if (hasRow)
                 {
                     dataGridView5.Visible = true;
                     string selectquery1 = "select cusname as Name,contact as Contact,address as Address,cusid as Cusid,gstno as GstNo  from CustomerSetting_tbl where contact like '" + Contact_txt.Text.Replace("'", "''") + "%' order by cusname asc";
@@ -121,7 +125,9 @@ namespace HotelManagement.Bill
                     string selectquery = "select cusname from CustomerSetting_tbl where cusname like '" + CustomerName_txt.Text.Replace("'", "''") + "%' ";
                     SqlCommand cmd = new SqlCommand(selectquery, Database.con);
                     SqlDataReader dr1 = cmd.ExecuteReader();
-                    if (dr1.Read())
+                    bool hasRow = dr1.Read();
+                    dr1.Close();
+                    if (hasRow)
                     {
                         dataGridView5.Visible = true;
                         string selectquery1 = "select cusname as Name,contact as Contact,address as Address,cusid as Cusid,gstno as GstNo from CustomerSetting_tbl where cusname like '" + CustomerName_txt.Text.Replace("'", "''") + "%' order by cusname asc";
