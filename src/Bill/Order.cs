@@ -268,7 +268,7 @@ namespace HotelManagement.Bill
         {
             string query2 = "select * from PaytypeSetting_tbl ";
             SqlCommand cmd1 = new SqlCommand(query2, Database.con);
-            SqlDataReader dr1 = cmd1.ExecuteReader();
+            using (SqlDataReader dr1 = cmd1.ExecuteReader())
             while (dr1.Read())
             {
                 // The second column of each row is shown. The list is not cleared, so a second
@@ -282,7 +282,7 @@ namespace HotelManagement.Bill
             NonGstStatus_Check.Checked = false;
             string select = "select * from GstDetails_tbl where name  ='OrderSales' ";
             SqlCommand cmd3 = new SqlCommand(select, Database.con);
-            SqlDataReader d = cmd3.ExecuteReader();
+            using (SqlDataReader d = cmd3.ExecuteReader())
             if (d.Read())
             {
 
@@ -312,7 +312,7 @@ namespace HotelManagement.Bill
         {
             string cmd3 = "select * from PrintInfo_tbl ";
             SqlCommand cmd1 = new SqlCommand(cmd3, Database.con);
-            SqlDataReader dr1 = cmd1.ExecuteReader();
+            using (SqlDataReader dr1 = cmd1.ExecuteReader())
             // Only the first row of each settings table is read. A missing row leaves the matching
             // fields at their earlier values.
             if (dr1.Read())
@@ -329,14 +329,14 @@ namespace HotelManagement.Bill
             }
             string select = "select * from KitchenPrinter_tbl where type  ='Sales' ";
             SqlCommand cmd = new SqlCommand(select, Database.con);
-            SqlDataReader d = cmd.ExecuteReader();
+            using (SqlDataReader d = cmd.ExecuteReader())
             if (d.Read())
             {
                 printstatus = d["size"].ToString();
             }
             string selcete = "select * from CustomizeSetting_tbl where name='QRCode'   ";
             SqlCommand cmd4 = new SqlCommand(selcete, Database.con);
-            SqlDataReader dr4 = cmd4.ExecuteReader();
+            using (SqlDataReader dr4 = cmd4.ExecuteReader())
             if (dr4.Read())
             {
                 // The setting value is read by position as the third column of
@@ -345,14 +345,14 @@ namespace HotelManagement.Bill
             }
             string select1 = "select * from CustomizeSetting_tbl where name='QRCode with Amount'   ";
             SqlCommand cmd5 = new SqlCommand(select1, Database.con);
-            SqlDataReader dr5 = cmd5.ExecuteReader();
+            using (SqlDataReader dr5 = cmd5.ExecuteReader())
             if (dr5.Read())
             {
                 qramtstatus = dr5[2].ToString();
             }
             string selec = "select * from BankDetails_tbl ";
             SqlCommand cmd2 = new SqlCommand(selec, Database.con);
-            SqlDataReader dr2 = cmd2.ExecuteReader();
+            using (SqlDataReader dr2 = cmd2.ExecuteReader())
             if (dr2.Read())
             {
                 BankName = dr2["BankName"].ToString();
@@ -408,7 +408,7 @@ namespace HotelManagement.Bill
 
             SqlCommand cmd1 = new SqlCommand(ab, Database.con);
             cmd1.Parameters.AddWithValue("@machine", machine);
-            SqlDataReader dr0 = cmd1.ExecuteReader();
+            using (SqlDataReader dr0 = cmd1.ExecuteReader())
             if (dr0.Read())
             {
                 string pc = dr0["pcname"].ToString();
@@ -419,7 +419,7 @@ namespace HotelManagement.Bill
             string ks1 = "select code from PcSetting_tbl where pcname=@pcname ";
             SqlCommand se1 = new SqlCommand(ks1, Database.con);
             se1.Parameters.AddWithValue("@pcname", System_txt.Text);
-            SqlDataReader re1 = se1.ExecuteReader();
+            using (SqlDataReader re1 = se1.ExecuteReader())
             if (re1.Read())
             {
                 SystemCode_txt.Text = re1["code"].ToString();
@@ -448,7 +448,7 @@ namespace HotelManagement.Bill
                 string tablename = "OrderSales" + System_txt.Text + "Serial_tbl";
                 string ac = "select top 1 serialno from " + tablename + " order by serialno desc";
                 SqlCommand cmd2 = new SqlCommand(ac, Database.con);
-                SqlDataReader dr2 = cmd2.ExecuteReader();
+                using (SqlDataReader dr2 = cmd2.ExecuteReader())
                 // If the table holds no rows, BillNo_txt stays empty. The cleared value above
                 // ensures no old number is kept.
                 if (dr2.Read())
@@ -510,7 +510,7 @@ namespace HotelManagement.Bill
                             string ksh = "select wholeamount,cgstvalue,sgstvalue from NewItem_tbl where name=@name";
                             SqlCommand cm2 = new SqlCommand(ksh, Database.con);
                             cm2.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                            SqlDataReader d = cm2.ExecuteReader();
+                            using (SqlDataReader d = cm2.ExecuteReader())
                             if (d.Read())
                             {
 
@@ -534,7 +534,7 @@ namespace HotelManagement.Bill
                                 string k = "select cgstper,sgstper,wholeamount from NewItem_tbl where name=@name";
                                 SqlCommand cm = new SqlCommand(k, Database.con);
                                 cm.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                                SqlDataReader d1 = cm.ExecuteReader();
+                                using (SqlDataReader d1 = cm.ExecuteReader())
                                 if (d1.Read())
                                 {
                                     Retailamount_txt.Text = d1[2].ToString();
@@ -568,7 +568,7 @@ namespace HotelManagement.Bill
                                 string k = "select cgstper,sgstper,wholeamount from NewItem_tbl where name=@name";
                                 SqlCommand cm1 = new SqlCommand(k, Database.con);
                                 cm1.Parameters.AddWithValue("@name", ItemName_combo.Text);
-                                SqlDataReader d2 = cm1.ExecuteReader();
+                                using (SqlDataReader d2 = cm1.ExecuteReader())
                                 if (d2.Read())
                                 {
                                     Retailamount_txt.Text = d2[2].ToString();
