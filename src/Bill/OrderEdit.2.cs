@@ -50,6 +50,7 @@ namespace HotelManagement.Bill
                         // An empty stock value counts as zero. Any positive quantity then triggers
                         // the shortage prompt.
                         val = v6["stockvalue"].ToString();
+                        v6.Close();
 
 
                         if (val == "")
@@ -368,6 +369,7 @@ namespace HotelManagement.Bill
                     }
                     else
                     {
+                        v6.Close();
                         serialsno += 1.00m;
                         int v = dataGridView1.Rows.Add();
                         dataGridView1.Rows[v].Cells[0].Value = ItemName_combo.Text;
