@@ -479,7 +479,7 @@ namespace HotelManagement.Bill
                                                     // This changes only component rows that already
                                                     // match every key in the where clause; no row is
                                                     // added here. The date key is taken from
-                                                    // dateTimePicker1 and the sno from the stored line.
+                                                    // the stored line's date and the sno from the stored line.
                                                     string Fcomboinsert = "Update ComboSaleDetails_tbl set Itemname=@itemname,rate=@rate,qty=@qty,amount=@amount,retailrate=@retailrate,retail=@retail,cgst=@cgst,sgst=@sgst,sgstperc=@sgstperc,cgstperc=@cgstperc,makingcost=@makingcost where status = @status and Itemname=@itemname and form = 'OrderSales' and sno =@sno and billno = @billno and dt = @dt ";
                                                     SqlCommand cmdcombo1 = new SqlCommand(Fcomboinsert, Database.con);
                                                     cmdcombo1.Parameters.AddWithValue("@itemname", Fuctualamount);
@@ -496,7 +496,7 @@ namespace HotelManagement.Bill
                                                     cmdcombo1.Parameters.AddWithValue("@status", nm);
                                                     cmdcombo1.Parameters.AddWithValue("@sno", idssno);
                                                     cmdcombo1.Parameters.AddWithValue("@billno", BillNo_txt.Text);
-                                                    cmdcombo1.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                                                    cmdcombo1.Parameters.AddWithValue("@dt", Convert.ToDateTime(idsdts).ToString("yyyy-MM-dd"));
                                                     cmdcombo1.ExecuteNonQuery();
 
                                                 }
@@ -530,7 +530,7 @@ namespace HotelManagement.Bill
                                                     cmdcombo1.Parameters.AddWithValue("@status", nm);
                                                     cmdcombo1.Parameters.AddWithValue("@sno", idssno);
                                                     cmdcombo1.Parameters.AddWithValue("@billno", BillNo_txt.Text);
-                                                    cmdcombo1.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                                                    cmdcombo1.Parameters.AddWithValue("@dt", Convert.ToDateTime(idsdts).ToString("yyyy-MM-dd"));
                                                     cmdcombo1.ExecuteNonQuery();
 
 
