@@ -48,6 +48,10 @@ namespace HotelManagement.Bill
             // For example, trailid 7 and bill number 12 give "7 - Order - Bill No - 12.pdf" in
             // that folder.
             string filePath = System.IO.Path.Combine(folderPath, trailid + " - " + "Order" + " - " + "Bill No" + " - " + BillNo_txt.Text + ".pdf");
+            if (File.Exists(filePath))
+            {
+                File.Delete(filePath);
+            }
 
             // When the built-in PDF printer is installed, the print document goes through it.
             // Otherwise RFusionExport renders the same A4Print document to the same path.
