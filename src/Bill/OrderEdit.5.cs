@@ -275,7 +275,7 @@ namespace HotelManagement.Bill
 				string cmdText = "select cusname from CustomerSetting_tbl where contact like @contact + '%' ";
 				SqlCommand sqlCommand = new SqlCommand(cmdText, Database.con);
 				sqlCommand.Parameters.AddWithValue("@contact", Contact_txt.Text);
-				if (sqlCommand.ExecuteReader().Read())
+				if (sqlCommand.ExecuteScalar() != null)
 				{
 					dataGridView5.Visible = true;
 					string selectCommand = "select cusname as CUSNAME,contact as CONTACT,address as ADDRESS from CustomerSetting_tbl where contact like @contact + '%'";
@@ -308,7 +308,7 @@ namespace HotelManagement.Bill
 					string cmdText = "select cusname from CustomerSetting_tbl where cusname like @cusname + '%' ";
 					SqlCommand sqlCommand = new SqlCommand(cmdText, Database.con);
 					sqlCommand.Parameters.AddWithValue("@cusname", CustomerName_txt.Text);
-					if (sqlCommand.ExecuteReader().Read())
+					if (sqlCommand.ExecuteScalar() != null)
 					{
 						dataGridView5.Visible = true;
 						string selectCommand = "select cusname as CUSNAME,contact as CONTACT,address as ADDRESS from CustomerSetting_tbl where cusname like @cusname + '%'";
