@@ -45,8 +45,11 @@ namespace HotelManagement.Bill
                 adjust = dr1["Printheightlogoadjustno"].ToString();
 
                 using (var ms = new MemoryStream(img))
+                using (var src = Image.FromStream(ms))
                 {
-                    logoimg = Image.FromStream(ms);
+                    var copy = new Bitmap(src);
+                    copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                    logoimg = copy;
                 }
 
                 // ImgWidth only positions the image. DrawImage with just a position draws the
@@ -74,6 +77,7 @@ namespace HotelManagement.Bill
                 logo = "No";
                 h = 10;
             }
+            dr1.Close();
 
 
             // "Yes" means the logo already carries the shop name, so no name text is drawn. The
