@@ -59,6 +59,7 @@ namespace HotelManagement.Bill
                         // bill does not raise the clear-items prompt.
                         taxgststatus = r["taxstatus"].ToString();
                         gststatus = r["gststatus"].ToString();
+                        r.Close();
                         // An empty taxstatus falls back to gststatus, so Status_txt always shows
                         // one of the two stored values.
                         if (taxgststatus == "")
@@ -95,6 +96,7 @@ namespace HotelManagement.Bill
                         {
                             CusAddress = radd["address"].ToString();
                         }
+                        radd.Close();
 
                         string str1 = "select * from OrderDetails_tbl where billno = @billno and dt = @dt order by id asc";
                         SqlCommand cmd1 = new SqlCommand(str1, Database.con);
@@ -124,10 +126,12 @@ namespace HotelManagement.Bill
                             // non-numeric sno throws FormatException.
                             serialsno = Convert.ToDecimal(sno);
                         }
+                        r1.Close();
                         dataGridView1.Focus();
                     }
                     else
                     {
+                        r.Close();
                         MessageBox.Show("Kindly check your billno..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         BillNo_txt.Text = "";
                         BillNo_txt.Focus();
