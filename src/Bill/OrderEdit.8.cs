@@ -37,9 +37,14 @@ namespace HotelManagement.Bill
         imgwidth = sqlDataReader["ImgWidth"].ToString();
         imghgt = sqlDataReader["ImgHeight"].ToString();
         heightlogoadjustno = sqlDataReader["Printheightlogoadjustno"].ToString();
+        sqlDataReader.Close();
         using (MemoryStream memoryStream = new MemoryStream(array))
         {
-            logoimg = Image.FromStream(memoryStream);
+            using (Image streamImg = Image.FromStream(memoryStream))
+            {
+                logoimg = new Bitmap(streamImg);
+                ((Bitmap)logoimg).SetResolution(streamImg.HorizontalResolution, streamImg.VerticalResolution);
+            }
         }
         // Centers the logo using its configured width. For example, a printable width of 300 and a
         // logo width of 200 give x = 50. Non-numeric ImgWidth or ImgHeight values throw here.
@@ -53,6 +58,7 @@ namespace HotelManagement.Bill
     }
     else
     {
+        sqlDataReader.Close();
         imgwidth = "0";
         imghgt = "0";
         logostatus = "No";
