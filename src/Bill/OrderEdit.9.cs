@@ -45,8 +45,10 @@ namespace HotelManagement.Bill
                 heightadjust = dr2["Printheightlogoadjustno"].ToString();
 
                 using (var msx = new System.IO.MemoryStream(img))
+                using (var srcimg = Image.FromStream(msx))
                 {
-                    logoimg = Image.FromStream(msx);
+                    logoimg = new Bitmap(srcimg);
+                    ((Bitmap)logoimg).SetResolution(srcimg.HorizontalResolution, srcimg.VerticalResolution);
                 }
 
 
@@ -71,6 +73,8 @@ namespace HotelManagement.Bill
                 g = 10;
             }
 
+
+            dr2.Close();
 
             // "Yes" means the logo already carries the shop name. The name is not drawn, and the
             // next lines move up by Printheightlogoadjustno.
@@ -377,9 +381,13 @@ namespace HotelManagement.Bill
 
                         e.Graphics.DrawString("Discount    -: " + x9.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, r = r + 20));
                     }
+                    else
+                    {
+                        r = r + 20;
+                    }
                     
                     // r is not advanced here, so Taxable shares the discount row when there is
-                    // one, or the row of the grand total printed just above.
+                    // one, or a row of its own below the grand total otherwise.
                     e.Graphics.DrawString("Taxable -: " + FinalTaxable_txt.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(180, r), format);
 
                     e.Graphics.DrawString("Total Item -: " + Count_txt.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, r = r + 20));
