@@ -200,6 +200,7 @@ namespace HotelManagement.Bill
                 // The display name is taken from the second column by position.
                 Paytype_combo.Items.Add(rt[1].ToString());
             }
+            rt.Close();
         }
         void shopinfo()
         {
@@ -220,6 +221,7 @@ namespace HotelManagement.Bill
                 place = dr["city"].ToString();
                 fssai = dr["fssai"].ToString();
             }
+            dr.Close();
 
             string printsize = "select * from KitchenPrinter_tbl where type  ='Sales' ";
             SqlCommand cmd1 = new SqlCommand(printsize, Database.con);
@@ -228,6 +230,7 @@ namespace HotelManagement.Bill
             {
                 printstatus = dr1["size"].ToString();
             }
+            dr1.Close();
             string cus1 = "select * from CustomizeSetting_tbl where name='QRCode'   ";
             SqlCommand cmd15 = new SqlCommand(cus1, Database.con);
             SqlDataReader dr15 = cmd15.ExecuteReader();
@@ -237,6 +240,7 @@ namespace HotelManagement.Bill
                 // column order of CustomizeSetting_tbl changes what is read here.
                 qrstatus = dr15[2].ToString();
             }
+            dr15.Close();
             string cus2 = "select * from CustomizeSetting_tbl where name='QRCode with Amount'   ";
             SqlCommand cmd16 = new SqlCommand(cus2, Database.con);
             SqlDataReader dr16 = cmd16.ExecuteReader();
@@ -244,6 +248,7 @@ namespace HotelManagement.Bill
             {
                 qramtstatus = dr16[2].ToString();
             }
+            dr16.Close();
             string Bankinfo = "select * from BankDetails_tbl ";
             SqlCommand cmd12 = new SqlCommand(Bankinfo, Database.con);
             SqlDataReader dr12 = cmd12.ExecuteReader();
@@ -255,6 +260,7 @@ namespace HotelManagement.Bill
                 UPI = dr12["upilink"].ToString();
                 MerchantName = dr12["AccountHolderName"].ToString();
             }
+            dr12.Close();
             string qs = "select * from ShopLogo_tbl";
             SqlCommand cmd2 = new SqlCommand(qs, Database.con);
             SqlDataReader dr2 = cmd2.ExecuteReader();
@@ -278,6 +284,7 @@ namespace HotelManagement.Bill
             {
                 logo = "false";
             }
+            dr2.Close();
         }
 
         void discount()
@@ -330,6 +337,7 @@ namespace HotelManagement.Bill
                 string comType = dr["pcname"].ToString();
                 System_txt.Text = comType;
             }
+            dr.Close();
             // This depends on System_txt having been filled by the query above, so these two
             // queries must stay in this order.
             string getcode = "select code from PcSetting_tbl where pcname=@pcname ";
@@ -340,6 +348,7 @@ namespace HotelManagement.Bill
             {
                 SystemCode_txt.Text = dr1["code"].ToString();
             }
+            dr1.Close();
         }
 
         void item()
@@ -353,6 +362,7 @@ namespace HotelManagement.Bill
             {
                 ItemName_combo.Items.Add(dr[0].ToString());
             }
+            dr.Close();
         }
         void getprinter()
         {
@@ -367,6 +377,7 @@ namespace HotelManagement.Bill
                 ktche = dr8["KitchenPrinter"].ToString();
                 status = dr8["Status"].ToString();
             }
+            dr8.Close();
         }
         void salesprinter()
         {
@@ -379,6 +390,7 @@ namespace HotelManagement.Bill
             {
                 salesdefaultprinter = dr[0].ToString();
             }
+            dr.Close();
         }
 
         private void ItemName_combo_KeyDown(object sender, KeyEventArgs e)
@@ -428,6 +440,7 @@ namespace HotelManagement.Bill
                                 cgstperc0 = "0";
 
                             }
+                            rrr1.Close();
                         }
                         else
                         {
@@ -460,6 +473,7 @@ namespace HotelManagement.Bill
                                     decimal total = Convert.ToDecimal(Amount_txt.Text) + (Convert.ToDecimal(exclu1) + Convert.ToDecimal(exclu2));
                                     Amount_txt.Text = total.ToString("0.00");
                                 }
+                                dr16.Close();
                             }
                             //===============================For Include=================
                             else if (Status_txt.Text == "Including")
@@ -491,6 +505,7 @@ namespace HotelManagement.Bill
                                     decimal total = Convert.ToDecimal(Retailamount_txt.Text) - (Convert.ToDecimal(exclu2) + Convert.ToDecimal(exclu1));
                                     Retailamount_txt.Text = total.ToString("0.00");
                                 }
+                                dr16.Close();
                             }
                         }
                         Qty_txt.Focus();
