@@ -65,6 +65,7 @@ namespace HotelManagement.Bill
                         // A NULL stockvalue reads as an empty string and counts as zero stock, so
                         // any positive quantity then raises the shortage prompt.
                         val = dr1["stockvalue"].ToString();
+                        dr1.Close();
                         if (val == "")
                         {
                             val = "0";
@@ -394,6 +395,7 @@ namespace HotelManagement.Bill
                     }
                     else
                     {
+                        dr1.Close();
                         // Same row layout and totals again, for an item that is not stock-tracked.
                         if (cgstperc0 == "")
                         {
@@ -578,6 +580,7 @@ namespace HotelManagement.Bill
                 ktche = dr[0].ToString();
                 status = dr[1].ToString();
             }
+            dr.Close();
         }
     }
 }
