@@ -32,7 +32,7 @@ namespace HotelManagement.Bill
                     }
                     // A blank cell 5 on that row is set to "0" before any of the totals are
                     // summed.
-                    if (dataGridView1.Rows[rowid].Cells[5].Value.ToString() == "")
+                    if (rowid < dataGridView1.Rows.Count && Convert.ToString(dataGridView1.Rows[rowid].Cells[5].Value) == "")
                     {
                         dataGridView1.Rows[rowid].Cells[5].Value =  "0";
                     }
@@ -227,7 +227,7 @@ namespace HotelManagement.Bill
                             string sales2 = "select OnlineAmt,cgstvalue,sgstvalue,name from NewItem_tbl where code=@code";
                             SqlCommand command_4 = new SqlCommand(sales2, Database.con);
                             command_4.Parameters.AddWithValue("@code", Code_txt.Text);
-                            SqlDataReader dr = command_4.ExecuteReader();
+                            using (SqlDataReader dr = command_4.ExecuteReader())
                             if (dr.Read())
                             {
                                 Retailamount_txt.Text =  dr[0].ToString();
@@ -257,7 +257,7 @@ namespace HotelManagement.Bill
                                 string sales2 = "select cgstper,sgstper,OnlineAmt,name from NewItem_tbl where code=@code";
                                 SqlCommand command_4 = new SqlCommand(sales2, Database.con);
                                 command_4.Parameters.AddWithValue("@code", Code_txt.Text);
-                                SqlDataReader dr = command_4.ExecuteReader();
+                                using (SqlDataReader dr = command_4.ExecuteReader())
                                 if (dr.Read())
                                 {
                                     Retailamount_txt.Text =  dr[2].ToString();
@@ -299,7 +299,7 @@ namespace HotelManagement.Bill
                                     string sales2 = "select cgstper,sgstper,OnlineAmt,name from NewItem_tbl where code=@code";
                                     SqlCommand command_4 = new SqlCommand(sales2, Database.con);
                                     command_4.Parameters.AddWithValue("@code", Code_txt.Text);
-                                    SqlDataReader dr = command_4.ExecuteReader();
+                                    using (SqlDataReader dr = command_4.ExecuteReader())
                                     if (dr.Read())
                                     {
                                         Retailamount_txt.Text =  dr[2].ToString();
