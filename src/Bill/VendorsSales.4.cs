@@ -42,8 +42,8 @@ namespace HotelManagement.Bill
                 }
                 else
                 {
-                    // n stays 0 if the serial table has no rows or the lookup throws. BillNo_txt
-                    // and DocNo then keep whatever they held before.
+                    // n stays 0 if the serial table has no rows; BillNo_txt and DocNo then keep
+                    // whatever they held before. A failed lookup stops the save.
                     int n = 0;
                     try
                     {
@@ -54,7 +54,7 @@ namespace HotelManagement.Bill
                         string PrefixNo = "VendorSales" + System_txt.Text + "" + "Serial_tbl";
                         string get_number = "select top 1 serialno from " + new SqlCommandBuilder().QuoteIdentifier(PrefixNo) + " order by serialno desc";
                         SqlCommand cmd = new SqlCommand(get_number, Database.con);
-                        SqlDataReader dr = cmd.ExecuteReader();
+                        using (SqlDataReader dr = cmd.ExecuteReader())
                         // The next number is the highest stored serial plus one. For example,
                         // SystemCode "S1" with last serial 41 gives "S1_V42".
                         if (dr.Read())
@@ -71,6 +71,7 @@ namespace HotelManagement.Bill
                     {
 
                         MessageBox.Show(anay.Message);
+                        return;
                     }
                     if (DiscountPrer_txt.Text == "" && DiscountAmt_txt.Text == "")
                     {
@@ -178,7 +179,7 @@ namespace HotelManagement.Bill
                                     decimal tot = Convert.ToDecimal(gst) + Convert.ToDecimal(sgst);
                                     // With "Including", each tax share is amount × rate / (100 +
                                     // total rate). For example, 105 at 2.5 + 2.5 gives 2.50 each.
-                                    // g1 = 2.50 + 2.50 + 105 = 110, stored as 110.00.
+                                    // The amount already holds them, so g1 = 105, stored as 105.00.
                                     if (GstStatus == "Including")
                                     {
                                         decimal fsg = Convert.ToDecimal(newamt) * Convert.ToDecimal(gst);
@@ -187,15 +188,15 @@ namespace HotelManagement.Bill
                                         decimal scs = Convert.ToDecimal(newamt) * Convert.ToDecimal(sgst);
                                         decimal scs11 = scs / (100 + tot);
                                         String scss = scs11.ToString("0.00");
-                                        decimal g1 = Convert.ToDecimal(fsgg) + Convert.ToDecimal(scss) + Convert.ToDecimal(newamt);
+                                        decimal g1 = Convert.ToDecimal(newamt);
                                         double f1 = Convert.ToDouble(g1);
                                         // Math.Round without a mode rounds halves to even, so
                                         // 104.5 becomes 104 and 105.5 becomes 106.
                                         double F = Math.Round(f1);
                                         String newprice = F.ToString("0.00");
                                         // Line values are scaled by component quantity. For
-                                        // example, newprice 110.00 with nqtyit 6 gives onlprice
-                                        // 660.00; onlineamt 105 gives onlamt 630.00.
+                                        // example, newprice 105.00 with nqtyit 6 gives onlprice
+                                        // 630.00; onlineamt 105 gives onlamt 630.00.
                                         onlprice = (Convert.ToDouble(newprice) * Convert.ToDouble(nqtyit)).ToString("0.00");
                                         onlamt = (Convert.ToDouble(price) * Convert.ToDouble(nqtyit)).ToString("0.00");
                                         // newprice, nqtyit, onlprice and onlamt are written into
