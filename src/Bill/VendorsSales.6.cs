@@ -259,6 +259,8 @@ namespace HotelManagement.Bill
             {
                 return;
             }
+            try
+            {
             if (DiscountAmt_txt.Text == "")
             {
                 DiscountAmt_txt.Text = "0";
@@ -357,6 +359,7 @@ namespace HotelManagement.Bill
                 // figure entered.
                 decimal value9 = num6 - Convert.ToDecimal(DiscountAmt_txt.Text);
                 TotalAmount_txt.Text = Math.Round(value9).ToString("0.00");
+                GrandTotal_txt.Text = Math.Round(value9).ToString("0.00");
                 if (vendorPerc_txt.Text == "")
                 {
                     vendorPerc_txt.Text = "0";
@@ -488,6 +491,11 @@ namespace HotelManagement.Bill
                 TotalAmount_txt.Text = num55.ToString("0.00");
             }
             Save_btn.Focus();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void dataGridView4_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -660,6 +668,7 @@ namespace HotelManagement.Bill
                     vendorPerc_txt.Text = commission;
                     OrderNo_txt.Focus();
                 }
+                sqlDataReader.Close();
             }
             catch (Exception ex)
             {
