@@ -63,18 +63,20 @@ namespace HotelManagement.Bill
 
                     string Query = "select top 1 serialno from " + activeObject + " order by serialno desc";
                     SqlCommand cmd = new SqlCommand(Query, Database.con);
-                    SqlDataReader reader = cmd.ExecuteReader();
-                    // With no rows, n stays 0, BillNo_txt stays empty and 0 is inserted as the
-                    // serial.
-                    if (reader.Read())
+                    using (SqlDataReader reader = cmd.ExecuteReader())
                     {
-                        string opinion = reader["serialno"].ToString();
-                        // A non-numeric serial throws here and ends in the warning box below.
-                        int dd = Convert.ToInt32(opinion);
-                        n = dd + 1;
-                        d = SystemCode_txt.Text;
-                        // For example, code "S1" and last serial 41 give "S1_V42".
-                        BillNo_txt.Text = d + "_V" + n.ToString();
+                        // With no rows, n stays 0, BillNo_txt stays empty and 0 is inserted as the
+                        // serial.
+                        if (reader.Read())
+                        {
+                            string opinion = reader["serialno"].ToString();
+                            // A non-numeric serial throws here and ends in the warning box below.
+                            int dd = Convert.ToInt32(opinion);
+                            n = dd + 1;
+                            d = SystemCode_txt.Text;
+                            // For example, code "S1" and last serial 41 give "S1_V42".
+                            BillNo_txt.Text = d + "_V" + n.ToString();
+                        }
                     }
                     string checkActive = new SqlCommandBuilder().QuoteIdentifier("VendorSales" + System_txt.Text + "Serial_tbl");
                     // n is an int, so only digits are concatenated; a null trailid is stored as
