@@ -45,8 +45,8 @@ namespace HotelManagement.Bill
                     string val3 = "select * from NewItem_tbl where name=@name AND stock='YES'";
                     SqlCommand cmd3 = new SqlCommand(val3, Database.con);
                     cmd3.Parameters.AddWithValue("@name", ItemName_combo_2.Text);
-                    // The reader is never closed here; Database.con is shared, so an open reader
-                    // left on it can make the next command on that connection fail.
+                    // Database.con is shared, so the reader is closed once its fields are read; an
+                    // open reader left on it can make the next command on that connection fail.
                     SqlDataReader r3 = cmd3.ExecuteReader();
                     if (r3.Read())
                     {
@@ -66,6 +66,7 @@ namespace HotelManagement.Bill
                         // An empty stockvalue counts as zero stock, so any quantity above zero
                         // triggers the shortage prompt instead of a conversion error.
                         val_2 = r3["stockvalue"].ToString();
+                        r3.Close();
                         if (val_2 == "")
                         {
                             val_2 = "0";
@@ -144,9 +145,7 @@ namespace HotelManagement.Bill
                                         row1.Cells[5].Value = Value11.ToString("0.00");
                                         // The tax cells use the rounded per-unit tax from test1
                                         // and test3, e.g. 1.6 becomes 2.00, times 5 gives 10.00,
-                                        // while a newly added line takes fullcgst_txt_2 and
-                                        // fullsgst_txt_2 as they stand; merged and new lines can
-                                        // therefore differ for the same item.
+                                        // the same per-unit figure a new line gets from the picker.
                                         decimal Value12 = Convert.ToDecimal(Value10) * Convert.ToDecimal(test1);
                                         row1.Cells[3].Value = Value12.ToString("0.00");
                                         decimal Value14 = Convert.ToDecimal(Value10) * Convert.ToDecimal(test3);
@@ -194,10 +193,9 @@ namespace HotelManagement.Bill
                                 string Tot = totalAmount.ToString();
                                 var sTot = Convert.ToDouble(Tot);
 
-                                // These running totals go to the boxes without the _2 suffix,
-                                // while the delete handler writes the _2 boxes; the two can show
-                                // different figures until the next add.
-                                TotalAmount_txt.Text = sTot.ToString("0.00");
+                                // These running totals go to the _2 boxes, the same boxes the
+                                // delete handler writes.
+                                TotalAmount_txt_2.Text = sTot.ToString("0.00");
 
                                 // Math.Round on a double rounds halves to even, e.g. 245.50 gives
                                 // 246 but 244.50 gives 244, so the final amount can go down by
@@ -211,9 +209,9 @@ namespace HotelManagement.Bill
 
 
 
-                                // FinalAmount_txt shows the whole-rupee rounding of the grid
-                                // total, e.g. 245.60 shows as 246.00.
-                                FinalAmount_txt.Text = roundOff.ToString("0.00");
+                                // FinalAmount_txt_2 first takes the whole-rupee rounding of the
+                                // grid total, e.g. 245.60 as 246.00.
+                                FinalAmount_txt_2.Text = roundOff.ToString("0.00");
 
                                 Decimal gstamount = new Decimal();
                                 for (int j = 0; j < dataGridView1_2.Rows.Count; ++j)
@@ -224,7 +222,7 @@ namespace HotelManagement.Bill
                                 string gstamt = gstamount.ToString();
                                 var acgst = Convert.ToDouble(gstamt);
 
-                                GstValue_txt.Text = acgst.ToString("0.00");
+                                GstValue_txt_2.Text = acgst.ToString("0.00");
 
                                 Decimal sgstamount = new Decimal();
                                 for (int k = 0; k < dataGridView1_2.Rows.Count; ++k)
@@ -235,7 +233,7 @@ namespace HotelManagement.Bill
                                 string sgstamt = sgstamount.ToString();
                                 var asgst = Convert.ToDouble(sgstamt);
 
-                                Sgstvalue_txt.Text = asgst.ToString("0.00");
+                                Sgstvalue_txt_2.Text = asgst.ToString("0.00");
 
                                 Decimal finalretail = new Decimal();
                                 for (int k = 0; k < dataGridView1_2.Rows.Count; ++k)
@@ -250,8 +248,8 @@ namespace HotelManagement.Bill
 
                                 var ffinalretailamountpaise = Convert.ToDouble(ffinretailamount);
 
-                                // The _2 final amount and label37 show the non-tax total from cell
-                                // 6 without rounding, unlike FinalAmount_txt.
+                                // The _2 final amount and label37 then show the non-tax total from
+                                // cell 6 without rounding, replacing the rounded figure above.
                                 FinalAmount_txt_2.Text = ffinalretailamountpaise.ToString("0.00");
 
                                 label37.Text = ffinalretailamountpaise.ToString("0.00");
@@ -378,7 +376,7 @@ namespace HotelManagement.Bill
                             string Tot = totalAmount.ToString();
                             var sTot = Convert.ToDouble(Tot);
 
-                            TotalAmount_txt.Text = sTot.ToString("0.00");
+                            TotalAmount_txt_2.Text = sTot.ToString("0.00");
 
                             var roundOff1 = Math.Round(sTot);
                             double dif1 = Convert.ToDouble(roundOff1);
@@ -387,7 +385,7 @@ namespace HotelManagement.Bill
 
 
 
-                            FinalAmount_txt.Text = roundOff.ToString("0.00");
+                            FinalAmount_txt_2.Text = roundOff.ToString("0.00");
 
                             Decimal gstamount = new Decimal();
                             for (int j = 0; j < dataGridView1_2.Rows.Count; ++j)
@@ -398,7 +396,7 @@ namespace HotelManagement.Bill
                             string gstamt = gstamount.ToString();
                             var acgst = Convert.ToDouble(gstamt);
 
-                            GstValue_txt.Text = acgst.ToString("0.00");
+                            GstValue_txt_2.Text = acgst.ToString("0.00");
 
                             Decimal sgstamount = new Decimal();
                             for (int k = 0; k < dataGridView1_2.Rows.Count; ++k)
@@ -409,7 +407,7 @@ namespace HotelManagement.Bill
                             string sgstamt = sgstamount.ToString();
                             var asgst = Convert.ToDouble(sgstamt);
 
-                            Sgstvalue_txt.Text = asgst.ToString("0.00");
+                            Sgstvalue_txt_2.Text = asgst.ToString("0.00");
 
                             Decimal finalretail = new Decimal();
                             for (int k = 0; k < dataGridView1_2.Rows.Count; ++k)
@@ -446,14 +444,14 @@ namespace HotelManagement.Bill
                     }
                     else
                     {
+                        r3.Close();
                         // stock!='YES' does not match rows whose stock is NULL, so such an item is
                         // found by neither query and the add does nothing.
                         string val4 = "select * from NewItem_tbl where name=@name AND stock!='YES'";
                         SqlCommand cmd4 = new SqlCommand(val4, Database.con);
                         cmd4.Parameters.AddWithValue("@name", ItemName_combo_2.Text);
-                        // A second reader is opened while r3 is still open on the same connection,
-                        // which needs multiple active result sets turned on in the connection
-                        // settings.
+                        // A second reader is opened on the same connection after r3 has been
+                        // closed.
                         SqlDataReader r4 = cmd4.ExecuteReader();
                         if (r4.Read())
                         {
@@ -466,6 +464,7 @@ namespace HotelManagement.Bill
                             test23 = Math.Round(result23).ToString("0.00");
 
                             string NTretail1 = r4["finalamount"].ToString();
+                            r4.Close();
 
                             string Value1 = "";
                             string Value2 = "";
@@ -544,7 +543,7 @@ namespace HotelManagement.Bill
                             string Tot = totalAmount.ToString();
                             var sTot = Convert.ToDouble(Tot);
 
-                            TotalAmount_txt.Text = sTot.ToString("0.00");
+                            TotalAmount_txt_2.Text = sTot.ToString("0.00");
 
                             var roundOff1 = Math.Round(sTot);
                             double dif1 = Convert.ToDouble(roundOff1);
@@ -554,7 +553,7 @@ namespace HotelManagement.Bill
 
 
 
-                            FinalAmount_txt.Text = roundOff.ToString("0.00");
+                            FinalAmount_txt_2.Text = roundOff.ToString("0.00");
 
                             Decimal gstamount = new Decimal();
                             for (int j = 0; j < dataGridView1_2.Rows.Count; ++j)
@@ -565,7 +564,7 @@ namespace HotelManagement.Bill
                             string gstamt = gstamount.ToString();
                             var acgst = Convert.ToDouble(gstamt);
 
-                            GstValue_txt.Text = acgst.ToString("0.00");
+                            GstValue_txt_2.Text = acgst.ToString("0.00");
 
                             Decimal sgstamount = new Decimal();
                             for (int k = 0; k < dataGridView1_2.Rows.Count; ++k)
@@ -576,7 +575,7 @@ namespace HotelManagement.Bill
                             string sgstamt = sgstamount.ToString();
                             var asgst = Convert.ToDouble(sgstamt);
 
-                            Sgstvalue_txt.Text = asgst.ToString("0.00");
+                            Sgstvalue_txt_2.Text = asgst.ToString("0.00");
 
                             Decimal finalretail = new Decimal();
                             for (int k = 0; k < dataGridView1_2.Rows.Count; ++k)
@@ -610,6 +609,7 @@ namespace HotelManagement.Bill
                             NTfinal_txt_2.Text = "";
                             Code_txt_2.Focus();
                         }
+                        r4.Close();
                     }
                 }
 
