@@ -197,8 +197,7 @@ namespace HotelManagement.Purchase
                 // the text box keeps its current value, and that value is what gets inserted.
                 string query = "select top 1 serialno from PurchaseSno_tbl order by serialno desc";
                 SqlCommand cmdd = new SqlCommand(query, Database.con);
-                // The reader is never closed here. The insert below runs on the same connection
-                // while it is still open.
+                // The reader is closed before the insert below runs on the same connection.
                 SqlDataReader ddr = cmdd.ExecuteReader();
                 if (ddr.Read())
                 {
@@ -207,6 +206,7 @@ namespace HotelManagement.Purchase
                     DocNo = dcn + 1;
                     SerialNo_txt.Text = DocNo.ToString();
                 }
+                ddr.Close();
 
                 // The new number is stored so the next increase starts from it.
                 string sql2 = "insert into PurchaseSno_tbl values(@serialno)";
@@ -233,6 +233,7 @@ namespace HotelManagement.Purchase
                 CurCGSTPerc_txt.Text = dr["cgstperc"].ToString();
                 addstock = dr["addstock"].ToString();
             }
+            dr.Close();
 
         }
 
