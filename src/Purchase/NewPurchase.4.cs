@@ -27,31 +27,36 @@ namespace HotelManagement.Purchase
                 {
                     FinalDisocunt_txt.Text = "0";
                 }
-                if (gstmethod == "IncludeGst")
+                if (gstmethod == "Including")
                 {
                     decimal sum = 0;
                     for (int i = 0; i < dataGridView1.Rows.Count; i++)
                     {
-                        sum += Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
+                        sum += Convert.ToDecimal(dataGridView1.Rows[i].Cells["FinalTotal"].Value);
                     }
                     var sum2 = sum.ToString();
                     decimal total = Convert.ToDecimal(sum2);
-                    // Percentage = discount × 100 / base, where the base is the sum of column 15.
-                    // For example, 50 off 1000 gives 5.00. A base of zero makes this division
-                    // throw DivideByZeroException.
+                    // Percentage = discount × 100 / base, where the base is the sum of FinalTotal.
+                    // For example, 50 off 1000 gives 5.00. A base of zero gives 0.
                     decimal discAmt = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
-                    decimal discPer = discAmt / Convert.ToDecimal(total);
+                    decimal discPer = total == 0 ? 0 : discAmt / total;
                     DiscountPerc_txt.Text = discPer.ToString("0.00");
 
                 }
                 else
                 {
                     decimal discAmt = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
-                    // Here the percentage base is the current grand total. The percentage is shown
+                    // Here the percentage base is the taxable total of the item rows (column 6),
+                    // the same values the bands are built from. The percentage is shown
                     // with two decimals and read back from the text below, so it is rounded. For
                     // example, 10 off 300 gives 3.33%, which spreads 9.99 rather than 10.00 over
                     // the bands.
-                    decimal discPer = discAmt / Convert.ToDecimal(GrandTotal_txt.Text);
+                    decimal taxableBase = 0;
+                    for (int i = 0; i < dataGridView1.Rows.Count; i++)
+                    {
+                        taxableBase += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
+                    }
+                    decimal discPer = taxableBase == 0 ? 0 : discAmt / taxableBase;
                     DiscountPerc_txt.Text = discPer.ToString("0.00");
                 }
                 if (DiscountPerc_txt.Text == "")
