@@ -26,6 +26,10 @@ namespace HotelManagement.Purchase
                     DisPerc_txt.Text = 0.ToString();
                 }
                 decimal a = Convert.ToDecimal(DisPerc_txt.Text);
+                if (UnitPrice1_txt.Text == "")
+                {
+                    UnitPrice1_txt.Text = 0.ToString();
+                }
                 if (DisAmt_txt.Text == "")
                 {
                     DisAmt_txt.Text = 0.ToString();
