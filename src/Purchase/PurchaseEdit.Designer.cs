@@ -13,12 +13,12 @@ namespace HotelManagement.Purchase
                 {
                     FinalDisocunt_txt.Text = "0";
                 }
-                if (GstMethod_txt.Text == "IncludeGst")
+                if (GstMethod_txt.Text == "Including")
                 {
                     decimal tots = 0;
                     for (int j = 0; j < dataGridView1.Rows.Count; ++j)
                     {
-                        tots += Convert.ToDecimal(dataGridView1.Rows[j].Cells[15].Value);
+                        tots += Convert.ToDecimal(dataGridView1.Rows[j].Cells["FinalTotal"].Value);
                     }
                     string tots1 = tots.ToString();
                     decimal TOTTAX = Convert.ToDecimal(tots1);
@@ -29,7 +29,12 @@ namespace HotelManagement.Purchase
                 else
                 {
                     decimal aa = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
-                    decimal bb = aa / Convert.ToDecimal(GrandTotal_txt.Text);
+                    decimal taxable = 0;
+                    for (int j = 0; j < dataGridView1.Rows.Count; ++j)
+                    {
+                        taxable += Convert.ToDecimal(dataGridView1.Rows[j].Cells[6].Value);
+                    }
+                    decimal bb = aa / taxable;
                     DiscountPerc_txt.Text = bb.ToString("0.00");
 
                 }
