@@ -23,6 +23,8 @@ namespace HotelManagement.Report
             string select = "select * from SalesPrintLogo_tbl ";
             SqlCommand cmd = new SqlCommand(select, Database.con);
             SqlDataReader dr = cmd.ExecuteReader();
+            try
+            {
             // Only the first logo settings row is used. With no row, the header falls back to a
             // text shop name starting at y = 10.
             if (dr.Read())
@@ -36,8 +38,10 @@ namespace HotelManagement.Report
                 printheightlogoadjustno = dr["Printheightlogoadjustno"].ToString();
 
                 using (MemoryStream ms = new MemoryStream(imagearr))
+                using (Image streamimg = Image.FromStream(ms))
                 {
-                    logoimg = Image.FromStream(ms);
+                    logoimg = new Bitmap(streamimg);
+                    ((Bitmap)logoimg).SetResolution(streamimg.HorizontalResolution, streamimg.VerticalResolution);
                 }
                 float imgwidthint = float.Parse(imgwidth);
                 // This centres the logo on the printable width. For example, a width of 190 with
@@ -57,8 +61,12 @@ namespace HotelManagement.Report
                 shopnamelogo = "No";
                 y = 10;
             }
-            // The reader must be closed before another command runs on the same connection.
-            dr.Close();
+            }
+            finally
+            {
+                // The reader must be closed before another command runs on the same connection.
+                dr.Close();
+            }
 
             // "Yes" means the shop name is part of the logo image. In that case the text name is
             // skipped and y moves up by the stored adjustment.
