@@ -40,10 +40,14 @@ namespace HotelManagement.Report
                 Adjustheight = reader1["Printheightlogoadjustno"].ToString();
                 using (MemoryStream stream = new MemoryStream(imageData))
                 {
-                    // The image is built from the stream inside the using block. GDI+ may need the
-                    // stream for the image's whole life, so drawing logoimg after the stream is
-                    // disposed depends on what Image.FromStream already read.
-                    logoimg = Image.FromStream(stream);
+                    // The image is built from the stream inside the using block and copied into a
+                    // bitmap there, so drawing logoimg does not need the stream once it is disposed.
+                    using (Image source = Image.FromStream(stream))
+                    {
+                        Bitmap copy = new Bitmap(source);
+                        copy.SetResolution(source.HorizontalResolution, source.VerticalResolution);
+                        logoimg = copy;
+                    }
                 }
                 // ImgWidth and ImgHeight come from the table as text and must parse as numbers.
                 // Convert.ToInt16 also limits the height to 32767.
@@ -68,6 +72,7 @@ namespace HotelManagement.Report
                 Logostatus = "No";
                 k = 10;
             }
+            reader1.Close();
 
             // "Yes" means the logo already shows the shop name, so the name text is skipped.
             // Printheightlogoadjustno then pulls the following lines up by that many units.
