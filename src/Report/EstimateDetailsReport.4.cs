@@ -33,9 +33,14 @@ namespace HotelManagement.Report
                 Imgpath = dailyreader["ImgWidth"].ToString();
                 imgheight = dailyreader["ImgHeight"].ToString();
                 logPrintHeightAdj = dailyreader["Printheightlogoadjustno"].ToString();
+                dailyreader.Close();
                 using (System.IO.MemoryStream mstream = new System.IO.MemoryStream(photouri2))
                 {
-                    logoimg = Image.FromStream(mstream);
+                    using (Image tmpimg = Image.FromStream(mstream))
+                    {
+                        logoimg = new Bitmap(tmpimg);
+                        ((Bitmap)logoimg).SetResolution(tmpimg.HorizontalResolution, tmpimg.VerticalResolution);
+                    }
                 }
                 var logImgWidth = float.Parse(Imgpath);
                 // This centres the logo horizontally. With a printable width of 400 and an
@@ -54,6 +59,7 @@ namespace HotelManagement.Report
             }
             else
             {
+                dailyreader.Close();
                 Imgpath = "0";
                 imgheight = "0";
                 // With no logo row, the option is forced to "No" so that the shop name is printed
