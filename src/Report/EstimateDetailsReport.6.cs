@@ -390,10 +390,10 @@ namespace HotelManagement.Report
             while (m < dataGridView1.Rows.Count)
             {
 
-                // 925 is the lowest y for a row on the page. The check runs before the row is
-                // drawn, so the overflowing row is printed first on the next page. With the
-                // 25-unit step and no long names, rows 255 to 930 fit 27 rows per page.
-                if (w > 925)
+                // A row's 25-unit slot must end above the totals block, which starts at 652. The
+                // check runs before the row is drawn, so the overflowing row is printed first on
+                // the next page. With no long names, rows 255 to 605 fit 15 rows per page.
+                if (w + 25 > 652)
                 {
                     // Returning with HasMorePages set makes the print system call this handler
                     // again for the next page. w is reset for that page.
