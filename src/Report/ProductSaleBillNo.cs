@@ -22,9 +22,10 @@ namespace HotelManagement.Report
 		{
 			try
 			{
+				this.dataGridView1.Rows.Clear();
 				string text = "select distinct name from NewItem_tbl";
 				SqlCommand sqlCommand = new SqlCommand(text, Database.con);
-				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+				using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
 				while (sqlDataReader.Read())
 				{
 					string text2 = sqlDataReader[0].ToString();
@@ -35,7 +36,7 @@ namespace HotelManagement.Report
 					sqlCommand2.Parameters.AddWithValue("@name", text2);
 					sqlCommand2.Parameters.AddWithValue("@from", this.dateTimePicker1.Value.Date);
 					sqlCommand2.Parameters.AddWithValue("@to", this.dateTimePicker2.Value.Date);
-					SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader();
+					using (SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader())
 					if (sqlDataReader2.Read())
 					{
 						string text4 = sqlDataReader2[0].ToString();
@@ -52,7 +53,7 @@ namespace HotelManagement.Report
 							sqlCommand3.Parameters.AddWithValue("@name", text2);
 							sqlCommand3.Parameters.AddWithValue("@from", this.dateTimePicker1.Value.Date);
 							sqlCommand3.Parameters.AddWithValue("@to", this.dateTimePicker2.Value.Date);
-							SqlDataReader sqlDataReader3 = sqlCommand3.ExecuteReader();
+							using (SqlDataReader sqlDataReader3 = sqlCommand3.ExecuteReader())
 							while (sqlDataReader3.Read())
 							{
 								arrayList2.Add(sqlDataReader3[0].ToString());
@@ -85,8 +86,9 @@ namespace HotelManagement.Report
 					this.ProductCount_txt.Text = num3.ToString("0.00");
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 
