@@ -1454,6 +1454,10 @@ namespace HotelManagement
                         cmqty = "0";
                     }
 
+                    if (sname == "")
+                    {
+                        sname = "0";
+                    }
                     double a = Convert.ToDouble(sname);
                     // A negative opening stock is taken as its magnitude. For example, -5 counts
                     // as 5.
@@ -1468,11 +1472,11 @@ namespace HotelManagement
                     double a1 = a + Convert.ToDouble(pqty);
                     double a3 = a1 - (Convert.ToDouble(sqty) + Convert.ToDouble(osqty) + Convert.ToDouble(wqty) + Convert.ToDouble(cmqty));
 
-                    // A negative result is also stored as its magnitude. For example, -4 is stored
-                    // as 4, so qty is never negative after this rebuild.
+                    // A negative result is stored as 0. For example, -4 is stored
+                    // as 0, so qty is never negative after this rebuild.
                     if (a3 < 0)
                     {
-                        a3 = Math.Abs(a3);
+                        a3 = 0;
                     }
                     string out412355 = "update NewItem_tbl set qty=@qty where name=@name ";
                     SqlCommand cmd_out412355 = new SqlCommand(out412355, Database.con);
