@@ -67,7 +67,7 @@ namespace HotelManagement.Setting
 
                     if (reader.Read())
                     {
-                        count_txt.Text = reader["multiusercount"].ToString();
+                        count_txt.Text = reader["mobileappcount"].ToString();
                     }
 
                     reader.Close();
@@ -242,6 +242,7 @@ namespace HotelManagement.Setting
                     {
                         string trialid = getDataReader["trailid"].ToString();
                         string trialstatus = getDataReader["trailstatus"].ToString();
+                        getDataReader.Close();
 
                        
 
@@ -277,6 +278,7 @@ namespace HotelManagement.Setting
 
                         MessageBox.Show("Successfully inserted or updated");
                     }
+                    getDataReader.Close();
 
                     
                 }
