@@ -231,10 +231,14 @@ namespace HotelManagement.Setting
                             FinalAmount_txt.Text = sdr["finalamount"].ToString();
                             cat_combo.Text = sdr["category"].ToString();
                             string s = sdr["status"].ToString();
+                            string onlineFinalAmt = sdr["OnlineFinalAmt"].ToString();
+                            sdr.Close();
                             // Any status other than exactly "Normal" is treated as a combo.
                             if(s=="Normal")
                             {
+                                string itemName = Item_txt.Text;
                                 Normal_Radio.Checked = true;
+                                Item_txt.Text = itemName;
                             }
                             else
                             {
@@ -246,8 +250,8 @@ namespace HotelManagement.Setting
                                 this.ComboName_txt.ReadOnly = true;
                                 ComboUpdate_btn.Enabled = true;
 
-                                // This second reader is opened while the first reader sdr is still
-                                // open on the same connection. Both are on Database.con.
+                                // This second reader is opened after the first reader sdr has been
+                                // closed. Both are on Database.con.
                                 string query1 = "select * from ComboSetting_tbl where name=@name";
                                 SqlCommand cmd1 = new SqlCommand(query1, Database.con);
                                 cmd1.Parameters.AddWithValue("@name", Item_txt.Text);
@@ -266,16 +270,17 @@ namespace HotelManagement.Setting
                                     dataGridView2.Rows[n].Cells[3].Value = sdr1["id"].ToString();
                                     sno++;
                                 }
+                                sdr1.Close();
                             }
-                            // This is read from the outer reader only after the combo block has
-                            // run.
-                            OnlineFinalAmt.Text = sdr["OnlineFinalAmt"].ToString();
+                            // This value was read from the outer reader before it was closed.
+                            OnlineFinalAmt.Text = onlineFinalAmt;
                             Code_txt.Text = getid.ToString();
                             this.Add_btn.Enabled = false;
                             this.Update_btn.Enabled = true;
                             this.Move_btn.Enabled = false;
                             this.ProdCode_txt.Focus();
                         }
+                        sdr.Close();
                     }
                 }
             }
@@ -364,9 +369,12 @@ namespace HotelManagement.Setting
                         SqlDataReader sdr = cmd.ExecuteReader();
                         if (sdr.Read())
                         {
-                            ProdName_combo.Text = sdr[0].ToString();
+                            string prodName = sdr[0].ToString();
+                            sdr.Close();
+                            ProdName_combo.Text = prodName;
                             ComboQty_txt.Focus();
                         }
+                        sdr.Close();
                     }
                 }
                 if (e.KeyData == Keys.Escape)
@@ -469,7 +477,9 @@ namespace HotelManagement.Setting
                     SqlCommand cmd1 = new SqlCommand(query1, Database.con);
                     cmd1.Parameters.AddWithValue("@name", ComboName_txt.Text);
                     SqlDataReader sdr1 = cmd1.ExecuteReader();
-                    if(sdr1.Read())
+                    bool exists = sdr1.Read();
+                    sdr1.Close();
+                    if(exists)
                     {
                         MessageBox.Show("This Combo Name already inserted..", "Example Tech", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         ComboName_txt.Text = "";
@@ -512,8 +522,9 @@ namespace HotelManagement.Setting
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -603,8 +614,9 @@ namespace HotelManagement.Setting
                     sno = 1;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
