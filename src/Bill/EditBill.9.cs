@@ -51,7 +51,11 @@ namespace HotelManagement.Bill
                 drl.Close();
                 using (var ms = new MemoryStream(img))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image src = Image.FromStream(ms))
+                    {
+                        logoimg = new Bitmap(src);
+                        ((Bitmap)logoimg).SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                    }
                 }
                 // ImgWidth must parse as a float, or the print fails here. It centres the logo.
                 // Example: printable width 280 and ImgWidth 200 give an x of (280 - 200) / 2 = 40.

@@ -46,7 +46,11 @@ namespace HotelManagement.Bill
                 sqlDataReader.Close();
                 using (MemoryStream memoryStream = new MemoryStream(buffer))
                 {
-                    this.logoimg = Image.FromStream(memoryStream);
+                    using (Image src = Image.FromStream(memoryStream))
+                    {
+                        this.logoimg = new Bitmap(src);
+                        ((Bitmap)this.logoimg).SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                    }
                 }
                 // ImgWidth and ImgHeight are stored as text. A non-numeric value throws here, and
                 // Convert.ToInt16 throws above 32767.

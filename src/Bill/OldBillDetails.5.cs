@@ -57,10 +57,11 @@ namespace HotelManagement.Bill
                 Printheightlogoadjustno = drrr["Printheightlogoadjustno"].ToString();
                 using (var ms = new MemoryStream(showme))
                 {
-                    // The image is decoded while the stream is open. GDI+ may still need the
-                    // stream later, so disposing it here relies on that not happening for this
-                    // image.
-                    logoimg = Image.FromStream(ms);
+                    using (Image src = Image.FromStream(ms))
+                    {
+                        logoimg = new Bitmap(src);
+                        ((Bitmap)logoimg).SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                    }
                 }
                 float imgwidth1 = float.Parse(ImgWidthlogo);
                 // The ImgWidth setting is used only to centre the logo; the image itself is drawn
