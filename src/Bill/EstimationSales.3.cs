@@ -202,8 +202,7 @@ string productname = row.Cells[0].Value.ToString();
                                     decimal cgstplussgst = Convert.ToDecimal(cgstper) + Convert.ToDecimal(sgstper);
                                     // Including: the tax is taken out of the price. With whole =
                                     // 105 and 2.5% + 2.5%, CGST = 105*2.5/105 = 2.50 and SGST =
-                                    // 2.50. The price with both added back is 110.00, rounded to
-                                    // 110.
+                                    // 2.50. The price stays 105.00, rounded to 105.
                                     if (GstStatus == "Including")
                                     {
                                         decimal cgstcal = Convert.ToDecimal(whole) * Convert.ToDecimal(cgstper);
@@ -212,7 +211,7 @@ string productname = row.Cells[0].Value.ToString();
                                         decimal sgstcal = Convert.ToDecimal(whole) * Convert.ToDecimal(sgstper);
                                         decimal sgstresult = sgstcal / (100 + cgstplussgst);
                                         string ressgst = sgstresult.ToString("0.00");
-                                        decimal addnew = Convert.ToDecimal(rescgst) + Convert.ToDecimal(ressgst) + Convert.ToDecimal(whole);
+                                        decimal addnew = Convert.ToDecimal(whole);
                                         // The sum is converted to double so Math.Round can round
                                         // it to whole rupees. Math.Round uses banker's rounding,
                                         // so 102.50 becomes 102 and 103.50 becomes 104.
@@ -220,7 +219,7 @@ string productname = row.Cells[0].Value.ToString();
                                         decimal x = Convert.ToDecimal(Math.Round(round, 0));
                                         string txtvalue = x.ToString("0.00");
                                         // The part total is the rounded unit price times the part
-                                        // quantity, for example 110.00 * 6 = 660.00. wholesale
+                                        // quantity, for example 105.00 * 6 = 630.00. wholesale
                                         // here is the plain base price times the quantity.
                                         total = (Convert.ToDouble(txtvalue) * Convert.ToDouble(updatedmqty)).ToString("0.00");
                                         wholesale = (Convert.ToDouble(retail) * Convert.ToDouble(updatedmqty)).ToString("0.00");

@@ -201,10 +201,10 @@ namespace HotelManagement.Bill
 								text13 = ((IDataRecord)sqlDataReader7)["sgstper"].ToString();
 								decimal d = Convert.ToDecimal(text12) + Convert.ToDecimal(text13);
 								// For Including, each tax is rate × wholeamount / (100 + total
-								// rate), rounded to 2 places and then added to wholeamount. With
-								// wholeamount 105 and cgst and sgst at 2.5 each, each tax is 2.50,
-								// so the unit price is 110.00. With part qty 6, text8 is 660.00
-								// and text10 is 630.00.
+								// rate), rounded to 2 places, and the unit price stays wholeamount.
+								// With wholeamount 105 and cgst and sgst at 2.5 each, each tax is
+								// 2.50 and the unit price is 105.00. With part qty 6, text8 and
+								// text10 are 630.00.
 								if (GstStatus == "Including")
 								{
 									decimal num5 = Convert.ToDecimal(text17) * Convert.ToDecimal(text12);
@@ -215,7 +215,7 @@ namespace HotelManagement.Bill
 									decimal num7 = Convert.ToDecimal(text17) * Convert.ToDecimal(text13);
 									decimal num8 = num7 / (100m + d);
 									string text19 = num8.ToString("0.00");
-									decimal num9 = Convert.ToDecimal(text18) + Convert.ToDecimal(text19) + Convert.ToDecimal(text17);
+									decimal num9 = Convert.ToDecimal(text17);
 									double num10 = Convert.ToDouble(num9);
 									// Math.Round uses round-half-to-even, so 110.5 becomes 110 and
 									// 111.5 becomes 112.

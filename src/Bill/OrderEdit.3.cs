@@ -174,20 +174,19 @@ namespace HotelManagement.Bill
                                             // In "Including" mode, each tax is wholeamount ×
                                             // percent / (100 + CGST% + SGST%). For example, 105 at
                                             // 2.5% + 2.5% gives 105 × 2.5 / 105 = 2.50 for each
-                                            // tax. The rate is wholeamount plus both taxes,
-                                            // rounded to a whole number: 105 + 2.50 + 2.50 =
-                                            // 110.00.
+                                            // tax. The rate stays wholeamount, rounded to a
+                                            // whole number: 105.00.
                                             if (Status_txt.Text == "Including")
                                             {
                                                 decimal Fcgamt = Convert.ToDecimal(multyesss) * Convert.ToDecimal(cgvl);
                                                 decimal Fcg = Fcgamt / (100 + (Ftotalamt));
                                                 // Each tax is cut to two decimals through its string
-                                                // form before it is added to the rate.
+                                                // form.
                                                 string Fcgst = Fcg.ToString("0.00");
                                                 decimal Fsgamt = Convert.ToDecimal(multyesss) * Convert.ToDecimal(sgvl);
                                                 decimal Fsg = Fsgamt / (100 + (Ftotalamt));
                                                 string Fsgst = Fsg.ToString("0.00");
-                                                decimal Ftax = Convert.ToDecimal(Fcgst) + Convert.ToDecimal(Fsgst) + Convert.ToDecimal(multyesss);
+                                                decimal Ftax = Convert.ToDecimal(multyesss);
                                                 double orgamount = Convert.ToDouble(Ftax);
                                                 // Math.Round on a double rounds halves to the
                                                 // nearest even number, so 104.50 becomes 104 and
@@ -195,7 +194,7 @@ namespace HotelManagement.Bill
                                                 double actamnt = Math.Round(orgamount);
                                                 string Fmulty16 = actamnt.ToString("0.00");
                                                 // Line amount = rounded rate × component quantity,
-                                                // e.g. 110.00 × 6 = 660.00. Retail is the
+                                                // e.g. 105.00 × 6 = 630.00. Retail is the
                                                 // component's wholeamount times the same quantity.
                                                 am = (Convert.ToDouble(Fmulty16) * Convert.ToDouble(totqty)).ToString("0.00");
                                                 rtpc = (Convert.ToDouble(ret) * Convert.ToDouble(totqty)).ToString("0.00");
@@ -470,7 +469,7 @@ namespace HotelManagement.Bill
                                                     decimal Fsgamt = Convert.ToDecimal(multyesss) * Convert.ToDecimal(sgvl);
                                                     decimal Fsg = Fsgamt / (100 + (Ftotalamt));
                                                     string Fsgst = Fsg.ToString("0.00");
-                                                    decimal Ftax = Convert.ToDecimal(Fcgst) + Convert.ToDecimal(Fsgst) + Convert.ToDecimal(multyesss);
+                                                    decimal Ftax = Convert.ToDecimal(multyesss);
                                                     double orgamount = Convert.ToDouble(Ftax);
                                                     double actamnt = Math.Round(orgamount);
                                                     string Fmulty16 = actamnt.ToString("0.00");
