@@ -498,9 +498,9 @@ namespace HotelManagement.Bill
             e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new System.Drawing.Font("cambria", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(40, 950));
 
 
-            // Quantities are read from the "remarks" cells and added as whole numbers. Any cell
-            // that cannot be converted to Int32 stops the page with an exception.
-            int rem = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToInt32(row.Cells["remarks"].Value));
+            // Quantities are read from the "remarks" cells and added as decimals, so fractional
+            // quantities are kept in the total.
+            decimal rem = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["remarks"].Value));
 
             string totqty = rem.ToString();
 

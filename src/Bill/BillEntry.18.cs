@@ -357,9 +357,9 @@ namespace HotelManagement.Bill
             e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, 652));
 
 
-            // The "No Of Qty" total comes from the "remarks" column. Every row's value must
-            // convert to an integer, or the sum throws.
-            int totalRemarks = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToInt32(row.Cells["remarks"].Value));
+            // The "No Of Qty" total comes from the "remarks" column. It is summed as decimals, so
+            // fractional quantities are kept in the total.
+            decimal totalRemarks = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["remarks"].Value));
             string totalval12 = totalRemarks.ToString();
             e.Graphics.DrawString("No Of Qty : " + totalval12, new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(285, 652));
 

@@ -397,9 +397,9 @@ namespace HotelManagement.Bill
 
             e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 950));
 
-            // The quantity total parses the "remarks" column as Int32. Fractional or non-numeric
-            // text throws, while a null value counts as 0.
-            int numberOfqty = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToInt32(row.Cells["remarks"].Value));
+            // The quantity total sums the "remarks" column as decimals, so fractional quantities
+            // are kept, while a null value counts as 0.
+            decimal numberOfqty = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["remarks"].Value));
             string qty = numberOfqty.ToString();
             e.Graphics.DrawString("No Of Qty : " + qty, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(570, 950), format);
 

@@ -277,9 +277,9 @@ namespace HotelManagement.Bill
                 e.Graphics.DrawString("0", new Font("cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(295, 755), format);
             }
             e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(20, 652));
-            // The remarks cell holds each line's quantity. It is summed as Int32, so a fractional
-            // or non-numeric quantity makes Convert.ToInt32 round it or throw.
-            int num22 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum((DataGridViewRow row) => Convert.ToInt32(row.Cells["remarks"].Value));
+            // The remarks cell holds each line's quantity. It is summed as decimal, so fractional
+            // quantities are kept in the total.
+            decimal num22 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum((DataGridViewRow row) => Convert.ToDecimal(row.Cells["remarks"].Value));
             string s5 = num22.ToString();
             e.Graphics.DrawString("No Of Qty : " + s5, new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(285, 652));
             // This total is drawn at the bottom of the item column. It uses every grid row, not

@@ -356,9 +356,9 @@ namespace HotelManagement.Bill
             e.Graphics.DrawLine(p, P64, P65);
 
             e.Graphics.DrawString(("No Of Prod : " + Count_txt.Text), new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 950));
-            // The remarks column is read as the quantity. Convert.ToInt32 on a value like "1.5"
-            // throws, so quantities must be whole numbers for the page to print.
-            int sum = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToInt32(row.Cells["remarks"].Value));
+            // The remarks column is read as the quantity. It is summed as decimals, so a value
+            // like "1.5" is kept in the total.
+            decimal sum = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["remarks"].Value));
             string numberString = sum.ToString();
             e.Graphics.DrawString(("No Of Qty : " + numberString), new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(570, 950), format);
             e.Graphics.DrawString(("Total : " + TotalAmount_txt.Text), new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(790, 950), format);

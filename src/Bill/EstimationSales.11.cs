@@ -321,9 +321,9 @@ namespace HotelManagement.Bill
 
             e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(20, 652));
 
-            // The quantity total is read from the "remarks" column as whole numbers. A fractional
-            // or non-numeric value there throws.
-            int totalQuantity = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToInt32(row.Cells["remarks"].Value));
+            // The quantity total is read from the "remarks" column as decimals, so fractional
+            // quantities are kept in the total.
+            decimal totalQuantity = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["remarks"].Value));
 
             string SumOfQty = totalQuantity.ToString();
             e.Graphics.DrawString("No Of Qty : " + SumOfQty, new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(285, 652));

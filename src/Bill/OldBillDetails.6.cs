@@ -393,9 +393,8 @@ namespace HotelManagement.Bill
             e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 950));
 
 
-            // Quantities are summed as Int32, so every qty cell must convert to a whole number. A
-            // string such as "1.5" throws a FormatException during printing.
-            int totalvalue = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToInt32(row.Cells["qty"].Value));
+            // Quantities are summed as decimals, so fractional quantities are kept in the total.
+            decimal totalvalue = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["qty"].Value));
 
             string TotalValueString = totalvalue.ToString();
 

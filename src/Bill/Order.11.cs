@@ -302,9 +302,9 @@ namespace HotelManagement.Bill
             PointF pintp36 = new PointF(800f, 800f);
             e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(40, 950));
             // The "remarks" column holds the quantity; it is also drawn under the Quantity
-            // heading. Convert.ToInt32 returns 0 for a null cell and throws on text that is not a
-            // whole number.
-            int num20 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum((DataGridViewRow row) => Convert.ToInt32(row.Cells["remarks"].Value));
+            // heading. Convert.ToDecimal returns 0 for a null cell and keeps fractional
+            // quantities in the total.
+            decimal num20 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum((DataGridViewRow row) => Convert.ToDecimal(row.Cells["remarks"].Value));
             string text6 = num20.ToString();
             e.Graphics.DrawString("No Of Qty : " + text6, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(570, 950), format);
             e.Graphics.DrawString("Total : " + TotalAmount_txt.Text, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(790, 950), format);

@@ -363,8 +363,8 @@ namespace HotelManagement.Bill
 
             e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 950));
             // The "remarks" column holds the quantity; it is the same value printed under
-            // Quantity. Convert.ToInt32 turns a null cell into 0 and throws on non-integer text.
-            int sum = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToInt32(row.Cells["remarks"].Value));
+            // Quantity. Convert.ToDecimal turns a null cell into 0 and keeps fractional quantities.
+            decimal sum = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["remarks"].Value));
             string prv = sum.ToString();
             e.Graphics.DrawString("No Of Qty : " + prv, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(570, 950), format);
             e.Graphics.DrawString("Total : " + TotalAmount_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(790, 950), format);
