@@ -340,6 +340,8 @@ namespace HotelManagement.Bill
             Decimal Totreatail5 = System.Convert.ToDecimal(vat14);
             decimal vat_14 = Totreatail5 * System.Convert.ToDecimal(per) / 100;
             decimal TV14 = Totreatail5 - vat_14;
+            decimal grossallamt = exem + Totalwithout5 + Totalwithout6 + Totalwithout9 + Totreatail5;
+            decimal redeemamt = System.Convert.ToDecimal(RedeemAmount_txt.Text);
 
             String use = "2.5";
             String used = "6";
@@ -350,10 +352,10 @@ namespace HotelManagement.Bill
                 // A band with no lines, or one fully discounted to zero, keeps its tax at zero.
                 if (TV5 != 0)
                 {
-                    // The redeemed amount is taken off this band before tax is worked out. The
-                    // same applies to every other band, so RedeemAmount_txt must parse as a number
+                    // The redeemed amount is shared out over the bands in proportion to their
+                    // amounts before tax is worked out, so RedeemAmount_txt must parse as a number
                     // here.
-                    decimal or = ((System.Convert.ToDecimal(TV5) - System.Convert.ToDecimal(RedeemAmount_txt.Text))) * System.Convert.ToDecimal(use);
+                    decimal or = ((System.Convert.ToDecimal(TV5) - (redeemamt * Totalwithout5 / grossallamt))) * System.Convert.ToDecimal(use);
                     // Including-tax split: each band's amount already holds both halves of tax, so
                     // one half is amount × rate / (100 + 2 × rate). At 2.5%, 105.00 gives 105 ×
                     // 2.5 / 105 = 2.50 for this half and 2.50 for the other, leaving 100.00
@@ -365,7 +367,7 @@ namespace HotelManagement.Bill
             {
                 if (TV5 != 0)
                 {
-                    decimal or = ((System.Convert.ToDecimal(TV5) - System.Convert.ToDecimal(RedeemAmount_txt.Text))) * System.Convert.ToDecimal(use);
+                    decimal or = ((System.Convert.ToDecimal(TV5) - (redeemamt * Totalwithout5 / grossallamt))) * System.Convert.ToDecimal(use);
                     // Excluding-tax split: the band amount is the taxable value, so one half is
                     // amount × rate / 100. For example, 200.00 at 2.5% gives 5.00 for this half.
                     gst5 = or / 100;
@@ -376,7 +378,7 @@ namespace HotelManagement.Bill
             {
                 if (TV6 != 0)
                 {
-                    decimal or = ((System.Convert.ToDecimal(TV6) - System.Convert.ToDecimal(RedeemAmount_txt.Text))) * System.Convert.ToDecimal(used);
+                    decimal or = ((System.Convert.ToDecimal(TV6) - (redeemamt * Totalwithout6 / grossallamt))) * System.Convert.ToDecimal(used);
                     // At 6% the divisor is 100 + 2 × 6 = 112, so 112.00 gives 6.00 for this half.
                     gst6 = or / 112;
                 }
@@ -385,7 +387,7 @@ namespace HotelManagement.Bill
             {
                 if (TV6 != 0)
                 {
-                    decimal or = ((System.Convert.ToDecimal(TV6) - System.Convert.ToDecimal(RedeemAmount_txt.Text))) * System.Convert.ToDecimal(used);
+                    decimal or = ((System.Convert.ToDecimal(TV6) - (redeemamt * Totalwithout6 / grossallamt))) * System.Convert.ToDecimal(used);
                     gst6 = or / 100;
                 }
                
@@ -394,7 +396,7 @@ namespace HotelManagement.Bill
             {
                 if (TV9 != 0)
                 {
-                    decimal or = ((System.Convert.ToDecimal(TV9) - System.Convert.ToDecimal(RedeemAmount_txt.Text))) * System.Convert.ToDecimal(uset);
+                    decimal or = ((System.Convert.ToDecimal(TV9) - (redeemamt * Totalwithout9 / grossallamt))) * System.Convert.ToDecimal(uset);
                     // At 9% the divisor is 118, so 118.00 gives 9.00 for this half.
                     gst9 = or / 118;
                 }    
@@ -403,7 +405,7 @@ namespace HotelManagement.Bill
             {
                 if (TV9 != 0)
                 {
-                    decimal or = ((System.Convert.ToDecimal(TV9) - System.Convert.ToDecimal(RedeemAmount_txt.Text))) * System.Convert.ToDecimal(uset);
+                    decimal or = ((System.Convert.ToDecimal(TV9) - (redeemamt * Totalwithout9 / grossallamt))) * System.Convert.ToDecimal(uset);
                     gst9 = or / 100;
                 }
                
@@ -412,7 +414,7 @@ namespace HotelManagement.Bill
             {
                 if (TV14 != 0)
                 {
-                    decimal or = ((System.Convert.ToDecimal(TV14) - System.Convert.ToDecimal(RedeemAmount_txt.Text))) * System.Convert.ToDecimal(usedt);
+                    decimal or = ((System.Convert.ToDecimal(TV14) - (redeemamt * Totreatail5 / grossallamt))) * System.Convert.ToDecimal(usedt);
                     // At 14% the divisor is 128, so 128.00 gives 14.00 for this half.
                     gst14 = or / 128;
                 }
@@ -421,7 +423,7 @@ namespace HotelManagement.Bill
             {
                 if (TV14 != 0)
                 {
-                    decimal or = ((System.Convert.ToDecimal(TV14) - System.Convert.ToDecimal(RedeemAmount_txt.Text))) * System.Convert.ToDecimal(usedt);
+                    decimal or = ((System.Convert.ToDecimal(TV14) - (redeemamt * Totreatail5 / grossallamt))) * System.Convert.ToDecimal(usedt);
                     gst14 = or / 100;
                 }
                
