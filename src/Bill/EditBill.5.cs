@@ -80,7 +80,7 @@ namespace HotelManagement.Bill
                     }
                     else if (Status_txt.Text == "Excluding")
                     {
-                        // Tax-excluded pricing: the stored amount is net, and tax is added on top.
+                        // Tax-excluded pricing: the price shown is net, and tax is added on top.
                         // For example, amount 100 at 2.5% + 2.5% gives 2.50 + 2.50, so amount
                         // becomes "105.00".
                         string excludestr = "select cgstper,sgstper,amount,name from NewItem_tbl where name=@name";
@@ -91,7 +91,7 @@ namespace HotelManagement.Bill
                         {
                             string cgst = excludedr[0].ToString();
                             string sgst = excludedr[1].ToString();
-                            string amt12 = excludedr[2].ToString();
+                            string amt12 = Retailamount_txt.Text;
                             // Index 0 is cgstper, yet it is stored in sgstpercent; index 1 goes to
                             // cgstpercent. The grid columns 9 and 10 receive these values in that
                             // same order.
@@ -112,7 +112,7 @@ namespace HotelManagement.Bill
                     else if (Status_txt.Text == "Including")
                     {
 
-                        // Tax-included pricing: the stored amount already contains tax, so tax is
+                        // Tax-included pricing: the price shown already contains tax, so tax is
                         // backed out with rate / (100 + total rate). For example, 105 at 2.5% +
                         // 2.5% gives 105 × 2.5 / 105 = 2.50 per half, and amount stays "105".
                         string Includestr = "select cgstper,sgstper,amount,name from NewItem_tbl where name=@name";
@@ -123,8 +123,8 @@ namespace HotelManagement.Bill
                         {
                             string cgst = Includedr[0].ToString();
                             string sgst = Includedr[1].ToString();
-                            string amt123 = Includedr[2].ToString();
-                            amount = Includedr[2].ToString();
+                            string amt123 = Amount_txt.Text;
+                            amount = Amount_txt.Text;
                             sgstpercent = Includedr[0].ToString();
                             cgstpercent = Includedr[1].ToString();
 
@@ -565,7 +565,7 @@ namespace HotelManagement.Bill
                             {
                                 string cgst = excludedr[0].ToString();
                                 string sgst = excludedr[1].ToString();
-                                string amt12 = excludedr[2].ToString();
+                                string amt12 = Retailamount_txt.Text;
                                 sgstpercent = excludedr[0].ToString();
                                 cgstpercent = excludedr[1].ToString();
                                 tsgst = Convert.ToDecimal(amt12) * Convert.ToDecimal(sgst) / 100;
@@ -586,8 +586,8 @@ namespace HotelManagement.Bill
                             {
                                 string cgst = Includedr[0].ToString();
                                 string sgst = Includedr[1].ToString();
-                                string amt123 = Includedr[2].ToString();
-                                amount = Includedr[2].ToString();
+                                string amt123 = Amount_txt.Text;
+                                amount = Amount_txt.Text;
                                 sgstpercent = Includedr[0].ToString();
                                 cgstpercent = Includedr[1].ToString();
 

@@ -380,14 +380,14 @@ namespace HotelManagement.Bill
 
                                         string cgstt = sr4[0].ToString();
                                         string sgstt = sr4[1].ToString();
-                                        string retailvalue = sr4[2].ToString();
+                                        string retailvalue = Retailamount_txt.Text;
 
                                         // The names are crossed: sgstpercent receives cgstper and
                                         // cgstpercent receives sgstper.
                                         sgstpercent = sr4[0].ToString();
                                         cgstpercent = sr4[1].ToString();
-                                        // The tax is always worked from the amount column, even
-                                        // when a non-DineIn price was shown.
+                                        // The tax is worked from the price just shown, the
+                                        // amount or wholeamount column.
                                         decimal cervalue1 = Convert.ToDecimal(retailvalue) * Convert.ToDecimal(sgstt) / 100;
                                         decimal cxvalue1 = Convert.ToDecimal(retailvalue) * Convert.ToDecimal(cgstt) / 100;
                                         precgst_txt.Text = cervalue1.ToString("0.00");
@@ -424,7 +424,7 @@ namespace HotelManagement.Bill
 
                                         string cgstt = sr4[0].ToString();
                                         string sgstt = sr4[1].ToString();
-                                        string retailvalue = sr4[2].ToString();
+                                        string retailvalue = Retailamount_txt.Text;
                                         sgstpercent = sr4[0].ToString();
                                         cgstpercent = sr4[1].ToString();
                                         decimal cgstspercent = Convert.ToDecimal(cgstt) + Convert.ToDecimal(sgstt);
