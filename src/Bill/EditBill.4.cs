@@ -66,9 +66,10 @@ namespace HotelManagement.Bill
             }
             FileInfo file = new FileInfo(filepath);
             // The print job can return before the spooler finishes writing the PDF, so this loop
-            // blocks the UI thread, polling every 100 ms until the file opens exclusively. There
-            // is no timeout, so a file that is never released stalls here for good.
-            while (IsFileLocked(file))
+            // blocks the UI thread, polling every 100 ms until the file opens exclusively. It
+            // gives up after 30 seconds if the file is never created or stays held.
+            DateTime waitDeadline = DateTime.UtcNow.AddSeconds(30);
+            while (IsFileLocked(file) && DateTime.UtcNow < waitDeadline)
             {
                 System.Threading.Thread.Sleep(100); // Wait for 100ms before checking again
             }

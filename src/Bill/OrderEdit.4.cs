@@ -101,8 +101,9 @@ namespace HotelManagement.Bill
 
             // IsFileLocked also reports true for a file that does not exist yet. This loop
             // therefore waits both for the writer to create the file and for it to release the
-            // file. The loop has no timeout.
-            while (IsFileLocked(new FileInfo(filePath)))
+            // file. The loop gives up after 30 seconds.
+            DateTime waitDeadline = DateTime.UtcNow.AddSeconds(30);
+            while (IsFileLocked(new FileInfo(filePath)) && DateTime.UtcNow < waitDeadline)
             {
                 Thread.Sleep(100);
             }
