@@ -171,8 +171,9 @@ namespace HotelManagement.Bill
 
             // Printing may still be writing the file after Print returns, so this polls every 100
             // ms. A file that does not exist yet also counts as locked, so the loop waits until it
-            // appears and can be opened exclusively.
-            while (IsFileLocked(new FileInfo(filePath)))
+            // appears and can be opened exclusively, giving up after 30 seconds.
+            DateTime waitDeadline = DateTime.UtcNow.AddSeconds(30);
+            while (IsFileLocked(new FileInfo(filePath)) && DateTime.UtcNow < waitDeadline)
             {
                 System.Threading.Thread.Sleep(100);
             }
@@ -428,6 +429,8 @@ namespace HotelManagement.Bill
                         decimal am4 = Convert.ToDecimal(tot14);
                         decimal per4 = am4 * perc / 100;
                         decimal va = am4 - per4;
+                        decimal grossallamt = zero + am1 + am2 + am3 + am4;
+                        decimal redeemamt = Convert.ToDecimal(RedeemAmount_txt.Text);
 
 
                         String Per25 = ("2.5");
@@ -437,8 +440,8 @@ namespace HotelManagement.Bill
 
                         if (gstmethod == "Including")
                         {
-                            // The redeem amount is subtracted from each non-zero slab on its own,
-                            // not once per bill. Slabs that come to zero skip the calculation and
+                            // The redeem amount is shared out over the slabs in proportion to
+                            // their amounts. Slabs that come to zero skip the calculation and
                             // keep a tax of 0. A gstmethod other than "Including" or "Excluding"
                             // leaves every slab tax at 0.
                             if (ss != 0)
@@ -448,7 +451,7 @@ namespace HotelManagement.Bill
                                 // slab rate: 105 = 100 + 2 × 2.5, 112 = 100 + 2 × 6, 118 = 100 + 2
                                 // × 9 and 128 = 100 + 2 × 14. Example: ss 380 with no redeem gives
                                 // 380 × 2.5 / 105 = 9.05 for each half.
-                                decimal aaa = ((Convert.ToDecimal(ss) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(Per25));
+                                decimal aaa = ((Convert.ToDecimal(ss) - (redeemamt * am1 / grossallamt)) * Convert.ToDecimal(Per25));
                                 per5 = aaa / 105;
                             }
                         }
@@ -458,7 +461,7 @@ namespace HotelManagement.Bill
                             {
                                 // In "Excluding" mode the tax is added on top of the slab, so the
                                 // divisor is 100. Example: 380 × 2.5 / 100 = 9.50 for each half.
-                                decimal aaa = ((Convert.ToDecimal(ss) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(Per25));
+                                decimal aaa = ((Convert.ToDecimal(ss) - (redeemamt * am1 / grossallamt)) * Convert.ToDecimal(Per25));
                                 per5 = aaa / 100;
                             }
                         }
@@ -467,7 +470,7 @@ namespace HotelManagement.Bill
                         {
                             if (gg1 != 0)
                             {
-                                decimal aaa = ((Convert.ToDecimal(gg1) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(Per6));
+                                decimal aaa = ((Convert.ToDecimal(gg1) - (redeemamt * am2 / grossallamt)) * Convert.ToDecimal(Per6));
                                 per6 = aaa / 112;
                             }
                         }
@@ -475,7 +478,7 @@ namespace HotelManagement.Bill
                         {
                             if (gg1 != 0)
                             {
-                                decimal aaa = ((Convert.ToDecimal(gg1) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(Per6));
+                                decimal aaa = ((Convert.ToDecimal(gg1) - (redeemamt * am2 / grossallamt)) * Convert.ToDecimal(Per6));
                                 per6 = aaa / 100;
                             }
                         }
@@ -484,7 +487,7 @@ namespace HotelManagement.Bill
                         {
                             if (cc != 0)
                             {
-                                decimal aaa = ((Convert.ToDecimal(cc) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(Per9));
+                                decimal aaa = ((Convert.ToDecimal(cc) - (redeemamt * am3 / grossallamt)) * Convert.ToDecimal(Per9));
                                 per9 = aaa / 118;
                             }
                         }
@@ -492,7 +495,7 @@ namespace HotelManagement.Bill
                         {
                             if (cc != 0)
                             {
-                                decimal aaa = ((Convert.ToDecimal(cc) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(Per9));
+                                decimal aaa = ((Convert.ToDecimal(cc) - (redeemamt * am3 / grossallamt)) * Convert.ToDecimal(Per9));
                                 per9 = aaa / 100;
                             }
                         }
@@ -501,7 +504,7 @@ namespace HotelManagement.Bill
                         {
                             if (va != 0)
                             {
-                                decimal aaa = ((Convert.ToDecimal(va) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(Per14));
+                                decimal aaa = ((Convert.ToDecimal(va) - (redeemamt * am4 / grossallamt)) * Convert.ToDecimal(Per14));
                                 per14 = aaa / 128;
                             }
                         }
@@ -509,7 +512,7 @@ namespace HotelManagement.Bill
                         {
                             if (va != 0)
                             {
-                                decimal aaa = ((Convert.ToDecimal(va) - Convert.ToDecimal(RedeemAmount_txt.Text)) * Convert.ToDecimal(Per14));
+                                decimal aaa = ((Convert.ToDecimal(va) - (redeemamt * am4 / grossallamt)) * Convert.ToDecimal(Per14));
                                 per14 = aaa / 100;
                             }
                         }
@@ -779,7 +782,7 @@ namespace HotelManagement.Bill
                                         }
                                         String a1 = dr[0].ToString();
                                         String a2 = dr[1].ToString();
-                                        String a3 = dr[2].ToString();
+                                        String a3 = Amount_txt.Text;
 
                                         sgstpercent = dr[0].ToString();
                                         cgstpercent = dr[1].ToString();
@@ -821,7 +824,7 @@ namespace HotelManagement.Bill
                                         }
                                         String a1 = dr[0].ToString();
                                         String a2 = dr[1].ToString();
-                                        String a3 = dr[2].ToString();
+                                        String a3 = Retailamount_txt.Text;
 
                                         sgstpercent = dr[0].ToString();
                                         cgstpercent = dr[1].ToString();
