@@ -344,10 +344,9 @@ namespace HotelManagement.Bill
                         decimal totalamt = Convert.ToDecimal(sum);
 
                         decimal discountamt = Convert.ToDecimal(Discount_txt.Text) * 100;
-                        // A zero grid total makes this decimal division throw
-                        // DivideByZeroException. For example, a discount of 25 on a total of 500
-                        // gives 5.00 percent.
-                        decimal samtt = discountamt / Convert.ToDecimal(totalamt);
+                        // A zero grid total gives 0 percent. For example, a discount of 25 on a
+                        // total of 500 gives 5.00 percent.
+                        decimal samtt = totalamt == 0 ? 0 : discountamt / Convert.ToDecimal(totalamt);
                         // The percentage is rounded to two decimals before it is reused below, so
                         // the per-rate discounts can drift slightly from the amount that was
                         // typed.
@@ -356,8 +355,8 @@ namespace HotelManagement.Bill
                     else
                     {
                         decimal discountamt = Convert.ToDecimal(Discount_txt.Text) * 100;
-                        // A zero or empty pre-tax total box makes this division throw.
-                        decimal samtt = discountamt / Convert.ToDecimal(finalretail_txt.Text);
+                        // A zero pre-tax total gives 0 percent; an empty box still throws.
+                        decimal samtt = Convert.ToDecimal(finalretail_txt.Text) == 0 ? 0 : discountamt / Convert.ToDecimal(finalretail_txt.Text);
                         DiscountPerc_txt.Text = samtt.ToString("0.00");
 
                     }

@@ -44,7 +44,7 @@ namespace HotelManagement.Bill
                     decimal minus = Convert.ToDecimal(DiscountAmt_txt.Text) * 100;
                     // With tax excluded, the percentage is taken against the pre-tax total in
                     // finalretail_txt, not the grid amounts.
-                    decimal divide = minus / (Convert.ToDecimal(finalretail_txt.Text));
+                    decimal divide = Convert.ToDecimal(finalretail_txt.Text) == 0 ? 0 : minus / (Convert.ToDecimal(finalretail_txt.Text));
                     DiscountPrer_txt.Text = divide.ToString("0.00");
 
                 }
