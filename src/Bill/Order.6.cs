@@ -344,6 +344,10 @@ namespace HotelManagement.Bill
                         decimal disamt = Convert.ToDecimal(DiscountAmt_txt.Text);
                         e.Graphics.DrawString("Discount    -: " + disamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, yPos = yPos + 20));
                     }                    
+                    else
+                    {
+                        yPos = yPos + 20;
+                    }
                     e.Graphics.DrawString("Taxable -: " + FinalTaxable_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 285, yPos, format);
                     e.Graphics.DrawString("Total Item -: " + Count_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, yPos = yPos + 20));
                     e.Graphics.DrawString("SGST 2.5 % -: " + Sgstvalue_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 285, yPos, format);

@@ -343,6 +343,10 @@ namespace HotelManagement.Bill
                         decimal dis = Convert.ToDecimal(DiscountAmt_txt.Text);
                         e.Graphics.DrawString("Discount    -: " + dis.ToString("0.00") + "", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, id = id + 20));
                     }
+                    else
+                    {
+                        id = id + 20;
+                    }
                     e.Graphics.DrawString("Taxable -: " + FinalTaxable_txt.Text + "", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 370, id, format);
                     e.Graphics.DrawString("Total Item -: " + Count_txt.Text + "", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, id = id + 20));
                     e.Graphics.DrawString("SGST 2.5 % -: " + Sgstvalue_txt.Text + "", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 370, id, format);

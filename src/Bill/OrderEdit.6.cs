@@ -381,7 +381,7 @@ namespace HotelManagement.Bill
                 else if (Status_txt.Text == "Excluding")
                 {
 
-                    // In "Excluding" mode Taxable shares the discount row, or the subtotal row
+                    // In "Excluding" mode Taxable shares the discount row, or a row of its own
                     // when there is no discount. SGST shares the item-count row, and CGST shares
                     // the quantity row.
                     if (DiscountAmt_txt.Text != "" && DiscountAmt_txt.Text != "0" && DiscountAmt_txt.Text != "0.00")
@@ -389,6 +389,10 @@ namespace HotelManagement.Bill
                         decimal discount = Convert.ToDecimal(DiscountAmt_txt.Text);
                         e.Graphics.DrawString("Discount    -: " + discount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, h = h + 20));
                         
+                    }
+                    else
+                    {
+                        h = h + 20;
                     }
                     e.Graphics.DrawString("Taxable -: " + FinalTaxable_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 285, h, format);
                     e.Graphics.DrawString("Total Item -: " + Count_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, h = h + 20));

@@ -317,6 +317,10 @@ namespace HotelManagement.Bill
 				decimal d7 = Convert.ToDecimal(((Control)DiscountAmt_txt).Text);
 				e.Graphics.DrawString("Discount    -: " + d7.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
 			}
+			else
+			{
+				l += 20;
+			}
 			e.Graphics.DrawString("Taxable -: " + ((Control)FinalTaxable_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
 			e.Graphics.DrawString("Total Item -: " + ((Control)Count_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
 			e.Graphics.DrawString("SGST 2.5 % -: " + ((Control)Sgstvalue_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);

@@ -214,15 +214,15 @@ namespace HotelManagement.Bill
                 }
 
                 e.Graphics.DrawString(dataGridView1.Rows[i].Cells[2].FormattedValue.ToString(), new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 120, r, format);
-                // Non-GST bills print cell 6 at x 285. GST bills print cell 5 when including tax
-                // and cell 6 when excluding, both at x 180. If Status_txt holds neither word, no
+                // Non-GST bills print cell 6, GST bills print cell 5 when including tax and
+                // cell 6 when excluding, all at x 180. If Status_txt holds neither word, no
                 // amount is printed for the row.
                 if (NonGstStatus_Check.Checked == true)
                 {
                     string dgstandamount1 = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
                     double dgstandamount2 = Convert.ToDouble(dgstandamount1);
                     string dgstandamount3 = dgstandamount2.ToString("0.00");
-                    e.Graphics.DrawString(dgstandamount3, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 285, r, format);
+                    e.Graphics.DrawString(dgstandamount3, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 180, r, format);
                 }
 
                 else
