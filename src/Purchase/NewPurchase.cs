@@ -518,6 +518,10 @@ namespace HotelManagement.Purchase
                     DisPerc_txt.Text = "0";
                 }
                 decimal dicount = Convert.ToDecimal(DisPerc_txt.Text);
+                if (UnitPrice1_txt.Text == "")
+                {
+                    UnitPrice1_txt.Text = "0";
+                }
 
                 if (DisAmt_txt.Text == "")
                 {
