@@ -270,7 +270,7 @@ namespace HotelManagement.Bill
                                     SaleBill1_Grid.Rows[i1].Cells["taxable"].Value = taxcheck.ToString("0.00");
 
 
-                                    decimal amountsum = Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["taxable"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["igstamount"].Value);
+                                    decimal amountsum = Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["taxable"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["cessamount"].Value) + (IGST_Check.Checked == true ? Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["igstamount"].Value) : Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["sgstamount"].Value));
 
                                     SaleBill1_Grid.Rows[i1].Cells["amount"].Value = amountsum.ToString("0.00");
 

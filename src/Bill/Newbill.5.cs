@@ -119,8 +119,8 @@ namespace HotelManagement.Bill
                                 // empty.
                                 this.item1();
                                 Code_txt_3.Focus();
-                                NTfinal_txt.Text = "";
-                                Retailamount_txt.Text = "";
+                                NTfinal_txt_3.Text = "";
+                                Retailamount_txt_3.Text = "";
                             }
                         }
                         else
