@@ -178,13 +178,15 @@ namespace HotelManagement.Tests
         [InlineData("4Inch")]
         [InlineData("A4")]
         [InlineData("A5")]
-        public void SalesPrintEndsAsPdf(string size)
+        [InlineData("A5", "TakeAway")]
+        public void SalesPrintEndsAsPdf(string size, string type = null)
         {
             const string folder = "/var/spool/cups-pdf/ANONYMOUS";
             Sql("insert into KitchenPrinter_tbl(type,name,printer,count,size) values('Sales','Sales','PDF','1',@p0)", size);
             Sql("insert into PrintInfo_tbl(shopname,doorno,area,area2,city,pincode,contact,gstno) values('Annapoorna','12','Main Road','','Salem','636001','9000000000','33ABCDE1234F1Z5')");
             var before = Directory.GetFiles(folder, "*.pdf");
             Open();
+            if (type != null) ((ComboBox)C("SCode_combo")).SelectedItem = type;
             Line("T1", "2");
             Answer = DialogResult.Yes;
             Click("Save_btn");
@@ -209,12 +211,18 @@ namespace HotelManagement.Tests
             ((CheckBox)C("checkBox3")).Checked = true;
             Button Table(string no) => C("flowLayoutPanel1").Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == no);
             Table("H1").PerformClick();
+            // Tea added twice is one line of qty 2 at its unit price.
             ((ComboBox)C("Item_txt")).SelectedItem = "Tea";
-            Type("TableQty_txt", "2");
+            Type("TableQty_txt", "1");
+            ((ComboBox)C("Item_txt")).SelectedItem = "Tea";
+            Type("TableQty_txt", "1");
             Click("TableSave_btn");
             Assert.Equal(2.0, Convert.ToDouble(Scalar("select qty from TableOrders_tbl where tableno='H1' and item='Tea'")));
 
             ((CheckBox)C("swap_check")).Checked = true;
+            Click("swap_btn");
+            Assert.Equal("Kindly select a table to swap..", Messages.Last());
+            Assert.Equal("H1", Scalar("select tableno from TableOrders_tbl"));
             ((ComboBox)C("comboBox1")).SelectedItem = "H2";
             Click("swap_btn");
             Assert.Equal("H2", Scalar("select tableno from TableOrders_tbl"));
@@ -265,7 +273,8 @@ namespace HotelManagement.Tests
             Click("Add_btn");
             Type("Code_txt", "T1");
             Type("Qty_txt", "");
-            Assert.Equal(new[] { "Kindly check your product details...", "Kindly check your qty..." }, Messages);
+            Click("Save_btn");
+            Assert.Equal(new[] { "Kindly check your product details...", "Kindly check your qty...", "Kindly check your amount.." }, Messages);
             Assert.Empty(C<DataGridView>("dataGridView1").Rows.Cast<DataGridViewRow>());
         }
     }

@@ -89,7 +89,7 @@ namespace HotelManagement.Tests
         /// leaves 427.50 and 190, so each half of the tax is 10.69 + 17.10 = 27.79; 617.50 + 2 x 27.79 = 673.08,
         /// rounded off by -0.08 to 673.00.
         /// </summary>
-        NewPurchase EnterPurchase(string supplier = "Fresh Farms", string payType = "Cash")
+        NewPurchase EnterPurchase(string supplier = "Fresh Farms", string payType = "Cash", string discountBox = "DiscountPerc_txt", string discount = "5")
         {
             var form = Open(new NewPurchase("admin", "1"));
             if (supplier != null)
@@ -100,18 +100,21 @@ namespace HotelManagement.Tests
             C<TextBox>(form, "InvoiceNo_txt").Text = "INV-7";
             Line(form, "Rice", "10", "10");
             Line(form, "Oil", "2", "0");
-            Enter(form, "DiscountPerc_txt", "5");
+            Enter(form, discountBox, discount);
             C<ComboBox>(form, "PayType_combo").SelectedItem = payType;
             Enter(form, "RoundOff_txt", "-0.08");
             Click(form, "Save_btn");
             return form;
         }
 
-        [Fact]
-        public void SavedPurchaseWritesItsBillLinesStockAndExpense()
+        // The bill discount typed as 5 % or as its amount, 32.50 of the 650 taxable.
+        [Theory]
+        [InlineData("DiscountPerc_txt", "5")]
+        [InlineData("FinalDisocunt_txt", "32.5")]
+        public void SavedPurchaseWritesItsBillLinesStockAndExpense(string discountBox, string discount)
         {
             Setup();
-            EnterPurchase();
+            EnterPurchase(discountBox: discountBox, discount: discount);
 
             Assert.Contains("Successfully Saved your purchase details..", Messages);
             var round = new SqlCommand("select * from PurchaseRound_tbl where serialno=1", Database.con).ExecuteReader();

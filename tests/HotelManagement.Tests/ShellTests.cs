@@ -187,11 +187,14 @@ namespace HotelManagement.Tests
             Assert.Empty(Messages);
         }
 
-        [Fact]
-        public void LogOutBacksUpTheDatabaseIntoTheChosenFolderAndClosesTheProgram()
+        // A chosen folder that is gone by then only gets the backup's error shown; the program still closes.
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void LogOutBacksUpTheDatabaseIntoTheChosenFolderAndClosesTheProgram(bool folderExists)
         {
             string folder = Path.Combine(DataFolder, "bk");
-            Directory.CreateDirectory(folder);
+            if (folderExists) Directory.CreateDirectory(folder);
             Sql("insert into DatabasePath_tbl(storepath) values(@p0)", folder);
             var lg = LogIn();
             var shell = Shell();
@@ -209,7 +212,8 @@ namespace HotelManagement.Tests
                 ui.Run();
             }
 
-            Assert.Single(Directory.GetFiles(folder, "*RestaurantManagement.bak"));
+            if (folderExists) Assert.Single(Directory.GetFiles(folder, "*RestaurantManagement.bak"));
+            else Assert.Contains(folder, Messages.Last());
             Assert.True(lg.IsDisposed);
             Assert.True(shell.IsDisposed);
         }
