@@ -468,7 +468,8 @@ namespace HotelManagement.Bill
             {
                 // left_margin is the vertical position of the next item row, not a left margin.
                 // Rows start at 255 and the page breaks once it passes 630, keeping rows above the
-                // totals at 652. With no wrapped names, rows land at 255, 280, …, 630, which is 16 rows per page.
+                // totals at 652. With no wrapped names, rows land at 255, 280, …, 630, which is 16
+                // rows per page.
                 if (left_margin > 630)
                 {
 

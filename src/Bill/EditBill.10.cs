@@ -356,7 +356,8 @@ namespace HotelManagement.Bill
                     {
                         decimal discountamt = Convert.ToDecimal(Discount_txt.Text) * 100;
                         // A zero pre-tax total gives 0 percent; an empty box still throws.
-                        decimal samtt = Convert.ToDecimal(finalretail_txt.Text) == 0 ? 0 : discountamt / Convert.ToDecimal(finalretail_txt.Text);
+                        decimal retailtotal = Convert.ToDecimal(finalretail_txt.Text);
+                        decimal samtt = retailtotal == 0 ? 0 : discountamt / retailtotal;
                         DiscountPerc_txt.Text = samtt.ToString("0.00");
 
                     }

@@ -435,9 +435,9 @@ namespace HotelManagement.Bill
             while (m < dataGridView1.Rows.Count)
             {
 
-                // Page break rule: once the next row would run into the totals at y = 652, the page is ended
-                // and the same row is printed again on the next page, because m is not advanced
-                // before the return. Rows start at 255 and step 25, so a page holds about 15
+                // Page break rule: once the next row would run into the totals at y = 652, the page
+                // is ended and the same row is printed again on the next page, because m is not
+                // advanced before the return. Rows start at 255 and step 25, so a page holds about 15
                 // single-line rows.
                 if (print_height + 25 > 652)
                 {

@@ -405,9 +405,8 @@ namespace HotelManagement.Bill
             while (m < dataGridView1.Rows.Count)
             {               
                 // Each row is checked before it is drawn: once a row would reach the totals at
-                // y = 652 the page is ended,
-                // HasMorePages asks for another PrintPage call, and the loop returns without
-                // advancing m, so the current row is drawn first on the next page.
+                // y = 652 the page is ended, HasMorePages asks for another PrintPage call, and the
+                // loop returns without advancing m, so the current row is drawn first on the next page.
                 if (y + 25 > 652)
                 {
                     e.HasMorePages = true;

@@ -44,7 +44,8 @@ namespace HotelManagement.Bill
                     decimal minus = Convert.ToDecimal(DiscountAmt_txt.Text) * 100;
                     // With tax excluded, the percentage is taken against the pre-tax total in
                     // finalretail_txt, not the grid amounts.
-                    decimal divide = Convert.ToDecimal(finalretail_txt.Text) == 0 ? 0 : minus / (Convert.ToDecimal(finalretail_txt.Text));
+                    decimal retailtotal = Convert.ToDecimal(finalretail_txt.Text);
+                    decimal divide = retailtotal == 0 ? 0 : minus / retailtotal;
                     DiscountPrer_txt.Text = divide.ToString("0.00");
 
                 }
