@@ -174,6 +174,7 @@ namespace HotelManagement.Setting
 
                 Code_txt.Text = DocNo.ToString();
             }
+            drs.Close();
 
         }
         /// <summary>
@@ -194,6 +195,7 @@ namespace HotelManagement.Setting
 
 
             }
+            drs.Close();
         }
         /// <summary>
         /// Binds the product grid. The fixed column indices follow the select list: 1 is
@@ -259,6 +261,7 @@ namespace HotelManagement.Setting
                 {
                     cat_combo.Items.Add(drs[0].ToString());
                 }
+                drs.Close();
             }
             catch (Exception ee)
             {
@@ -363,10 +366,12 @@ namespace HotelManagement.Setting
 
                     if (drs.Read())
                     {
+                        drs.Close();
                         MessageBox.Show("This product name is existing..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
+                        drs.Close();
                         if (Stockvalue_txt.Text == "")
                         {
                             Stockvalue_txt.Text = "0";
@@ -384,10 +389,12 @@ namespace HotelManagement.Setting
 
                         if (drs1.Read())
                         {
+                            drs1.Close();
                             MessageBox.Show("This product code is existing..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
+                            drs1.Close();
                             // Recomputes tax and final amounts from the current inputs so the
                             // saved values match them. Total_btn_Click catches its own exceptions,
                             // so a bad number only shows a message and saving goes on with the
