@@ -171,7 +171,7 @@ namespace HotelManagement.Setting
             else
             {
                 MessageBox.Show("Please check your internet connection...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.Close();
+                this.Load += (s, e) => this.Close();
             }
         }
 
