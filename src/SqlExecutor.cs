@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -40,11 +41,17 @@ namespace HotelManagement
 
                     SqlCommand tablesCmd = new SqlCommand(tablesQuery, con);
                     SqlDataReader tablesReader = await tablesCmd.ExecuteReaderAsync();
-
+                    List<Tuple<string, string>> tables = new List<Tuple<string, string>>();
                     while (await tablesReader.ReadAsync())
                     {
-                        string schemaName = tablesReader["SchemaName"].ToString();
-                        string tableName = tablesReader["TableName"].ToString();
+                        tables.Add(Tuple.Create(tablesReader["SchemaName"].ToString(), tablesReader["TableName"].ToString()));
+                    }
+                    tablesReader.Close();
+
+                    foreach (Tuple<string, string> table in tables)
+                    {
+                        string schemaName = table.Item1;
+                        string tableName = table.Item2;
 
                         string dataQuery = $"SELECT * FROM [{schemaName}].[{tableName}]";
                         SqlCommand dataCmd = new SqlCommand(dataQuery, con);
@@ -53,10 +60,9 @@ namespace HotelManagement
                         // The column order taken from the reader's schema is used for both the
                         // column list and the values, so each value lines up with its column.
                         List<string> columnNames = schemaTable.Rows.Cast<DataRow>().Select(row => row["ColumnName"].ToString()).ToList();
-                        // Matching is exact-case, so only a column named exactly "id" or exactly
-                        // "ID" marks the table; a name like "Id" does not.
-                        bool hasIdentityColumn = columnNames.Contains("id");
-                        bool hasIdentityColumn1 = columnNames.Contains("ID");
+                        // The identity column, whatever its name, is found from the reader's schema.
+                        bool hasIdentityColumn = schemaTable.Rows.Cast<DataRow>().Any(row => Equals(row["IsIdentity"], true));
+                        bool hasIdentityColumn1 = false;
 
                         // Includes IDENTITY_INSERT
                         if (hasIdentityColumn)
@@ -84,8 +90,8 @@ namespace HotelManagement
                                 else if (value is string stringValue)
                                 {
                                     // Single quotes are doubled so the literal stays closed, e.g.
-                                    // it's becomes 'it''s'.
-                                    values.Add($"'{stringValue.Replace("'", "''")}'");
+                                    // it's becomes N'it''s'.
+                                    values.Add($"N'{stringValue.Replace("'", "''")}'");
                                 }
                                 else if (value is DateTime dateValue)
                                 {
@@ -99,22 +105,38 @@ namespace HotelManagement
                                     // 1h2m3s becomes '01:02:03.0000000'.
                                     values.Add($"'{timeValue:hh\\:mm\\:ss\\.fffffff}'");
                                 }
+                                else if (value is bool boolValue)
+                                {
+                                    values.Add(boolValue ? "1" : "0");
+                                }
+                                else if (value is Guid guidValue)
+                                {
+                                    values.Add($"'{guidValue}'");
+                                }
+                                else if (value is byte[] bytesValue)
+                                {
+                                    values.Add("0x" + BitConverter.ToString(bytesValue).Replace("-", ""));
+                                }
+                                else if (value is DateTimeOffset offsetValue)
+                                {
+                                    values.Add("'" + offsetValue.ToString("yyyy-MM-dd HH:mm:ss.fffffff zzz", CultureInfo.InvariantCulture) + "'");
+                                }
                                 else
                                 {
-                                    // Numbers and other types use the current culture's ToString
+                                    // Numbers and other types use the invariant culture's ToString
                                     // and are written without quotes.
-                                    values.Add(value.ToString());
+                                    values.Add(Convert.ToString(value, CultureInfo.InvariantCulture));
                                 }
                             }
 
                             string insertStatement = $@"
-                INSERT INTO [{schemaName}].[{tableName}] ({string.Join(", ", columnNames)})
+                INSERT INTO [{schemaName}].[{tableName}] ({string.Join(", ", columnNames.Select(c => "[" + c.Replace("]", "]]") + "]"))})
                 VALUES ({string.Join(", ", values)});";
                             dataScript.AppendLine(insertStatement);
                         }
 
-                        // The data reader is closed before the next table row is read so that the
-                        // connection is free for the next table's query.
+                        // The data reader is closed so that the connection is free for the next
+                        // table's query.
                         dataReader.Close();
 
                         // Include IDENTITY_INSERT OFF if applicable
