@@ -29,6 +29,7 @@ namespace HotelManagement
 
             else
             {
+                dcx.Close();
 
                 // The columns are a bigint identity counting from 1 in steps of 1, plus two
                 // nullable nvarchar(max) columns. There is no primary key and no unique
