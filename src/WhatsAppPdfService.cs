@@ -56,18 +56,25 @@ namespace HotelManagement
         {
             string query = "Select * from TrailUserRegistration_tbl where software='RestaurantManagement' ";
             SqlCommand cmd = new SqlCommand(query, Database.con);
-            SqlDataReader dataReader = cmd.ExecuteReader();
-            if (dataReader.Read())
+            bool hasRow;
+            using (SqlDataReader dataReader = cmd.ExecuteReader())
             {
-                TrailID = dataReader["trailid"].ToString();
+                hasRow = dataReader.Read();
+                if (hasRow)
+                    TrailID = dataReader["trailid"].ToString();
+            }
+            if (hasRow)
+            {
                 string sel = "select * from WhatsappTokenStore_tbl where trailid=@trailid";
                 SqlCommand s = new SqlCommand(sel, Database.con);
                 s.Parameters.AddWithValue("@trailid", TrailID);
-                SqlDataReader st = s.ExecuteReader();
-                if (st.Read())
+                using (SqlDataReader st = s.ExecuteReader())
                 {
-                    token = st["tokennumber"].ToString();
-                    Instance = st["instanceid"].ToString();
+                    if (st.Read())
+                    {
+                        token = st["tokennumber"].ToString();
+                        Instance = st["instanceid"].ToString();
+                    }
                 }
             }
         }
@@ -95,15 +102,15 @@ namespace HotelManagement
             try
             {
                 // This must run before the upload. The delete removes every file whose name
-                // contains the trail id, and that would include the bill just uploaded.
+                // begins with the trail id, and that would include the bill just uploaded.
                 DeleteAllPreviousFiles(ftpHost, ftpFolder, ftpUsername, ftpPassword, trailId);
                 UploadFileUsingFluentFTP(ftpHost, ftpUsername, ftpPassword, localFilePath, remoteFilePath);
                await SendPdfViaWhatsApp(phoneNumber, publicFileUrl, cusname, billno, amount, shopname, messages);
             }
             catch (Exception ex)
             {
-                // Upload errors are shown by UploadFileUsingFluentFTP itself and do not reach
-                // here, so the WhatsApp send still runs after a failed upload.
+                // Upload errors are shown by UploadFileUsingFluentFTP itself and rethrown to
+                // here, so the WhatsApp send is skipped after a failed upload.
                 MessageBox.Show("Error: " + ex.Message);
             }
         }
@@ -204,13 +211,17 @@ namespace HotelManagement
                 var client = new FtpClient(ftpHost, ftpUsername, ftpPassword);
                 client.Connect();
                 // Overwrite replaces a file with the same name, and FtpVerify.None skips any check
-                // of the uploaded copy.
-                client.UploadFile(localFilePath, remoteFilePath, FtpRemoteExists.Overwrite, false, FtpVerify.None);
+                // of the uploaded copy. A missing local file is not thrown but returned as Failed.
+                if (client.UploadFile(localFilePath, remoteFilePath, FtpRemoteExists.Overwrite, false, FtpVerify.None) == FtpStatus.Failed)
+                {
+                    throw new IOException("Could not upload " + localFilePath);
+                }
                 client.Disconnect();
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Upload failed: " + ex.Message);
+                throw;
             }
         }
 
@@ -230,9 +241,9 @@ namespace HotelManagement
 
                     foreach (var file in fileList)
                     {
-                        // This is a substring match, not a prefix match. A trail id of "12" also
-                        // matches files that begin "123 - ".
-                        if (file.Type == FtpObjectType.File && file.Name.Contains(trailid))
+                        // This is a prefix match on the trail id followed by " - ", so a trail id
+                        // of "12" does not match files that begin "123 - ".
+                        if (file.Type == FtpObjectType.File && file.Name.StartsWith(trailid + " - ", StringComparison.Ordinal))
                         {
                             client.DeleteFile(file.FullName);
                         }
