@@ -117,6 +117,18 @@ namespace HotelManagement.Tests
             byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 bill " + trail);
             File.WriteAllBytes(Path.Combine(folder, fileName), pdf);
             int sent = File.Exists(Sent) ? File.ReadAllLines(Sent).Length : 0;
+            // Another account's bill, whose trail id begins with this one's.
+            string other = trail + "0 - Sales - Bill No - 7.pdf";
+            using (var ftp = new FtpClient("127.0.0.1", "whatsappftp", "whatsappftp"))
+            {
+                ftp.Connect();
+                ftp.UploadBytes(pdf, "/" + other);
+            }
+
+            // A bill whose PDF was never written is not sent (the single message read below).
+            await new WhatsAppPdfService().CreatePDFFolderAsync("+91 98765-43210", "Ravi", "105.00", trail, "43", "Sales", "Shop", "Thank you, bill 43");
+            Assert.NotEmpty(Messages);
+            Messages.Clear();
 
             await new WhatsAppPdfService().CreatePDFFolderAsync("+91 98765-43210", "Ravi", "105.00", trail, "42", "Sales", "Shop", "Thank you, bill 42");
             Assert.Empty(Messages);
@@ -127,6 +139,8 @@ namespace HotelManagement.Tests
                 Assert.True(ftp.DownloadBytes(out byte[] uploaded, "/" + fileName));
                 Assert.Equal(pdf, uploaded);
                 ftp.DeleteFile("/" + fileName);
+                Assert.True(ftp.FileExists("/" + other));
+                ftp.DeleteFile("/" + other);
             }
             var message = JObject.Parse(File.ReadAllLines(Sent).Skip(sent).Single());
             Assert.Equal("919876543210", (string)message["phone"]);
