@@ -62,14 +62,9 @@ namespace HotelManagement
                         List<string> columnNames = schemaTable.Rows.Cast<DataRow>().Select(row => row["ColumnName"].ToString()).ToList();
                         // The identity column, whatever its name, is found from the reader's schema.
                         bool hasIdentityColumn = schemaTable.Rows.Cast<DataRow>().Any(row => Equals(row["IsIdentity"], true));
-                        bool hasIdentityColumn1 = false;
 
                         // Includes IDENTITY_INSERT
                         if (hasIdentityColumn)
-                        {
-                            dataScript.AppendLine($"SET IDENTITY_INSERT [{schemaName}].[{tableName}] ON;");
-                        }
-                        if (hasIdentityColumn1)
                         {
                             dataScript.AppendLine($"SET IDENTITY_INSERT [{schemaName}].[{tableName}] ON;");
                         }
@@ -144,13 +139,7 @@ namespace HotelManagement
                         {
                             dataScript.AppendLine($"SET IDENTITY_INSERT [{schemaName}].[{tableName}] OFF;");
                         }
-                        if (hasIdentityColumn1)
-                        {
-                            dataScript.AppendLine($"SET IDENTITY_INSERT [{schemaName}].[{tableName}] OFF;");
-                        }
                     }
-
-                    tablesReader.Close();
 
                     // The file is only written after every table has been read, so a failure
                     // part-way leaves no partial script.
