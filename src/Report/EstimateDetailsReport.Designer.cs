@@ -1,476 +1,1173 @@
 using System;
-using System.Data;
-using System.Data.SqlClient;
+using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
-using System.Globalization;
-using System.Linq;
 using System.Windows.Forms;
+using System.Drawing.Printing;
 
 namespace HotelManagement.Report
 {
     public partial class EstimateDetailsReport : Form
     {
-        private void A4Print_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        /// <summary>
+        /// Builds the layout; the total and tax boxes start hidden, only the header and grid show.
+        /// </summary>
+        private void InitializeComponent()
         {
-            int y = 355;
-            int unitheadpoint = 25;
-            Pen MyPen = new Pen(Color.Black, 1);
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EstimateDetailsReport));
+            this.dataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
+            this.label15 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel10 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel20 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel15 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel6 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2CustomGradientPanel2 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2GradientButton1 = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Close_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Print_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2HtmlLabel7 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel19 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel14 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel8 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2CustomGradientPanel1 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2HtmlLabel5 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.BillTableNo_tbl = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Time_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.CustomerName_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.BillNo_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel9 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel18 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel13 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.RedeemAmt_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.FinalAmount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel17 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel12 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Discount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel16 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.TotalAmount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Payable_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Sgstvalue_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Sgst_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.GstValue_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Vat_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Print4Inch = new System.Drawing.Printing.PrintDocument();
+            this.guna2HtmlLabel11 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Grand_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Count_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.DiscountAmt_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Tota_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Commision_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.CommisionPerc_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.pictureBox1 = new Guna.UI2.WinForms.Guna2PictureBox();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.printPreviewDialog1 = new System.Windows.Forms.PrintPreviewDialog();
+            this.Print2Inch = new System.Drawing.Printing.PrintDocument();
+            this.Print3Inch = new System.Drawing.Printing.PrintDocument();
+            this.A4Print = new System.Drawing.Printing.PrintDocument();
+            this.A5Print = new System.Drawing.Printing.PrintDocument();
+            this.guna2HtmlLabel22 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Taxable_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel23 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.finalTaxable_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel21 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Contact_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.guna2CustomGradientPanel2.SuspendLayout();
+            this.guna2CustomGradientPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.SuspendLayout();
 
-            PointF point1 = new PointF(20, 20);
-            PointF point2 = new PointF(800, 20);
-            e.Graphics.DrawLine(MyPen, point1, point2);//Top1
-            PointF point3 = new PointF(20, 20);
-            PointF point4 = new PointF(20, 1130);
-            e.Graphics.DrawLine(MyPen, point3, point4);//Left1
-            PointF point5 = new PointF(800, 20);
-            PointF point6 = new PointF(800, 1130);
-            e.Graphics.DrawLine(MyPen, point5, point6);   //Right1
-            if (gst != "NonGst")
+            // dataGridView1
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.AlternatingRowsDefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle { BackColor = System.Drawing.Color.White };
+            this.dataGridView1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left) | AnchorStyles.Right));
+            this.dataGridView1.BackgroundColor = System.Drawing.Color.Gainsboro;
+            this.dataGridView1.ColumnHeadersDefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle
             {
-                e.Graphics.DrawString("Tax Invoice", new Font("cambria", 12, FontStyle.Underline), Brushes.Black, new Point(790, 25), format);
-            }
-            else
+                Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft,
+                BackColor = System.Drawing.Color.FromArgb(0, 151, 220),
+                Font = new Font("Cambria", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0))),
+                ForeColor = System.Drawing.Color.White,
+                Padding = new Padding(0, 0, 0, 4),
+                SelectionBackColor = System.Drawing.SystemColors.Highlight,
+                SelectionForeColor = System.Drawing.SystemColors.HighlightText,
+                WrapMode = System.Windows.Forms.DataGridViewTriState.True
+            };
+            this.dataGridView1.ColumnHeadersHeight = 27;
+            this.dataGridView1.DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle
             {
-                e.Graphics.DrawString("Sales Invoice", new Font("cambria", 12, FontStyle.Underline), Brushes.Black, new Point(790, 25), format);
-            }
-            int shopnameleftpoint = 30;
-
-            if (shopname != "")
-            {
-                e.Graphics.DrawString(shopname, new Font("Cambria", 16, FontStyle.Bold), Brushes.Black, new Point(shopnameleftpoint, unitheadpoint));//ShopName
-            }
-            if (doorno != "" && address != "")
-            {
-                e.Graphics.DrawString(doorno + ", " + address, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(shopnameleftpoint, unitheadpoint = unitheadpoint + 28));//Address
-            }
-            if (doorno != "" && address == "")
-            {
-                e.Graphics.DrawString(doorno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(shopnameleftpoint, unitheadpoint = unitheadpoint + 28));//Address
-            }
-            if (doorno == "" && address != "")
-            {
-                e.Graphics.DrawString(address, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(shopnameleftpoint, unitheadpoint = unitheadpoint + 28));//Address
-            }
-            if (area2 != "")
-            {
-                e.Graphics.DrawString(area2, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(shopnameleftpoint, unitheadpoint = unitheadpoint + 18));//Area
-            }
-            if (place != "" || pincode != "")
-            {
-                e.Graphics.DrawString(place + " - " + pincode, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(shopnameleftpoint, unitheadpoint = unitheadpoint + 18));//Place Pincode
-            }
-            if (gstno == "" || gstno == "0")
-            {
-            }
-            else
-            {
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(790, unitheadpoint), format);//GSTNo
-            }
-            if (shopcontact != "")
-            {
-                e.Graphics.DrawString("Contact :" + shopcontact, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(shopnameleftpoint, unitheadpoint = unitheadpoint + 18));
-            }//ShopContact
-
-            if (fssai == "" || fssai == "0")
-            {
-            }
-            else
-            {
-                e.Graphics.DrawString("FSSAI : " + fssai, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(790, unitheadpoint), format);//FSSAI
-            }
-
-            PointF point15 = new PointF(20, 136);
-            PointF point16 = new PointF(20, 270);
-            PointF point17 = new PointF(20, 136);
-            PointF point18 = new PointF(800, 136);
-            PointF point38 = new PointF(800, 136);
-            PointF point41 = new PointF(800, 270);
-            PointF point182 = new PointF(20, 300);
-            PointF point183 = new PointF(800, 300);
-            e.Graphics.DrawLine(MyPen, point15, point16);//Left2
-            e.Graphics.DrawLine(MyPen, point17, point18);//Top2
-            e.Graphics.DrawLine(MyPen, point38, point41);//Right2
-            e.Graphics.DrawLine(MyPen, point182, point183);//2nd Line2
-
-            e.Graphics.DrawString("Bill to party", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(30, 148));
-            e.Graphics.DrawString(CustomerName_txt.Text, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 180));//CustName
-            Graphics g = e.Graphics;
-            SizeF s1 = g.MeasureString(address, new Font(new System.Drawing.FontFamily("cambria"), 9, FontStyle.Regular), 220);
-            g.DrawString(address, new Font(new System.Drawing.FontFamily("cambria"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(30, 203), s1), StringFormat.GenericTypographic);//CustAddress
-
-            e.Graphics.DrawString(Contact_txt.Text, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 250));//CustContact
-            e.Graphics.DrawString(gstno, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 270));//CustGstno
-            string cmdd_str = "SELECT * FROM CustomizeSetting_tbl WHERE name = 'Ship to Party In Print' and status = 'True'";
-            SqlCommand cmdd_oledb = new SqlCommand(cmdd_str, Database.con);
-            SqlDataReader cmdd = cmdd_oledb.ExecuteReader();
-            if (cmdd.Read())
-            {
-                PointF Point13 = new PointF(300, 136);
-                PointF Point14 = new PointF(300, 300);
-                e.Graphics.DrawLine(MyPen, Point13, Point14);//1stLine
-
-                e.Graphics.DrawString("Ship to party", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(310, 148));
-
-                e.Graphics.DrawString(partyname, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(310, 180));//partyName
-                Graphics g11 = e.Graphics;
-                SizeF s11 = g11.MeasureString(partyAdress, new Font(new System.Drawing.FontFamily("cambria"), 9, FontStyle.Regular), 220);
-                g11.DrawString(partyAdress, new Font(new System.Drawing.FontFamily("cambria"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(310, 203), s11), StringFormat.GenericTypographic);//partyAddress
-                e.Graphics.DrawString(partycuscontact, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(310, 250));//ContactNo
-                e.Graphics.DrawString(partygstNo, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(310, 270));//Gstno
-            }
-            cmdd.Close();
-            PointF point44 = new PointF(575, 136);
-            PointF point45 = new PointF(575, 300);
-            e.Graphics.DrawLine(MyPen, point44, point45);//2ndLine
-            e.Graphics.DrawString("Invoice Date : ", new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(590, 157));
-            e.Graphics.DrawString(Convert.ToDateTime(dt).ToString("dd/MM/yyyy"), new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(680, 157));
-            e.Graphics.DrawString("Invoice No : ", new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(590, 200));
-            e.Graphics.DrawString(BillNo_txt.Text, new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(685, 200));//InvoiceNo
-
-            e.Graphics.DrawString("S/N", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(30, 305));
-            PointF point19 = new PointF(70, 300);
-            PointF point20 = new PointF(70, 940);
-            e.Graphics.DrawLine(MyPen, point19, point20);//VerticalLine1
-
-            e.Graphics.DrawString("Product Name", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(75, 305));
-            PointF point22 = new PointF(500, 300);
-            PointF point23 = new PointF(500, 940);
-            e.Graphics.DrawLine(MyPen, point22, point23);//VerticalLine2
-
-
-            e.Graphics.DrawString("Quantity", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(508, 305));
-            PointF point25 = new PointF(575, 300);
-            PointF point26 = new PointF(575, 940);
-            e.Graphics.DrawLine(MyPen, point25, point26);//VerticalLine3
-
-            if (gst != "NonGst")
-            {
-                e.Graphics.DrawString("Taxable", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(585, 305));
-                e.Graphics.DrawString("Rate", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(595, 320));
-            }
-            else
-            {
-                e.Graphics.DrawString("Rate", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(595, 305));
-            }
-            PointF point27 = new PointF(645, 300);
-            PointF point28 = new PointF(645, 940);
-            e.Graphics.DrawLine(MyPen, point27, point28);//VerticalLine4
-
-            e.Graphics.DrawString("Tax%", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(660, 305));
-            PointF point29 = new PointF(710, 300);
-            PointF point30 = new PointF(710, 940);
-            e.Graphics.DrawLine(MyPen, point29, point30);//VerticalLine5
-
-            if (gst != "NonGst")
-            {
-                e.Graphics.DrawString("Amount", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(728, 305));
-                e.Graphics.DrawString("With Gst", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(727, 320));
-            }
-            else
-            {
-                e.Graphics.DrawString("Amount", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(728, 305));
-            }
-            PointF point48 = new PointF(20, 340);
-            PointF point49 = new PointF(800, 340);
-            e.Graphics.DrawLine(MyPen, point48, point49);//HorizontalLineUnderHead
-
-            Pen p4 = new Pen(System.Drawing.Color.Black, 1);
-            PointF point50 = new PointF(20, 940);
-            PointF point51 = new PointF(800, 940);
-            e.Graphics.DrawLine(p4, point50, point51);//HorizontalLine6
-
-            //tax 0% and 5% and 12% and 18% and 28% calculation using single column
-            decimal cgsttotalvalue = 0.0M;
-            decimal cgsttotalvalue1 = 0.0M;
-            decimal cgsttotalvalue2 = 0.0M;
-            decimal cgsttotalvalue3 = 0.0M;
-            decimal cgsttotalvalue28 = 0.0M;
-            decimal sgsttotalvalue0 = 0.0M;
-            decimal sgsttotalvalue5 = 0.0M;
-            decimal sgsttotalvalue12 = 0.0M;
-            decimal sgsttotalvalue18 = 0.0M;
-            decimal sgsttotalvalue28 = 0.0M;
-            decimal igsttotalvalue0 = 0.0M;
-            decimal igsttotalvalue5 = 0.0M;
-            decimal igsttotalvalue12 = 0.0M;
-            decimal igsttotalvalue18 = 0.0M;
-            decimal igsttotalvalue28 = 0.0M;
-
-            for (int gr = 0; gr < dataGridView1.Rows.Count; gr++)
-            {
-                string s = dataGridView1.Rows[gr].Cells["cgstperc"].Value.ToString();
-
-
-                if (s == "0")
-                {
-                    cgsttotalvalue += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["cgst"].Value);
-                }
-                else if (s == "2.5")
-                {
-                    cgsttotalvalue1 += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["cgst"].Value);
-
-                }
-                else if (s == "6")
-                {
-                    cgsttotalvalue2 += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["cgst"].Value);
-                }
-                else if (s == "9")
-                {
-                    cgsttotalvalue3 += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["cgst"].Value);
-                }
-                else if (s == "14")
-                {
-                    cgsttotalvalue28 += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["cgst"].Value);
-                }
-                else
-                {
-                    MessageBox.Show("Invalid Vat Percentage..");
-                }
-            }
-
-
-            for (int gr = 0; gr < dataGridView1.Rows.Count; gr++)
-            {
-                string s = dataGridView1.Rows[gr].Cells["sgstperc"].Value.ToString();
-
-
-                if (s == "0")
-                {
-                    sgsttotalvalue0 += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["sgst"].Value);
-                }
-                else if (s == "2.5")
-                {
-                    sgsttotalvalue5 += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["sgst"].Value);
-
-                }
-                else if (s == "6")
-                {
-                    sgsttotalvalue12 += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["sgst"].Value);
-                }
-                else if (s == "9")
-                {
-                    sgsttotalvalue18 += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["sgst"].Value);
-                }
-                else if (s == "14")
-                {
-                    sgsttotalvalue28 += Convert.ToDecimal(dataGridView1.Rows[gr].Cells["sgst"].Value);
-                }
-                else
-                {
-                    MessageBox.Show("Invalid Vat Percentage..");
-                }
-            }
-
-
-            decimal sgsttot = 0;
-
-            for (int sg = 0; sg < dataGridView1.Rows.Count; sg++)
-            {
-                sgsttot += Convert.ToDecimal(dataGridView1.Rows[sg].Cells["sgst"].Value);
-            }
-            string value1 = sgsttot.ToString();
-            decimal value2 = Convert.ToDecimal(value1);
-
-            decimal cgsttot = 0;
-            for (int sg = 0; sg < dataGridView1.Rows.Count; sg++)
-            {
-                cgsttot += Convert.ToDecimal(dataGridView1.Rows[sg].Cells["cgst"].Value);
-            }
-            string value3 = cgsttot.ToString();
-            decimal value4 = Convert.ToDecimal(value3);
-            if (gst != "NonGst")
-            {
-                e.Graphics.DrawString("CGST", new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(95, 1011));
-                e.Graphics.DrawString("SGST", new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(165, 1011));
-                e.Graphics.DrawString("IGST", new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(230, 1011));
-
-
-                e.Graphics.DrawString("0%", new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 1031));
-                e.Graphics.DrawString(cgsttotalvalue.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(100, 1031));
-                e.Graphics.DrawString(sgsttotalvalue0.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(170, 1031));
-                e.Graphics.DrawString(igsttotalvalue0.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(240, 1031));
-
-                e.Graphics.DrawString("5%", new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 1051));
-                e.Graphics.DrawString(cgsttotalvalue1.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(100, 1051));
-                e.Graphics.DrawString(sgsttotalvalue5.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(170, 1051));
-                e.Graphics.DrawString(igsttotalvalue5.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(240, 1051));
-
-                e.Graphics.DrawString("12%", new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 1071));
-                e.Graphics.DrawString(cgsttotalvalue2.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(100, 1071));
-                e.Graphics.DrawString(sgsttotalvalue12.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(170, 1071));
-                e.Graphics.DrawString(igsttotalvalue12.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(240, 1071));
-
-                e.Graphics.DrawString("18%", new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 1091));
-                e.Graphics.DrawString(cgsttotalvalue3.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(100, 1091));
-                e.Graphics.DrawString(sgsttotalvalue18.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(170, 1091));
-                e.Graphics.DrawString(igsttotalvalue18.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(240, 1091));
-
-                e.Graphics.DrawString("28%", new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 1111));
-                e.Graphics.DrawString(cgsttotalvalue28.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(100, 1111));
-                e.Graphics.DrawString(sgsttotalvalue28.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(170, 1111));
-                e.Graphics.DrawString(igsttotalvalue28.ToString(), new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(240, 1111));
-
-
-                PointF point41e = new PointF(280, 1005);
-                PointF point42e = new PointF(280, 1130);
-                e.Graphics.DrawLine(p4, point41e, point42e);//VerticalLine7
-
-                e.Graphics.DrawString("Taxable ", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(285, 1016));
-                e.Graphics.DrawString("Cgst ", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(285, 1046));
-                e.Graphics.DrawString("Sgst ", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(285, 1076));
-                e.Graphics.DrawString("Igst ", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(285, 1106));
-                e.Graphics.DrawString(finalTaxable_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(485, 1016), format);
-                e.Graphics.DrawString(GstValue_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(485, 1046), format);
-                e.Graphics.DrawString(Sgstvalue_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(485, 1076), format);
-                e.Graphics.DrawString("0", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(485, 1106), format);
-
-            }
-            PointF point31 = new PointF(20, 975);
-            PointF point32 = new PointF(800, 975);
-            e.Graphics.DrawLine(MyPen, point31, point32);//HorizontalLine7
-
-            PointF point33 = new PointF(20, 800);
-            PointF point34 = new PointF(800, 800);
-
-            e.Graphics.DrawString("No Of Prod : " + Count_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 950));
-
-            int sum1 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToInt32(row.Cells["qty"].Value));
-
-            string Qtysum = sum1.ToString();
-            e.Graphics.DrawString("No Of Qty : " + Qtysum, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(570, 950), format);
-            decimal Amountsum1 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["totalamount"].Value));
-            String Amountsum = Amountsum1.ToString();
-            e.Graphics.DrawString("Total : " + Amountsum, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(790, 950), format);
-
-            decimal su1 = Convert.ToDecimal(FinalAmount_txt.Text);
-
-
-            string formattedNumber = su1.ToString("00");
-
-
-
-            e.Graphics.DrawString("Amount In Words :  " + Bill.BillEntry.ConvertNumbertoWords(Convert.ToInt32(formattedNumber)) + "   Only", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(40, 982));
-
-
-            double Rs = Convert.ToDouble(FinalAmount_txt.Text);
-            string dd = string.Format(new CultureInfo("en-IN"), "{0:N}", Rs);
-            string amt = dd;
-
-            if (taxgststatus == "Excluding")
-            {
-                e.Graphics.DrawString("Before Tax", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(510, 1013));
-                e.Graphics.DrawString(Taxable_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(790, 1013), format);
-            }
-            else
-            {
-                decimal Amountsum2 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["totalamount"].Value));
-                String sub = Amountsum2.ToString();
-                e.Graphics.DrawString("Sub Total", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(510, 1013));
-                e.Graphics.DrawString(sub, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(790, 1013), format);
-
-            }
-            if (Discount_txt.Text == "")
-            {
-                Discount_txt.Text = "0";
-            }
-            decimal disc = Convert.ToDecimal(Discount_txt.Text);
-            if (disc != 0.00M)
-            {
-                e.Graphics.DrawString("(-) Discount Amount", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(510, 1035));
-                e.Graphics.DrawString(Discount_txt.Text + " (" + disperc + "%) ", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(790, 1035), format);
-
-            }
-            if (RedeemAmt_txt.Text == "")
-            {
-                RedeemAmt_txt.Text = "0";
-            }
-
-            decimal red = Convert.ToDecimal(RedeemAmt_txt.Text);
-            if (red != 0.00M)
-            {
-                e.Graphics.DrawString("(-) Redeem Amount", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(510, 1057));
-                e.Graphics.DrawString(RedeemAmt_txt.Text, new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(790, 1057), format);
-
-            }
-            if (GstValue_txt.Text == "")
-            {
-                GstValue_txt.Text = "0";
-            }
-            decimal tax = Convert.ToDecimal(GstValue_txt.Text);
-            if (taxgststatus == "Excluding")
-            {
-                if (tax != 0.00M)
-                {
-                    e.Graphics.DrawString("Tax Amount", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(510, 1079));
-                    decimal taxamount1 = Convert.ToDecimal(GstValue_txt.Text) + Convert.ToDecimal(Sgstvalue_txt.Text);
-                    e.Graphics.DrawString(taxamount1.ToString("0.00"), new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(790, 1079), format);
-
-                }
-            }
-
-            PointF point441 = new PointF(500, 1100);
-            PointF point451 = new PointF(800, 1100);
-            e.Graphics.DrawLine(p4, point441, point451);
-            e.Graphics.DrawString("Grand Total", new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(510, 1106));
-            e.Graphics.DrawString(FinalAmount_txt.Text, new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(790, 1106), format);
-
-
-            PointF point12 = new PointF(20, 1005);
-            PointF point13 = new PointF(800, 1005);
-            e.Graphics.DrawLine(p4, point12, point13);//HorizontalLine8
-            PointF point15qqq = new PointF(500, 1005);
-            PointF point16qqq = new PointF(500, 1130);
-            e.Graphics.DrawLine(p4, point15qqq, point16qqq);//VerticalLine9
-            PointF point23123 = new PointF(20, 1130);
-            PointF point523123 = new PointF(800, 1130);
-            e.Graphics.DrawLine(p4, point23123, point523123);//HorizontalLine10
-
-            while (m < (dataGridView1.Rows.Count))
-            {
-                if (y > 925)
-                {
-
-                    e.HasMorePages = true;
-                    y = 355;
-                    e.Graphics.DrawString("Page : " + pg.ToString(), new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(790, 1132), format);
-                    pg++;
-                    return;
-                }
-                else
-                {
-                    string Name = dataGridView1.Rows[m].Cells[0].FormattedValue.ToString();
-                    string rate = dataGridView1.Rows[m].Cells[1].FormattedValue.ToString();
-                    string qty = dataGridView1.Rows[m].Cells[2].FormattedValue.ToString();
-                    decimal gst = Convert.ToDecimal((dataGridView1.Rows[m].Cells["cgstperc"].FormattedValue)) + Convert.ToDecimal((dataGridView1.Rows[m].Cells["sgstperc"].FormattedValue));
-                    string discountper = dataGridView1.Rows[m].Cells[4].FormattedValue.ToString();
-
-                    RectangleF textArea = new RectangleF(10, 10, 200, 30);
-                    e.Graphics.DrawString(serialno1.ToString(), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, new Point(65, y), format);
-
-                    string nameCCT = (dataGridView1.Rows[m].Cells[0].FormattedValue).ToString();
-                    int length = nameCCT.Length;
-                    Graphics g111 = e.Graphics;
-                    System.Drawing.SizeF s1111 = g111.MeasureString((nameCCT), new Font(new System.Drawing.FontFamily("Calibri"), 9, FontStyle.Bold), 280);
-                    g111.DrawString((nameCCT), new Font(new System.Drawing.FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(75, y), s1111), StringFormat.GenericTypographic);
-
-                    e.Graphics.DrawString(qty, new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, 570, y, format);
-                    e.Graphics.DrawString((Convert.ToDecimal(rate)).ToString("0.00"), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, 640, y, format);
-                    e.Graphics.DrawString((gst).ToString("0"), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, 705, y, format);
-                    e.Graphics.DrawString((Convert.ToDecimal(discountper)).ToString("0.00"), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, 795, y, format);
-                    if (nameCCT.Length > 32)
-                    {
-                        y = y + 15;
-                    }
-                    y = y + 25;
-
-                    m++;
-                    serialno1++;
-                }
-            }
-            m = 0;
-            pg = 1;
-            serialno1 = 1;
+                Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft,
+                BackColor = System.Drawing.Color.White,
+                Font = new Font("Cambria", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0))),
+                ForeColor = System.Drawing.Color.Black,
+                SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255),
+                SelectionForeColor = System.Drawing.Color.Black,
+                WrapMode = System.Windows.Forms.DataGridViewTriState.False
+            };
+            this.dataGridView1.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.dataGridView1.Location = new System.Drawing.Point(12, 140);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.RowTemplate.Height = 26;
+            this.dataGridView1.Size = new System.Drawing.Size(1259, 535);
+            this.dataGridView1.TabIndex = 279;
+            this.dataGridView1.TabStop = false;
+            this.dataGridView1.ThemeStyle.AlternatingRowsStyle.BackColor = System.Drawing.Color.White;
+            this.dataGridView1.ThemeStyle.AlternatingRowsStyle.Font = null;
+            this.dataGridView1.ThemeStyle.AlternatingRowsStyle.ForeColor = System.Drawing.Color.Empty;
+            this.dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionBackColor = System.Drawing.Color.Empty;
+            this.dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionForeColor = System.Drawing.Color.Empty;
+            this.dataGridView1.ThemeStyle.BackColor = System.Drawing.Color.Gainsboro;
+            this.dataGridView1.ThemeStyle.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.dataGridView1.ThemeStyle.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.dataGridView1.ThemeStyle.HeaderStyle.BorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.dataGridView1.ThemeStyle.HeaderStyle.Font = new Font("Cambria", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.dataGridView1.ThemeStyle.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            this.dataGridView1.ThemeStyle.HeaderStyle.HeaightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dataGridView1.ThemeStyle.HeaderStyle.Height = 27;
+            this.dataGridView1.ThemeStyle.ReadOnly = true;
+            this.dataGridView1.ThemeStyle.RowsStyle.BackColor = System.Drawing.Color.White;
+            this.dataGridView1.ThemeStyle.RowsStyle.BorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.SingleHorizontal;
+            this.dataGridView1.ThemeStyle.RowsStyle.Font = new Font("Segoe UI", 10.5F);
+            this.dataGridView1.ThemeStyle.RowsStyle.ForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+            this.dataGridView1.ThemeStyle.RowsStyle.Height = 22;
+            this.dataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.dataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+
+            // label15
+            this.label15.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.label15.BackColor = System.Drawing.Color.Transparent;
+            this.label15.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label15.ForeColor = System.Drawing.Color.Black;
+            this.label15.Location = new System.Drawing.Point(1199, 27);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(68, 26);
+            this.label15.TabIndex = 294;
+            this.label15.TabStop = false;
+            this.label15.Text = "Table No";
+            this.label15.Visible = false;
+
+            // guna2HtmlLabel3
+            this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel3.Font = new Font("Sitka Display", 20.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel3.Location = new System.Drawing.Point(12, 12);
+            this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+            this.guna2HtmlLabel3.Size = new System.Drawing.Size(228, 41);
+            this.guna2HtmlLabel3.TabIndex = 295;
+            this.guna2HtmlLabel3.TabStop = false;
+            this.guna2HtmlLabel3.Text = "EstimateBill Details";
+
+            // guna2HtmlLabel10
+            this.guna2HtmlLabel10.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel10.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel10.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel10.Location = new System.Drawing.Point(743, 313);
+            this.guna2HtmlLabel10.Name = "guna2HtmlLabel10";
+            this.guna2HtmlLabel10.Size = new System.Drawing.Size(61, 26);
+            this.guna2HtmlLabel10.TabIndex = 281;
+            this.guna2HtmlLabel10.TabStop = false;
+            this.guna2HtmlLabel10.Text = "Redeem";
+            this.guna2HtmlLabel10.Visible = false;
+
+            // guna2HtmlLabel20
+            this.guna2HtmlLabel20.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel20.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel20.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel20.Location = new System.Drawing.Point(741, 444);
+            this.guna2HtmlLabel20.Name = "guna2HtmlLabel20";
+            this.guna2HtmlLabel20.Size = new System.Drawing.Size(120, 26);
+            this.guna2HtmlLabel20.TabIndex = 282;
+            this.guna2HtmlLabel20.TabStop = false;
+            this.guna2HtmlLabel20.Text = "Payable Amount";
+            this.guna2HtmlLabel20.Visible = false;
+
+            // guna2HtmlLabel15
+            this.guna2HtmlLabel15.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel15.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel15.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel15.Location = new System.Drawing.Point(743, 376);
+            this.guna2HtmlLabel15.Name = "guna2HtmlLabel15";
+            this.guna2HtmlLabel15.Size = new System.Drawing.Size(90, 26);
+            this.guna2HtmlLabel15.TabIndex = 283;
+            this.guna2HtmlLabel15.TabStop = false;
+            this.guna2HtmlLabel15.Text = "Grand Total";
+            this.guna2HtmlLabel15.Visible = false;
+
+            // guna2HtmlLabel6
+            this.guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel6.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel6.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel6.Location = new System.Drawing.Point(574, 313);
+            this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
+            this.guna2HtmlLabel6.Size = new System.Drawing.Size(98, 26);
+            this.guna2HtmlLabel6.TabIndex = 284;
+            this.guna2HtmlLabel6.TabStop = false;
+            this.guna2HtmlLabel6.Text = "FinalAmount";
+            this.guna2HtmlLabel6.Visible = false;
+
+            // guna2CustomGradientPanel2
+            this.guna2CustomGradientPanel2.Anchor = ((AnchorStyles)(((AnchorStyles.Bottom | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.guna2CustomGradientPanel2.AutoScroll = true;
+            this.guna2CustomGradientPanel2.BackColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.BorderColor = System.Drawing.Color.Black;
+            this.guna2CustomGradientPanel2.BorderThickness = 1;
+            this.guna2CustomGradientPanel2.Controls.Add(this.guna2GradientButton1);
+            this.guna2CustomGradientPanel2.Controls.Add(this.Close_btn);
+            this.guna2CustomGradientPanel2.Controls.Add(this.Print_btn);
+            this.guna2CustomGradientPanel2.FillColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.FillColor2 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.FillColor3 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.FillColor4 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.Location = new System.Drawing.Point(12, 681);
+            this.guna2CustomGradientPanel2.Name = "guna2CustomGradientPanel2";
+            this.guna2CustomGradientPanel2.Size = new System.Drawing.Size(1258, 56);
+            this.guna2CustomGradientPanel2.TabIndex = 287;
+
+            // guna2GradientButton1
+            this.guna2GradientButton1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.guna2GradientButton1.BackColor = System.Drawing.Color.Transparent;
+            this.guna2GradientButton1.BorderRadius = 10;
+            this.guna2GradientButton1.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.guna2GradientButton1.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.guna2GradientButton1.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.guna2GradientButton1.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.guna2GradientButton1.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.guna2GradientButton1.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.guna2GradientButton1.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.guna2GradientButton1.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2GradientButton1.ForeColor = System.Drawing.Color.White;
+            this.guna2GradientButton1.Location = new System.Drawing.Point(1063, 13);
+            this.guna2GradientButton1.Name = "guna2GradientButton1";
+            this.guna2GradientButton1.Padding = new Padding(0, 0, 0, 3);
+            this.guna2GradientButton1.Size = new System.Drawing.Size(89, 30);
+            this.guna2GradientButton1.TabIndex = 2;
+            this.guna2GradientButton1.Text = "Preview";
+            this.guna2GradientButton1.Click += new System.EventHandler(this.guna2GradientButton1_Click);
+
+            // Close_btn
+            this.Close_btn.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.Close_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Close_btn.BorderRadius = 10;
+            this.Close_btn.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.Close_btn.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.Close_btn.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Close_btn.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Close_btn.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.Close_btn.FillColor = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.Close_btn.FillColor2 = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.Close_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.Close_btn.ForeColor = System.Drawing.Color.White;
+            this.Close_btn.Location = new System.Drawing.Point(1158, 13);
+            this.Close_btn.Name = "Close_btn";
+            this.Close_btn.Padding = new Padding(0, 0, 0, 3);
+            this.Close_btn.Size = new System.Drawing.Size(89, 30);
+            this.Close_btn.TabIndex = 1;
+            this.Close_btn.Text = "Close";
+            this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
+
+            // Print_btn
+            this.Print_btn.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.Print_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Print_btn.BorderRadius = 10;
+            this.Print_btn.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.Print_btn.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.Print_btn.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Print_btn.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Print_btn.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.Print_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Print_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Print_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.Print_btn.ForeColor = System.Drawing.Color.White;
+            this.Print_btn.Location = new System.Drawing.Point(968, 13);
+            this.Print_btn.Name = "Print_btn";
+            this.Print_btn.Padding = new Padding(0, 0, 0, 3);
+            this.Print_btn.Size = new System.Drawing.Size(89, 30);
+            this.Print_btn.TabIndex = 0;
+            this.Print_btn.Text = "Print";
+            this.Print_btn.Click += new System.EventHandler(this.Print_btn_Click);
+
+            // guna2HtmlLabel7
+            this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel7.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel7.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel7.Location = new System.Drawing.Point(406, 313);
+            this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
+            this.guna2HtmlLabel7.Size = new System.Drawing.Size(67, 26);
+            this.guna2HtmlLabel7.TabIndex = 285;
+            this.guna2HtmlLabel7.TabStop = false;
+            this.guna2HtmlLabel7.Text = "Discount";
+            this.guna2HtmlLabel7.Visible = false;
+
+            // guna2HtmlLabel19
+            this.guna2HtmlLabel19.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel19.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel19.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel19.Location = new System.Drawing.Point(572, 444);
+            this.guna2HtmlLabel19.Name = "guna2HtmlLabel19";
+            this.guna2HtmlLabel19.Size = new System.Drawing.Size(78, 26);
+            this.guna2HtmlLabel19.TabIndex = 286;
+            this.guna2HtmlLabel19.TabStop = false;
+            this.guna2HtmlLabel19.Text = "Sgst Value";
+            this.guna2HtmlLabel19.Visible = false;
+
+            // guna2HtmlLabel14
+            this.guna2HtmlLabel14.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel14.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel14.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel14.Location = new System.Drawing.Point(574, 376);
+            this.guna2HtmlLabel14.Name = "guna2HtmlLabel14";
+            this.guna2HtmlLabel14.Size = new System.Drawing.Size(125, 26);
+            this.guna2HtmlLabel14.TabIndex = 293;
+            this.guna2HtmlLabel14.TabStop = false;
+            this.guna2HtmlLabel14.Text = "DiscountAmount";
+            this.guna2HtmlLabel14.Visible = false;
+
+            // guna2HtmlLabel8
+            this.guna2HtmlLabel8.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel8.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel8.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel8.Location = new System.Drawing.Point(237, 313);
+            this.guna2HtmlLabel8.Name = "guna2HtmlLabel8";
+            this.guna2HtmlLabel8.Size = new System.Drawing.Size(61, 26);
+            this.guna2HtmlLabel8.TabIndex = 288;
+            this.guna2HtmlLabel8.TabStop = false;
+            this.guna2HtmlLabel8.Text = "Amount";
+            this.guna2HtmlLabel8.Visible = false;
+
+            // guna2CustomGradientPanel1
+            this.guna2CustomGradientPanel1.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.guna2CustomGradientPanel1.AutoScroll = true;
+            this.guna2CustomGradientPanel1.BackColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.BorderColor = System.Drawing.Color.Black;
+            this.guna2CustomGradientPanel1.BorderThickness = 1;
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel21);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel5);
+            this.guna2CustomGradientPanel1.Controls.Add(this.Contact_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel4);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel2);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel1);
+            this.guna2CustomGradientPanel1.Controls.Add(this.BillTableNo_tbl);
+            this.guna2CustomGradientPanel1.Controls.Add(this.Time_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.CustomerName_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.BillNo_txt);
+            this.guna2CustomGradientPanel1.FillColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.FillColor2 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.FillColor3 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.FillColor4 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.Location = new System.Drawing.Point(12, 59);
+            this.guna2CustomGradientPanel1.Name = "guna2CustomGradientPanel1";
+            this.guna2CustomGradientPanel1.Size = new System.Drawing.Size(1258, 75);
+            this.guna2CustomGradientPanel1.TabIndex = 267;
+
+            // guna2HtmlLabel5
+            this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel5.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel5.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel5.Location = new System.Drawing.Point(788, 5);
+            this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
+            this.guna2HtmlLabel5.Size = new System.Drawing.Size(68, 26);
+            this.guna2HtmlLabel5.TabIndex = 1;
+            this.guna2HtmlLabel5.TabStop = false;
+            this.guna2HtmlLabel5.Text = "Table No";
+
+            // guna2HtmlLabel4
+            this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel4.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel4.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel4.Location = new System.Drawing.Point(620, 5);
+            this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
+            this.guna2HtmlLabel4.Size = new System.Drawing.Size(40, 26);
+            this.guna2HtmlLabel4.TabIndex = 1;
+            this.guna2HtmlLabel4.TabStop = false;
+            this.guna2HtmlLabel4.Text = "Time";
+
+            // guna2HtmlLabel2
+            this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel2.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel2.Location = new System.Drawing.Point(179, 5);
+            this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
+            this.guna2HtmlLabel2.Size = new System.Drawing.Size(119, 26);
+            this.guna2HtmlLabel2.TabIndex = 1;
+            this.guna2HtmlLabel2.TabStop = false;
+            this.guna2HtmlLabel2.Text = "Customer Name";
+
+            // guna2HtmlLabel1
+            this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel1.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel1.Location = new System.Drawing.Point(10, 5);
+            this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
+            this.guna2HtmlLabel1.Size = new System.Drawing.Size(53, 26);
+            this.guna2HtmlLabel1.TabIndex = 1;
+            this.guna2HtmlLabel1.TabStop = false;
+            this.guna2HtmlLabel1.Text = "Bill No";
+
+            // BillTableNo_tbl
+            this.BillTableNo_tbl.BackColor = System.Drawing.SystemColors.Control;
+            this.BillTableNo_tbl.BorderColor = System.Drawing.Color.DimGray;
+            this.BillTableNo_tbl.BorderRadius = 5;
+            this.BillTableNo_tbl.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.BillTableNo_tbl.DefaultText = "";
+            this.BillTableNo_tbl.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.BillTableNo_tbl.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.BillTableNo_tbl.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.BillTableNo_tbl.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.BillTableNo_tbl.FillColor = System.Drawing.SystemColors.Control;
+            this.BillTableNo_tbl.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.BillTableNo_tbl.Font = new Font("Cambria", 11.25F);
+            this.BillTableNo_tbl.ForeColor = System.Drawing.Color.Black;
+            this.BillTableNo_tbl.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.BillTableNo_tbl.Location = new System.Drawing.Point(788, 35);
+            this.BillTableNo_tbl.Margin = new Padding(4);
+            this.BillTableNo_tbl.Name = "BillTableNo_tbl";
+            this.BillTableNo_tbl.PasswordChar = '\0';
+            this.BillTableNo_tbl.PlaceholderText = "";
+            this.BillTableNo_tbl.ReadOnly = true;
+            this.BillTableNo_tbl.SelectedText = "";
+            this.BillTableNo_tbl.Size = new System.Drawing.Size(166, 28);
+            this.BillTableNo_tbl.TabIndex = 3;
+
+            // Time_txt
+            this.Time_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Time_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Time_txt.BorderRadius = 5;
+            this.Time_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Time_txt.DefaultText = "";
+            this.Time_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Time_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Time_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Time_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Time_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Time_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Time_txt.Font = new Font("Cambria", 11.25F);
+            this.Time_txt.ForeColor = System.Drawing.Color.Black;
+            this.Time_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Time_txt.Location = new System.Drawing.Point(620, 35);
+            this.Time_txt.Margin = new Padding(4);
+            this.Time_txt.Name = "Time_txt";
+            this.Time_txt.PasswordChar = '\0';
+            this.Time_txt.PlaceholderText = "";
+            this.Time_txt.ReadOnly = true;
+            this.Time_txt.SelectedText = "";
+            this.Time_txt.Size = new System.Drawing.Size(166, 28);
+            this.Time_txt.TabIndex = 2;
+
+            // CustomerName_txt
+            this.CustomerName_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CustomerName_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CustomerName_txt.BorderRadius = 5;
+            this.CustomerName_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CustomerName_txt.DefaultText = "";
+            this.CustomerName_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CustomerName_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CustomerName_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CustomerName_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CustomerName_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CustomerName_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CustomerName_txt.Font = new Font("Cambria", 11.25F);
+            this.CustomerName_txt.ForeColor = System.Drawing.Color.Black;
+            this.CustomerName_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CustomerName_txt.Location = new System.Drawing.Point(179, 35);
+            this.CustomerName_txt.Margin = new Padding(4);
+            this.CustomerName_txt.Name = "CustomerName_txt";
+            this.CustomerName_txt.PasswordChar = '\0';
+            this.CustomerName_txt.PlaceholderText = "";
+            this.CustomerName_txt.ReadOnly = true;
+            this.CustomerName_txt.SelectedText = "";
+            this.CustomerName_txt.Size = new System.Drawing.Size(267, 28);
+            this.CustomerName_txt.TabIndex = 1;
+
+            // BillNo_txt
+            this.BillNo_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.BillNo_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.BillNo_txt.BorderRadius = 5;
+            this.BillNo_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.BillNo_txt.DefaultText = "";
+            this.BillNo_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.BillNo_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.BillNo_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.BillNo_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.BillNo_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.BillNo_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.BillNo_txt.Font = new Font("Cambria", 11.25F);
+            this.BillNo_txt.ForeColor = System.Drawing.Color.Black;
+            this.BillNo_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.BillNo_txt.Location = new System.Drawing.Point(10, 35);
+            this.BillNo_txt.Margin = new Padding(4);
+            this.BillNo_txt.Name = "BillNo_txt";
+            this.BillNo_txt.PasswordChar = '\0';
+            this.BillNo_txt.PlaceholderText = "";
+            this.BillNo_txt.ReadOnly = true;
+            this.BillNo_txt.SelectedText = "";
+            this.BillNo_txt.Size = new System.Drawing.Size(166, 28);
+            this.BillNo_txt.TabIndex = 0;
+
+            // guna2HtmlLabel9
+            this.guna2HtmlLabel9.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel9.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel9.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel9.Location = new System.Drawing.Point(68, 313);
+            this.guna2HtmlLabel9.Name = "guna2HtmlLabel9";
+            this.guna2HtmlLabel9.Size = new System.Drawing.Size(47, 26);
+            this.guna2HtmlLabel9.TabIndex = 289;
+            this.guna2HtmlLabel9.TabStop = false;
+            this.guna2HtmlLabel9.Text = "Count";
+            this.guna2HtmlLabel9.Visible = false;
+
+            // guna2HtmlLabel18
+            this.guna2HtmlLabel18.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel18.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel18.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel18.Location = new System.Drawing.Point(404, 444);
+            this.guna2HtmlLabel18.Name = "guna2HtmlLabel18";
+            this.guna2HtmlLabel18.Size = new System.Drawing.Size(54, 26);
+            this.guna2HtmlLabel18.TabIndex = 290;
+            this.guna2HtmlLabel18.TabStop = false;
+            this.guna2HtmlLabel18.Text = "Sgst %";
+            this.guna2HtmlLabel18.Visible = false;
+
+            // guna2HtmlLabel13
+            this.guna2HtmlLabel13.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel13.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel13.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel13.Location = new System.Drawing.Point(406, 376);
+            this.guna2HtmlLabel13.Name = "guna2HtmlLabel13";
+            this.guna2HtmlLabel13.Size = new System.Drawing.Size(99, 26);
+            this.guna2HtmlLabel13.TabIndex = 291;
+            this.guna2HtmlLabel13.TabStop = false;
+            this.guna2HtmlLabel13.Text = "TotalAmount";
+            this.guna2HtmlLabel13.Visible = false;
+
+            // RedeemAmt_txt
+            this.RedeemAmt_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.RedeemAmt_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.RedeemAmt_txt.BorderRadius = 5;
+            this.RedeemAmt_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.RedeemAmt_txt.DefaultText = "";
+            this.RedeemAmt_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.RedeemAmt_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.RedeemAmt_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.RedeemAmt_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.RedeemAmt_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.RedeemAmt_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.RedeemAmt_txt.Font = new Font("Cambria", 11.25F);
+            this.RedeemAmt_txt.ForeColor = System.Drawing.Color.Black;
+            this.RedeemAmt_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.RedeemAmt_txt.Location = new System.Drawing.Point(743, 343);
+            this.RedeemAmt_txt.Margin = new Padding(4);
+            this.RedeemAmt_txt.Name = "RedeemAmt_txt";
+            this.RedeemAmt_txt.PasswordChar = '\0';
+            this.RedeemAmt_txt.PlaceholderText = "";
+            this.RedeemAmt_txt.SelectedText = "";
+            this.RedeemAmt_txt.Size = new System.Drawing.Size(166, 28);
+            this.RedeemAmt_txt.TabIndex = 263;
+            this.RedeemAmt_txt.Visible = false;
+
+            // FinalAmount_txt
+            this.FinalAmount_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.FinalAmount_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.FinalAmount_txt.BorderRadius = 5;
+            this.FinalAmount_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.FinalAmount_txt.DefaultText = "";
+            this.FinalAmount_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.FinalAmount_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.FinalAmount_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.FinalAmount_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.FinalAmount_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.FinalAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.FinalAmount_txt.Font = new Font("Cambria", 11.25F);
+            this.FinalAmount_txt.ForeColor = System.Drawing.Color.Black;
+            this.FinalAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.FinalAmount_txt.Location = new System.Drawing.Point(574, 343);
+            this.FinalAmount_txt.Margin = new Padding(4);
+            this.FinalAmount_txt.Name = "FinalAmount_txt";
+            this.FinalAmount_txt.PasswordChar = '\0';
+            this.FinalAmount_txt.PlaceholderText = "";
+            this.FinalAmount_txt.SelectedText = "";
+            this.FinalAmount_txt.Size = new System.Drawing.Size(166, 28);
+            this.FinalAmount_txt.TabIndex = 262;
+            this.FinalAmount_txt.Visible = false;
+
+            // guna2HtmlLabel17
+            this.guna2HtmlLabel17.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel17.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel17.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel17.Location = new System.Drawing.Point(235, 444);
+            this.guna2HtmlLabel17.Name = "guna2HtmlLabel17";
+            this.guna2HtmlLabel17.Size = new System.Drawing.Size(79, 26);
+            this.guna2HtmlLabel17.TabIndex = 292;
+            this.guna2HtmlLabel17.TabStop = false;
+            this.guna2HtmlLabel17.Text = "Cgst Value";
+            this.guna2HtmlLabel17.Visible = false;
+
+            // guna2HtmlLabel12
+            this.guna2HtmlLabel12.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel12.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel12.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel12.Location = new System.Drawing.Point(237, 376);
+            this.guna2HtmlLabel12.Name = "guna2HtmlLabel12";
+            this.guna2HtmlLabel12.Size = new System.Drawing.Size(143, 26);
+            this.guna2HtmlLabel12.TabIndex = 280;
+            this.guna2HtmlLabel12.TabStop = false;
+            this.guna2HtmlLabel12.Text = "Vendor Commision";
+            this.guna2HtmlLabel12.Visible = false;
+
+            // Discount_txt
+            this.Discount_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Discount_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Discount_txt.BorderRadius = 5;
+            this.Discount_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Discount_txt.DefaultText = "";
+            this.Discount_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Discount_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Discount_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Discount_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Discount_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Discount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Discount_txt.Font = new Font("Cambria", 11.25F);
+            this.Discount_txt.ForeColor = System.Drawing.Color.Black;
+            this.Discount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Discount_txt.Location = new System.Drawing.Point(406, 343);
+            this.Discount_txt.Margin = new Padding(4);
+            this.Discount_txt.Name = "Discount_txt";
+            this.Discount_txt.PasswordChar = '\0';
+            this.Discount_txt.PlaceholderText = "";
+            this.Discount_txt.SelectedText = "";
+            this.Discount_txt.Size = new System.Drawing.Size(166, 28);
+            this.Discount_txt.TabIndex = 261;
+            this.Discount_txt.Visible = false;
+
+            // guna2HtmlLabel16
+            this.guna2HtmlLabel16.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel16.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel16.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel16.Location = new System.Drawing.Point(66, 444);
+            this.guna2HtmlLabel16.Name = "guna2HtmlLabel16";
+            this.guna2HtmlLabel16.Size = new System.Drawing.Size(55, 26);
+            this.guna2HtmlLabel16.TabIndex = 278;
+            this.guna2HtmlLabel16.TabStop = false;
+            this.guna2HtmlLabel16.Text = "Cgst %";
+            this.guna2HtmlLabel16.Visible = false;
+
+            // TotalAmount_txt
+            this.TotalAmount_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.TotalAmount_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.TotalAmount_txt.BorderRadius = 5;
+            this.TotalAmount_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.TotalAmount_txt.DefaultText = "";
+            this.TotalAmount_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.TotalAmount_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.TotalAmount_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotalAmount_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotalAmount_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.TotalAmount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotalAmount_txt.Font = new Font("Cambria", 11.25F);
+            this.TotalAmount_txt.ForeColor = System.Drawing.Color.Black;
+            this.TotalAmount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotalAmount_txt.Location = new System.Drawing.Point(237, 343);
+            this.TotalAmount_txt.Margin = new Padding(4);
+            this.TotalAmount_txt.Name = "TotalAmount_txt";
+            this.TotalAmount_txt.PasswordChar = '\0';
+            this.TotalAmount_txt.PlaceholderText = "";
+            this.TotalAmount_txt.SelectedText = "";
+            this.TotalAmount_txt.Size = new System.Drawing.Size(166, 28);
+            this.TotalAmount_txt.TabIndex = 276;
+            this.TotalAmount_txt.Visible = false;
+
+            // Payable_txt
+            this.Payable_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Payable_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Payable_txt.BorderRadius = 5;
+            this.Payable_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Payable_txt.DefaultText = "";
+            this.Payable_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Payable_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Payable_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Payable_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Payable_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Payable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Payable_txt.Font = new Font("Cambria", 11.25F);
+            this.Payable_txt.ForeColor = System.Drawing.Color.Black;
+            this.Payable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Payable_txt.Location = new System.Drawing.Point(741, 474);
+            this.Payable_txt.Margin = new Padding(4);
+            this.Payable_txt.Name = "Payable_txt";
+            this.Payable_txt.PasswordChar = '\0';
+            this.Payable_txt.PlaceholderText = "";
+            this.Payable_txt.SelectedText = "";
+            this.Payable_txt.Size = new System.Drawing.Size(166, 28);
+            this.Payable_txt.TabIndex = 264;
+            this.Payable_txt.Visible = false;
+
+            // Sgstvalue_txt
+            this.Sgstvalue_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Sgstvalue_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Sgstvalue_txt.BorderRadius = 5;
+            this.Sgstvalue_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Sgstvalue_txt.DefaultText = "";
+            this.Sgstvalue_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Sgstvalue_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Sgstvalue_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Sgstvalue_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Sgstvalue_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Sgstvalue_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Sgstvalue_txt.Font = new Font("Cambria", 11.25F);
+            this.Sgstvalue_txt.ForeColor = System.Drawing.Color.Black;
+            this.Sgstvalue_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Sgstvalue_txt.Location = new System.Drawing.Point(572, 474);
+            this.Sgstvalue_txt.Margin = new Padding(4);
+            this.Sgstvalue_txt.Name = "Sgstvalue_txt";
+            this.Sgstvalue_txt.PasswordChar = '\0';
+            this.Sgstvalue_txt.PlaceholderText = "";
+            this.Sgstvalue_txt.SelectedText = "";
+            this.Sgstvalue_txt.Size = new System.Drawing.Size(166, 28);
+            this.Sgstvalue_txt.TabIndex = 265;
+            this.Sgstvalue_txt.Visible = false;
+
+            // Sgst_txt
+            this.Sgst_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Sgst_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Sgst_txt.BorderRadius = 5;
+            this.Sgst_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Sgst_txt.DefaultText = "";
+            this.Sgst_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Sgst_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Sgst_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Sgst_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Sgst_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Sgst_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Sgst_txt.Font = new Font("Cambria", 11.25F);
+            this.Sgst_txt.ForeColor = System.Drawing.Color.Black;
+            this.Sgst_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Sgst_txt.Location = new System.Drawing.Point(404, 474);
+            this.Sgst_txt.Margin = new Padding(4);
+            this.Sgst_txt.Name = "Sgst_txt";
+            this.Sgst_txt.PasswordChar = '\0';
+            this.Sgst_txt.PlaceholderText = "";
+            this.Sgst_txt.SelectedText = "";
+            this.Sgst_txt.Size = new System.Drawing.Size(166, 28);
+            this.Sgst_txt.TabIndex = 266;
+            this.Sgst_txt.Visible = false;
+
+            // GstValue_txt
+            this.GstValue_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.GstValue_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.GstValue_txt.BorderRadius = 5;
+            this.GstValue_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.GstValue_txt.DefaultText = "";
+            this.GstValue_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.GstValue_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.GstValue_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.GstValue_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.GstValue_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.GstValue_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.GstValue_txt.Font = new Font("Cambria", 11.25F);
+            this.GstValue_txt.ForeColor = System.Drawing.Color.Black;
+            this.GstValue_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.GstValue_txt.Location = new System.Drawing.Point(235, 474);
+            this.GstValue_txt.Margin = new Padding(4);
+            this.GstValue_txt.Name = "GstValue_txt";
+            this.GstValue_txt.PasswordChar = '\0';
+            this.GstValue_txt.PlaceholderText = "";
+            this.GstValue_txt.SelectedText = "";
+            this.GstValue_txt.Size = new System.Drawing.Size(166, 28);
+            this.GstValue_txt.TabIndex = 268;
+            this.GstValue_txt.Visible = false;
+
+            // Vat_txt
+            this.Vat_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Vat_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Vat_txt.BorderRadius = 5;
+            this.Vat_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Vat_txt.DefaultText = "";
+            this.Vat_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Vat_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Vat_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Vat_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Vat_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Vat_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Vat_txt.Font = new Font("Cambria", 11.25F);
+            this.Vat_txt.ForeColor = System.Drawing.Color.Black;
+            this.Vat_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Vat_txt.Location = new System.Drawing.Point(66, 474);
+            this.Vat_txt.Margin = new Padding(4);
+            this.Vat_txt.Name = "Vat_txt";
+            this.Vat_txt.PasswordChar = '\0';
+            this.Vat_txt.PlaceholderText = "";
+            this.Vat_txt.SelectedText = "";
+            this.Vat_txt.Size = new System.Drawing.Size(166, 28);
+            this.Vat_txt.TabIndex = 269;
+            this.Vat_txt.Visible = false;
+
+            // Print4Inch
+            this.Print4Inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.Print4Inch_PrintPage);
+
+            // guna2HtmlLabel11
+            this.guna2HtmlLabel11.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel11.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel11.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel11.Location = new System.Drawing.Point(68, 376);
+            this.guna2HtmlLabel11.Name = "guna2HtmlLabel11";
+            this.guna2HtmlLabel11.Size = new System.Drawing.Size(106, 26);
+            this.guna2HtmlLabel11.TabIndex = 277;
+            this.guna2HtmlLabel11.TabStop = false;
+            this.guna2HtmlLabel11.Text = "Commision %";
+            this.guna2HtmlLabel11.Visible = false;
+
+            // Grand_txt
+            this.Grand_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Grand_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Grand_txt.BorderRadius = 5;
+            this.Grand_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Grand_txt.DefaultText = "";
+            this.Grand_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Grand_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Grand_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Grand_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Grand_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Grand_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Grand_txt.Font = new Font("Cambria", 11.25F);
+            this.Grand_txt.ForeColor = System.Drawing.Color.Black;
+            this.Grand_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Grand_txt.Location = new System.Drawing.Point(743, 406);
+            this.Grand_txt.Margin = new Padding(4);
+            this.Grand_txt.Name = "Grand_txt";
+            this.Grand_txt.PasswordChar = '\0';
+            this.Grand_txt.PlaceholderText = "";
+            this.Grand_txt.SelectedText = "";
+            this.Grand_txt.Size = new System.Drawing.Size(166, 28);
+            this.Grand_txt.TabIndex = 270;
+            this.Grand_txt.Visible = false;
+
+            // Count_txt
+            this.Count_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Count_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Count_txt.BorderRadius = 5;
+            this.Count_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Count_txt.DefaultText = "";
+            this.Count_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Count_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Count_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Count_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Count_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Count_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Count_txt.Font = new Font("Cambria", 11.25F);
+            this.Count_txt.ForeColor = System.Drawing.Color.Black;
+            this.Count_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Count_txt.Location = new System.Drawing.Point(68, 343);
+            this.Count_txt.Margin = new Padding(4);
+            this.Count_txt.Name = "Count_txt";
+            this.Count_txt.PasswordChar = '\0';
+            this.Count_txt.PlaceholderText = "";
+            this.Count_txt.SelectedText = "";
+            this.Count_txt.Size = new System.Drawing.Size(166, 28);
+            this.Count_txt.TabIndex = 271;
+            this.Count_txt.Visible = false;
+
+            // DiscountAmt_txt
+            this.DiscountAmt_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.DiscountAmt_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.DiscountAmt_txt.BorderRadius = 5;
+            this.DiscountAmt_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.DiscountAmt_txt.DefaultText = "";
+            this.DiscountAmt_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.DiscountAmt_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.DiscountAmt_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.DiscountAmt_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.DiscountAmt_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.DiscountAmt_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.DiscountAmt_txt.Font = new Font("Cambria", 11.25F);
+            this.DiscountAmt_txt.ForeColor = System.Drawing.Color.Black;
+            this.DiscountAmt_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.DiscountAmt_txt.Location = new System.Drawing.Point(574, 406);
+            this.DiscountAmt_txt.Margin = new Padding(4);
+            this.DiscountAmt_txt.Name = "DiscountAmt_txt";
+            this.DiscountAmt_txt.PasswordChar = '\0';
+            this.DiscountAmt_txt.PlaceholderText = "";
+            this.DiscountAmt_txt.SelectedText = "";
+            this.DiscountAmt_txt.Size = new System.Drawing.Size(166, 28);
+            this.DiscountAmt_txt.TabIndex = 272;
+            this.DiscountAmt_txt.Visible = false;
+
+            // Tota_txt
+            this.Tota_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Tota_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Tota_txt.BorderRadius = 5;
+            this.Tota_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Tota_txt.DefaultText = "";
+            this.Tota_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Tota_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Tota_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Tota_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Tota_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Tota_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Tota_txt.Font = new Font("Cambria", 11.25F);
+            this.Tota_txt.ForeColor = System.Drawing.Color.Black;
+            this.Tota_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Tota_txt.Location = new System.Drawing.Point(406, 406);
+            this.Tota_txt.Margin = new Padding(4);
+            this.Tota_txt.Name = "Tota_txt";
+            this.Tota_txt.PasswordChar = '\0';
+            this.Tota_txt.PlaceholderText = "";
+            this.Tota_txt.SelectedText = "";
+            this.Tota_txt.Size = new System.Drawing.Size(166, 28);
+            this.Tota_txt.TabIndex = 273;
+            this.Tota_txt.Visible = false;
+
+            // Commision_txt
+            this.Commision_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Commision_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Commision_txt.BorderRadius = 5;
+            this.Commision_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Commision_txt.DefaultText = "";
+            this.Commision_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Commision_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Commision_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Commision_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Commision_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Commision_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Commision_txt.Font = new Font("Cambria", 11.25F);
+            this.Commision_txt.ForeColor = System.Drawing.Color.Black;
+            this.Commision_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Commision_txt.Location = new System.Drawing.Point(237, 406);
+            this.Commision_txt.Margin = new Padding(4);
+            this.Commision_txt.Name = "Commision_txt";
+            this.Commision_txt.PasswordChar = '\0';
+            this.Commision_txt.PlaceholderText = "";
+            this.Commision_txt.SelectedText = "";
+            this.Commision_txt.Size = new System.Drawing.Size(166, 28);
+            this.Commision_txt.TabIndex = 274;
+            this.Commision_txt.Visible = false;
+
+            // CommisionPerc_txt
+            this.CommisionPerc_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CommisionPerc_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CommisionPerc_txt.BorderRadius = 5;
+            this.CommisionPerc_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CommisionPerc_txt.DefaultText = "";
+            this.CommisionPerc_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CommisionPerc_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CommisionPerc_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CommisionPerc_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CommisionPerc_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CommisionPerc_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CommisionPerc_txt.Font = new Font("Cambria", 11.25F);
+            this.CommisionPerc_txt.ForeColor = System.Drawing.Color.Black;
+            this.CommisionPerc_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CommisionPerc_txt.Location = new System.Drawing.Point(68, 406);
+            this.CommisionPerc_txt.Margin = new Padding(4);
+            this.CommisionPerc_txt.Name = "CommisionPerc_txt";
+            this.CommisionPerc_txt.PasswordChar = '\0';
+            this.CommisionPerc_txt.PlaceholderText = "";
+            this.CommisionPerc_txt.SelectedText = "";
+            this.CommisionPerc_txt.Size = new System.Drawing.Size(166, 28);
+            this.CommisionPerc_txt.TabIndex = 275;
+            this.CommisionPerc_txt.Visible = false;
+
+            // pictureBox1
+            this.pictureBox1.ImageRotate = 0F;
+            this.pictureBox1.Location = new System.Drawing.Point(590, 322);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(103, 109);
+            this.pictureBox1.TabIndex = 296;
+            this.pictureBox1.TabStop = false;
+
+            // timer1
+            this.timer1.Interval = 5000;
+
+            // printPreviewDialog1
+            this.printPreviewDialog1.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.printPreviewDialog1.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.printPreviewDialog1.ClientSize = new System.Drawing.Size(400, 300);
+            this.printPreviewDialog1.Enabled = true;
+            this.printPreviewDialog1.Icon = ((System.Drawing.Icon)(resources.GetObject("printPreviewDialog1.Icon")));
+            this.printPreviewDialog1.Name = "printPreviewDialog1";
+            this.printPreviewDialog1.Visible = false;
+
+            // Print2Inch
+            this.Print2Inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.Print2Inch_PrintPage);
+
+            // Print3Inch
+            this.Print3Inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.Print3Inch_PrintPage);
+
+            // A4Print
+            this.A4Print.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.A4Print_PrintPage);
+
+            // A5Print
+            this.A5Print.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.A5Print_PrintPage);
+
+            // guna2HtmlLabel22
+            this.guna2HtmlLabel22.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel22.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel22.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel22.Location = new System.Drawing.Point(912, 256);
+            this.guna2HtmlLabel22.Name = "guna2HtmlLabel22";
+            this.guna2HtmlLabel22.Size = new System.Drawing.Size(59, 26);
+            this.guna2HtmlLabel22.TabIndex = 300;
+            this.guna2HtmlLabel22.TabStop = false;
+            this.guna2HtmlLabel22.Text = "Taxable";
+            this.guna2HtmlLabel22.Visible = false;
+
+            // Taxable_txt
+            this.Taxable_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Taxable_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Taxable_txt.BorderRadius = 5;
+            this.Taxable_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Taxable_txt.DefaultText = "";
+            this.Taxable_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Taxable_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Taxable_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Taxable_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Taxable_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Taxable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Taxable_txt.Font = new Font("Cambria", 11.25F);
+            this.Taxable_txt.ForeColor = System.Drawing.Color.Black;
+            this.Taxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Taxable_txt.Location = new System.Drawing.Point(912, 286);
+            this.Taxable_txt.Margin = new Padding(4);
+            this.Taxable_txt.Name = "Taxable_txt";
+            this.Taxable_txt.PasswordChar = '\0';
+            this.Taxable_txt.PlaceholderText = "";
+            this.Taxable_txt.SelectedText = "";
+            this.Taxable_txt.Size = new System.Drawing.Size(166, 28);
+            this.Taxable_txt.TabIndex = 299;
+            this.Taxable_txt.Visible = false;
+
+            // guna2HtmlLabel23
+            this.guna2HtmlLabel23.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel23.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel23.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel23.Location = new System.Drawing.Point(998, 346);
+            this.guna2HtmlLabel23.Name = "guna2HtmlLabel23";
+            this.guna2HtmlLabel23.Size = new System.Drawing.Size(100, 26);
+            this.guna2HtmlLabel23.TabIndex = 298;
+            this.guna2HtmlLabel23.TabStop = false;
+            this.guna2HtmlLabel23.Text = "Final Taxable";
+            this.guna2HtmlLabel23.Visible = false;
+
+            // finalTaxable_txt
+            this.finalTaxable_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.finalTaxable_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.finalTaxable_txt.BorderRadius = 5;
+            this.finalTaxable_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.finalTaxable_txt.DefaultText = "";
+            this.finalTaxable_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.finalTaxable_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.finalTaxable_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.finalTaxable_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.finalTaxable_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.finalTaxable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.finalTaxable_txt.Font = new Font("Cambria", 11.25F);
+            this.finalTaxable_txt.ForeColor = System.Drawing.Color.Black;
+            this.finalTaxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.finalTaxable_txt.Location = new System.Drawing.Point(998, 376);
+            this.finalTaxable_txt.Margin = new Padding(4);
+            this.finalTaxable_txt.Name = "finalTaxable_txt";
+            this.finalTaxable_txt.PasswordChar = '\0';
+            this.finalTaxable_txt.PlaceholderText = "";
+            this.finalTaxable_txt.SelectedText = "";
+            this.finalTaxable_txt.Size = new System.Drawing.Size(166, 28);
+            this.finalTaxable_txt.TabIndex = 297;
+            this.finalTaxable_txt.Visible = false;
+
+            // guna2HtmlLabel21
+            this.guna2HtmlLabel21.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel21.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel21.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel21.Location = new System.Drawing.Point(450, 5);
+            this.guna2HtmlLabel21.Name = "guna2HtmlLabel21";
+            this.guna2HtmlLabel21.Size = new System.Drawing.Size(59, 26);
+            this.guna2HtmlLabel21.TabIndex = 301;
+            this.guna2HtmlLabel21.TabStop = false;
+            this.guna2HtmlLabel21.Text = "Contact";
+
+            // Contact_txt
+            this.Contact_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Contact_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Contact_txt.BorderRadius = 5;
+            this.Contact_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Contact_txt.DefaultText = "";
+            this.Contact_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Contact_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Contact_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Contact_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Contact_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Contact_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Contact_txt.Font = new Font("Cambria", 11.25F);
+            this.Contact_txt.ForeColor = System.Drawing.Color.Black;
+            this.Contact_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Contact_txt.Location = new System.Drawing.Point(450, 35);
+            this.Contact_txt.Margin = new Padding(4);
+            this.Contact_txt.Name = "Contact_txt";
+            this.Contact_txt.PasswordChar = '\0';
+            this.Contact_txt.PlaceholderText = "";
+            this.Contact_txt.ReadOnly = true;
+            this.Contact_txt.SelectedText = "";
+            this.Contact_txt.Size = new System.Drawing.Size(166, 28);
+            this.Contact_txt.TabIndex = 302;
+
+            // EstimateDetailsReport
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1283, 749);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.guna2HtmlLabel22);
+            this.Controls.Add(this.Taxable_txt);
+            this.Controls.Add(this.guna2HtmlLabel23);
+            this.Controls.Add(this.finalTaxable_txt);
+            this.Controls.Add(this.label15);
+            this.Controls.Add(this.guna2HtmlLabel3);
+            this.Controls.Add(this.guna2HtmlLabel10);
+            this.Controls.Add(this.guna2HtmlLabel20);
+            this.Controls.Add(this.guna2HtmlLabel15);
+            this.Controls.Add(this.guna2HtmlLabel6);
+            this.Controls.Add(this.guna2CustomGradientPanel2);
+            this.Controls.Add(this.guna2HtmlLabel7);
+            this.Controls.Add(this.guna2HtmlLabel19);
+            this.Controls.Add(this.guna2HtmlLabel14);
+            this.Controls.Add(this.guna2HtmlLabel8);
+            this.Controls.Add(this.guna2CustomGradientPanel1);
+            this.Controls.Add(this.guna2HtmlLabel9);
+            this.Controls.Add(this.guna2HtmlLabel18);
+            this.Controls.Add(this.guna2HtmlLabel13);
+            this.Controls.Add(this.RedeemAmt_txt);
+            this.Controls.Add(this.FinalAmount_txt);
+            this.Controls.Add(this.guna2HtmlLabel17);
+            this.Controls.Add(this.guna2HtmlLabel12);
+            this.Controls.Add(this.Discount_txt);
+            this.Controls.Add(this.guna2HtmlLabel16);
+            this.Controls.Add(this.TotalAmount_txt);
+            this.Controls.Add(this.Payable_txt);
+            this.Controls.Add(this.Sgstvalue_txt);
+            this.Controls.Add(this.Sgst_txt);
+            this.Controls.Add(this.GstValue_txt);
+            this.Controls.Add(this.Vat_txt);
+            this.Controls.Add(this.guna2HtmlLabel11);
+            this.Controls.Add(this.Grand_txt);
+            this.Controls.Add(this.Count_txt);
+            this.Controls.Add(this.DiscountAmt_txt);
+            this.Controls.Add(this.Tota_txt);
+            this.Controls.Add(this.Commision_txt);
+            this.Controls.Add(this.CommisionPerc_txt);
+            this.Controls.Add(this.pictureBox1);
+            this.Name = "EstimateDetailsReport";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "EstimateDetailsReport";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.guna2CustomGradientPanel2.ResumeLayout(false);
+            this.guna2CustomGradientPanel1.ResumeLayout(false);
+            this.guna2CustomGradientPanel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }
