@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Office.Interop.Excel, which drives an installed Excel through COM. It
 // keeps only the members the program's exports call (Report/PurchaseAuditing.cs,
-// Setting/NewItemSetting.2.cs and .4.cs) and its item import reads (Setting/Migration.cs), and
+// Setting/NewItemSetting.UpdateButton.cs and .ExcelExport.cs) and its item import reads (Setting/Migration.cs), and
 // does their work on a ClosedXML workbook, so SaveAs writes a real .xlsx file and Open reads one. As in Excel, a new workbook holds one sheet, "Sheet1", and rows,
 // columns and sheet numbers count from 1. Colours are taken as a System.Drawing.Color or as an
 // OLE colour number (ColorTranslator.ToOle).

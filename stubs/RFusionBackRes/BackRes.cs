@@ -1,5 +1,5 @@
 // Stand-in for the RFusionBackRes library, which backs up the program's SQL Server database to a
-// file and restores it from one (AdminForm.3.cs, Setting/RestoreBackup.cs). Here the database is
+// file and restores it from one (AdminForm.ShellHandlers.cs, Setting/RestoreBackup.cs). Here the database is
 // a SQLite file behind the program's SqlClient replacement (stubs/SqlClient), so this is compiled
 // into HotelManagement.exe beside it: the connection string is opened through that replacement,
 // which tells the database's file, and the file is copied to the backup path and back with

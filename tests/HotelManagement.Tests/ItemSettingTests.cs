@@ -166,7 +166,7 @@ namespace HotelManagement.Tests
         {
             AddItemRow("5", "Filter Coffee", "Normal");
             string backup = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + " RestaurantManagement.bak");
-            // The admin shell's backup (AdminForm.3.cs).
+            // The admin shell's backup (AdminForm.ShellHandlers.cs).
             var backingUp = new RFusionBackRes.BackRes(Connect).BackupDatabaseAsync(backup);
             while (!backingUp.IsCompleted)
             {

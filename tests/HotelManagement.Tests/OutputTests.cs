@@ -111,7 +111,7 @@ namespace HotelManagement.Tests
             new SqlCommand("insert into WhatsAppFtpDetails_tbl (userid, password, host, folder, url) values ('whatsappftp', 'whatsappftp', '127.0.0.1', '/', 'bills.example')", Database.con).ExecuteNonQuery();
             string trail = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string fileName = trail + " - Sales - Bill No - 42.pdf";
-            // Where the bill screens write the bill's PDF (BillEntry.5.cs ConvertPDF).
+            // Where the bill screens write the bill's PDF (BillEntry.SaveButton.cs ConvertPDF).
             string folder = @"C:\Velnomex\Software\PdfFiles\Sales\";
             Directory.CreateDirectory(folder);
             byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 bill " + trail);

@@ -50,7 +50,7 @@ namespace HotelManagement.Tests
             cmd.ExecuteNonQuery();
         }
 
-        // The constructors the admin shell (AdminForm.4.cs) calls.
+        // The constructors the admin shell (AdminForm.LinkAndReportHandlers.cs) calls.
         static Form Open(string report)
         {
             switch (report)

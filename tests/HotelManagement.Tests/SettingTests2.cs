@@ -61,7 +61,7 @@ namespace HotelManagement.Tests
             C<TextBox>(form, "Contact_txt").Text = "9876543210";
             C<TextBox>(form, "GstNo_txt").Text = "33ABC";
             Click(form, "Add_btn");
-            // NewPurchase.4.cs's picker query.
+            // NewPurchase.FinalDiscount.cs's picker query.
             Assert.Equal("33ABC", Scalar("select gstno as GstNo from SupplierSetting_tbl where  name= @p0 ", "Fresh Farms"));
 
             ClickRow(form, 0);
@@ -101,7 +101,7 @@ namespace HotelManagement.Tests
             C<ComboBox>(form, "AddStock_combo").Text = "Yes";
             Click(form, "Add_btn");
 
-            // NewPurchase.3.cs's Item_combo_SelectedIndexChanged.
+            // NewPurchase.Load.cs's Item_combo_SelectedIndexChanged.
             var dr = new SqlCommand("select * from RawMetrial_tbl where name='Milk'", Database.con).ExecuteReader();
             Assert.True(dr.Read());
             Assert.Equal(new[] { "50", "2.5", "2.5", "Yes", "0", "Dairy" },
@@ -196,7 +196,7 @@ namespace HotelManagement.Tests
 
             C<TextBox>(form, "GstX_txt").Text = "15";
             Click(form, "Save_btn");
-            // BillEntry.2.cs's shopinfo(): the header row, then the offsets of the Sales printer's size.
+            // BillEntry.ItemEntry.cs's shopinfo(): the header row, then the offsets of the Sales printer's size.
             var info = new SqlCommand("select * from PrintInfo_tbl  ", Database.con).ExecuteReader();
             Assert.True(info.Read());
             Assert.Equal("Madurai", info["city"].ToString());
