@@ -13,7 +13,7 @@ using hm::System.Data.SqlClient;
 namespace HotelManagement.Tests
 {
     /// <summary>
-    /// Issue 15's screens: the item master (NewItemSetting), restoring a backup (RestoreBackup) and the
+    /// The item master (NewItemSetting), restoring a backup (RestoreBackup) and the
     /// bills-per-item report (ProductSaleBillNo), driven through their own controls.
     /// </summary>
     public class ItemSettingTests : AppTest
@@ -77,7 +77,7 @@ namespace HotelManagement.Tests
                 Get<TextBox>(form, "MakingCost_txt").Text = "8";
                 Get<TextBox>(form, "Amount_txt").Text = "20";
                 Get<TextBox>(form, "TakeAwayAmount_txt").Text = "22";
-                // The online amount left blank counts as 0 (issue 23).
+                // The online amount left blank counts as 0.
                 Get<ComboBox>(form, "Stock_combo").SelectedItem = "Yes";
                 Get<TextBox>(form, "Stockvalue_txt").Text = "40";
                 Get<ComboBox>(form, "cgst_txt").SelectedItem = "2.5";

@@ -13,7 +13,7 @@ using hm::System.Data.SqlClient;
 namespace HotelManagement.Tests
 {
     /// <summary>
-    /// Issue 14: a purchase entered in NewPurchase as the admin shell opens it, edited in PurchaseEdit, seen in
+    /// A purchase entered in NewPurchase as the admin shell opens it, edited in PurchaseEdit, seen in
     /// PurchaseAuditing.
     /// </summary>
     public class PurchaseTests : AppTest
@@ -129,7 +129,7 @@ namespace HotelManagement.Tests
             Assert.Equal(673.0, Scalar("select amount from Expence_tbl where description='1 - Fresh Farms'"));
         }
 
-        /// <summary>Issue 20: a fresh database's purchases carry no GST, on their lines or in the saved total.</summary>
+        /// <summary>A fresh database's purchases carry no GST, on their lines or in the saved total.</summary>
         [Fact]
         public void PurchaseWithGstOffCarriesNoTax()
         {

@@ -8,7 +8,7 @@ using Xunit;
 namespace HotelManagement.Tests
 {
     /// <summary>
-    /// The user shell of issue 17: a login made with its rights in the Login Details setting, then UserForm opened
+    /// The user shell: a login made with its rights in the Login Details setting, then UserForm opened
     /// as login opens it for a role that is not Admin, its menus clicked as the user clicks them.
     /// </summary>
     public class UserFormTests : AppTest

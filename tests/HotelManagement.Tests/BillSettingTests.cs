@@ -12,10 +12,10 @@ using hm::System.Data.SqlClient;
 namespace HotelManagement.Tests
 {
     /// <summary>
-    /// The settings forms of issue 6 (first half): each is filled and its buttons clicked as a user would, then
-    /// the data is read back with the queries the bills, the login and the shells send.
+    /// The settings that the bills, the login and the shells read: each form is filled and its buttons clicked as
+    /// a user would, then the data is read back with the queries that they send.
     /// </summary>
-    public class SettingTests1 : AppTest
+    public class BillSettingTests : AppTest
     {
         static T Get<T>(Form form, string name) where T : class
         {

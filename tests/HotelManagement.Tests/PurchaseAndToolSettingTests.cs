@@ -17,9 +17,10 @@ using hm::System.Data.SqlClient;
 namespace HotelManagement.Tests
 {
     /// <summary>
-    /// The second half of issue 6's settings forms: each saves what the program's own readers take.
+    /// The supplier, material and category settings and the tool screens (backup path, code finder, print
+    /// information, customizing, WhatsApp, barcodes, migration): each saves what the program's own readers take.
     /// </summary>
-    public class SettingTests2 : AppTest
+    public class PurchaseAndToolSettingTests : AppTest
     {
         static object Scalar(string sql, params object[] values)
         {
