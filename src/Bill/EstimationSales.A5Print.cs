@@ -31,7 +31,7 @@ namespace HotelManagement.Bill
           
             //Image
             Bitmap bm0 = Properties.Resources.A5SalesPrint;
-            Image newImage0 = (Image)bm0;
+            Image newImage0 = bm0;
             e.Graphics.DrawImage(newImage0, 0, 10, newImage0.Width, newImage0.Height);
 
 

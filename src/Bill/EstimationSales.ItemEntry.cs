@@ -161,7 +161,7 @@ namespace HotelManagement.Bill
             {
                 // Merging touches only quantity and the four total columns; the unit amount, unit
                 // retail and percentage columns stay as first entered.
-                DataGridViewRow nr = (DataGridViewRow)this.dataGridView1.Rows[rowIndex];
+                DataGridViewRow nr = this.dataGridView1.Rows[rowIndex];
                 nr.Cells[2].Value = qty;
                 nr.Cells[3].Value = cgstamt;
                 nr.Cells[4].Value = sgstamt;

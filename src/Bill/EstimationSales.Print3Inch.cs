@@ -268,7 +268,7 @@ namespace HotelManagement.Bill
                 Graphics g = e.Graphics;
                 // Item names are measured into a box 142 units wide, so longer names wrap inside
                 // the Product column and do not run into the Rate column at x 155.
-                SizeF size = g.MeasureString(dataGridView1.Rows[i].Cells[0].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), (int)(142));
+                SizeF size = g.MeasureString(dataGridView1.Rows[i].Cells[0].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 142);
                 g.DrawString(dataGridView1.Rows[i].Cells[0].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(6,newreceipt), size), StringFormat.GenericTypographic);
                 // A name of 22 or more characters is taken to wrap onto a second line, so the row
                 // gets an extra 15 on top of the usual 17. For example, a row at y 300 with a

@@ -119,7 +119,7 @@ namespace HotelManagement.Bill
                 string sales = "insert into SalesRound_tbl values(" + DocNo.ToString() + ",'" + Convert.ToDateTime(DateTime.Today).ToString("yyyy-MM-dd") + "',@type,@tableno,@servent,@count,@retail,@discount,@vat,@final,@gstvalue,@sgstvalue,@sgst,@final,'','','','',@paytype,0,@final,'',0,0,0,0,@final,@final,'Normal','',0,@login,'NonGst','" + DateTime.Now.ToString("hh:mm:ss tt") + "','','')";
                 SqlCommand cmd1 = new SqlCommand(sales, Database.con);
                 cmd1.Parameters.AddWithValue("@type", Type_combo_2.Text);
-                cmd1.Parameters.AddWithValue("@tableno", BillTableNo_tbl_2.Text == "null" ? (object)DBNull.Value : BillTableNo_tbl_2.Text);
+                cmd1.Parameters.AddWithValue("@tableno", BillTableNo_tbl_2.Text == "null" ? DBNull.Value : BillTableNo_tbl_2.Text);
                 cmd1.Parameters.AddWithValue("@servent", BillServent_tbl_2.Text);
                 cmd1.Parameters.AddWithValue("@count", Count_txt_2.Text);
                 cmd1.Parameters.AddWithValue("@retail", finalretail_txt_2.Text);
@@ -616,7 +616,7 @@ namespace HotelManagement.Bill
                 string sales = "insert into SalesRound_tbl values(" + DocNo.ToString() + ",'" + Convert.ToDateTime(DateTime.Today).ToString("yyyy-MM-dd") + "',@type,@tableno,@servent,@count,@retail,@discount,@vat,@final,@gstvalue,@sgstvalue,@sgst,@final,'','','','',@paytype,0,@final,'',0,0,0,0,@final,@final,'Normal','',0,@login,'NonGst','" + DateTime.Now.ToString("hh:mm:ss tt") + "','','')";
                 SqlCommand cmd1 = new SqlCommand(sales, Database.con);
                 cmd1.Parameters.AddWithValue("@type", Type_combo_3.Text);
-                cmd1.Parameters.AddWithValue("@tableno", BillTableNo_tbl_3.Text == "null" ? (object)DBNull.Value : BillTableNo_tbl_3.Text);
+                cmd1.Parameters.AddWithValue("@tableno", BillTableNo_tbl_3.Text == "null" ? DBNull.Value : BillTableNo_tbl_3.Text);
                 cmd1.Parameters.AddWithValue("@servent", BillServent_tbl_3.Text);
                 cmd1.Parameters.AddWithValue("@count", Count_txt_3.Text);
                 cmd1.Parameters.AddWithValue("@retail", finalretail_3_txt.Text);

@@ -232,7 +232,7 @@ namespace HotelManagement.Bill
                     string text5 = this.dataGridView1.Rows[this.i].Cells[5].FormattedValue.ToString();
                     double num17 = Convert.ToDouble(text5);
                     string str = num17.ToString("0.00");
-                    e.Graphics.DrawString(str, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, (float)yer, this.format);
+                    e.Graphics.DrawString(str, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, yer, this.format);
                 }
                 else
                 {
@@ -242,7 +242,7 @@ namespace HotelManagement.Bill
                         string text6 = this.dataGridView1.Rows[this.i].Cells[1].FormattedValue.ToString();
                         double num18 = Convert.ToDouble(text6);
                         string str2 = num18.ToString("0.00");
-                        e.Graphics.DrawString(str2, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, (float)yer, this.format);
+                        e.Graphics.DrawString(str2, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, yer, this.format);
                     }
                     else
                     {
@@ -252,12 +252,12 @@ namespace HotelManagement.Bill
                             string text7 = this.dataGridView1.Rows[this.i].Cells[5].FormattedValue.ToString();
                             double num19 = Convert.ToDouble(text7);
                             string str3 = num19.ToString("0.00");
-                            e.Graphics.DrawString(str3, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, (float)yer, this.format);
+                            e.Graphics.DrawString(str3, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, yer, this.format);
                         }
                     }
                 }
                 // Quantity comes from cell 2 as displayed, without reformatting.
-                e.Graphics.DrawString(this.dataGridView1.Rows[this.i].Cells[2].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 292f, (float)yer, this.format);
+                e.Graphics.DrawString(this.dataGridView1.Rows[this.i].Cells[2].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 292f, yer, this.format);
                 // Amount column source. NonGst and Excluding use cell 3, Including uses cell 4,
                 // which matches the columns summed for the total below.
                 bool flag21 = this.gst == "NonGst";
@@ -266,7 +266,7 @@ namespace HotelManagement.Bill
                     string text8 = this.dataGridView1.Rows[this.i].Cells[3].FormattedValue.ToString();
                     double num20 = Convert.ToDouble(text8);
                     string str4 = num20.ToString("0.00");
-                    e.Graphics.DrawString(str4, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
+                    e.Graphics.DrawString(str4, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
                 }
                 else
                 {
@@ -276,7 +276,7 @@ namespace HotelManagement.Bill
                         string text9 = this.dataGridView1.Rows[this.i].Cells[4].FormattedValue.ToString();
                         double num21 = Convert.ToDouble(text9);
                         string str5 = num21.ToString("0.00");
-                        e.Graphics.DrawString(str5, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
+                        e.Graphics.DrawString(str5, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
                     }
                     else
                     {
@@ -286,7 +286,7 @@ namespace HotelManagement.Bill
                             string text10 = this.dataGridView1.Rows[this.i].Cells[3].FormattedValue.ToString();
                             double num22 = Convert.ToDouble(text10);
                             string str6 = num22.ToString("0.00");
-                            e.Graphics.DrawString(str6, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
+                            e.Graphics.DrawString(str6, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
                         }
                     }
                 }
@@ -296,7 +296,7 @@ namespace HotelManagement.Bill
                 // Measuring with a width of 180 makes long product names wrap inside the rectangle
                 // instead of running into the Rate column at x = 213.
                 SizeF layoutArea = graphics.MeasureString(this.dataGridView1.Rows[this.i].Cells[0].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), 180);
-                graphics.DrawString(this.dataGridView1.Rows[this.i].Cells[0].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(7f, (float)yer), layoutArea), StringFormat.GenericTypographic);
+                graphics.DrawString(this.dataGridView1.Rows[this.i].Cells[0].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(7f, yer), layoutArea), StringFormat.GenericTypographic);
                 // Names of 35 or more characters are assumed to wrap onto a second line, so an
                 // extra 15 units are added on top of the normal 17-unit row step.
                 bool flag24 = length >= 35;
@@ -358,7 +358,7 @@ namespace HotelManagement.Bill
             string text14 = d3.ToString();
             decimal d4 = Convert.ToDecimal(text14);
             e.Graphics.DrawString("Qty : " + d4.ToString("0"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(292, yer), this.format);
-            e.Graphics.DrawString(result.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
+            e.Graphics.DrawString(result.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, yer += 12));
             // An empty discount box is written back as "0" on the form itself, so
             // Convert.ToDecimal below does not throw on an empty string.
@@ -423,12 +423,12 @@ namespace HotelManagement.Bill
                     }
                     // Tax-inclusive bills always list taxable, SGST and CGST amounts, even when
                     // they are zero, and each line is 20 units below the last.
-                    e.Graphics.DrawString("Taxable Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, (float)(yer += 20));
-                    e.Graphics.DrawString(this.fintaxables, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
-                    e.Graphics.DrawString("SGST Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, (float)(yer += 20));
-                    e.Graphics.DrawString(this.Sgstvalue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
-                    e.Graphics.DrawString("CGST Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, (float)(yer += 20));
-                    e.Graphics.DrawString(this.GstValue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
+                    e.Graphics.DrawString("Taxable Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, yer += 20);
+                    e.Graphics.DrawString(this.fintaxables, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
+                    e.Graphics.DrawString("SGST Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, yer += 20);
+                    e.Graphics.DrawString(this.Sgstvalue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
+                    e.Graphics.DrawString("CGST Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, yer += 20);
+                    e.Graphics.DrawString(this.GstValue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
                 }
                 else
                 {
@@ -454,12 +454,12 @@ namespace HotelManagement.Bill
                             }
                             e.Graphics.DrawString("-----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, yer += 12));
                         }
-                        e.Graphics.DrawString("Taxable Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, (float)(yer += 20));
-                        e.Graphics.DrawString(this.fintaxables, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
-                        e.Graphics.DrawString("SGST Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, (float)(yer += 20));
-                        e.Graphics.DrawString(this.Sgstvalue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
-                        e.Graphics.DrawString("CGST Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, (float)(yer += 20));
-                        e.Graphics.DrawString(this.GstValue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, (float)yer, this.format);
+                        e.Graphics.DrawString("Taxable Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, yer += 20);
+                        e.Graphics.DrawString(this.fintaxables, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
+                        e.Graphics.DrawString("SGST Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, yer += 20);
+                        e.Graphics.DrawString(this.Sgstvalue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
+                        e.Graphics.DrawString("CGST Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 5f, yer += 20);
+                        e.Graphics.DrawString(this.GstValue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
                     }
                 }
             }
@@ -490,9 +490,9 @@ namespace HotelManagement.Bill
                 QRCode qrcode = new QRCode(data);
                 Bitmap graphic = qrcode.GetGraphic(2);
                 float width = e.PageSettings.PrintableArea.Width;
-                float width2 = (float)graphic.Width;
+                float width2 = graphic.Width;
                 float x10 = (width - width2) / 2f;
-                e.Graphics.DrawImage(graphic, x10, (float)(yer += 25));
+                e.Graphics.DrawImage(graphic, x10, yer += 25);
                 // Reserves room below the QR image before the next rule, since DrawImage does not
                 // move yer.
                 yer += 77;
@@ -511,9 +511,9 @@ namespace HotelManagement.Bill
                     QRCode qrcode2 = new QRCode(data2);
                     Bitmap graphic2 = qrcode2.GetGraphic(2);
                     float width3 = e.PageSettings.PrintableArea.Width;
-                    float width4 = (float)graphic2.Width;
+                    float width4 = graphic2.Width;
                     float x11 = (width3 - width4) / 2f;
-                    e.Graphics.DrawImage(graphic2, x11, (float)(yer += 25));
+                    e.Graphics.DrawImage(graphic2, x11, yer += 25);
                     yer += 80;
                     e.Graphics.DrawString("-----------------------------------------------------------------------------------------", new Font("Courier New", 10f, FontStyle.Bold), Brushes.Black, new Point(0, yer += 12));
                 }

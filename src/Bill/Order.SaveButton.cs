@@ -47,10 +47,10 @@ namespace HotelManagement.Bill
 			{
 				// All seven checks must pass and the grid must have rows. Otherwise the method
 				// returns before any database read or write.
-				if (((Control)Type_combo).Text == "" || ((Control)PaidAmount_txt).Text == "" || ((Control)BalanceAmount_txt).Text == "" || ((DataGridView)dataGridView1).Rows.Count == 0 || ((Control)Type_combo_3).Text == "" || ((Control)CustomerName_txt).Text == "" || ((Control)Paytype_combo).Text == "")
+				if (Type_combo.Text == "" || PaidAmount_txt.Text == "" || BalanceAmount_txt.Text == "" || dataGridView1.Rows.Count == 0 || Type_combo_3.Text == "" || CustomerName_txt.Text == "" || Paytype_combo.Text == "")
 				{
 					MessageBox.Show("Kindly check your order details..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-					((Control)code1_txt).Focus();
+					code1_txt.Focus();
 					return;
 				}
 				// If the serial table has no rows, num stays 0, and BillNo_txt and DocNo keep
@@ -59,7 +59,7 @@ namespace HotelManagement.Bill
 				string text = "";
 				// Each system has its own serial table. A System_txt of "2" gives
 				// OrderSales2Serial_tbl.
-				string text2 = "OrderSales" + ((Control)System_txt).Text + "Serial_tbl";
+				string text2 = "OrderSales" + System_txt.Text + "Serial_tbl";
 				string cmdText = "select top 1 serialno from " + QuoteSerialTableName(text2) + " order by serialno desc";
 				SqlCommand sqlCommand = new SqlCommand(cmdText, Database.con);
 				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
@@ -68,8 +68,8 @@ namespace HotelManagement.Bill
 					string value = ((IDataRecord)sqlDataReader)["serialno"].ToString();
 					int num2 = Convert.ToInt32(value);
 					num = num2 + 1;
-					text = ((Control)SystemCode_txt).Text;
-					((Control)BillNo_txt).Text = "O" + text + num;
+					text = SystemCode_txt.Text;
+					BillNo_txt.Text = "O" + text + num;
 					DocNo = "O" + text + num;
 				}
 				// An existing header with this bill number stops the save before any line is
@@ -84,21 +84,21 @@ namespace HotelManagement.Bill
 					return;
 				}
 				int num3 = 0;
-				foreach (DataGridViewRow row in (IEnumerable)((DataGridView)dataGridView1).Rows)
+				foreach (DataGridViewRow row in dataGridView1.Rows)
 				{
 					// A cell whose Value is null throws here. The outer catch then shows the
 					// error and removes the detail rows already written for earlier grid lines.
-					string text3 = ((DataGridViewRow)row).Cells[0].Value.ToString();
-					string text4 = ((DataGridViewRow)row).Cells[1].Value.ToString();
-					string text5 = ((DataGridViewRow)row).Cells[2].Value.ToString();
-					string text6 = ((DataGridViewRow)row).Cells[3].Value.ToString();
-					string text7 = ((DataGridViewRow)row).Cells[4].Value.ToString();
-					string text8 = ((DataGridViewRow)row).Cells[5].Value.ToString();
-					string text9 = ((DataGridViewRow)row).Cells[6].Value.ToString();
-					string text10 = ((DataGridViewRow)row).Cells[7].Value.ToString();
-					string text11 = ((DataGridViewRow)row).Cells[8].Value.ToString();
-					string text12 = ((DataGridViewRow)row).Cells[9].Value.ToString();
-					string text13 = ((DataGridViewRow)row).Cells[10].Value.ToString();
+					string text3 = row.Cells[0].Value.ToString();
+					string text4 = row.Cells[1].Value.ToString();
+					string text5 = row.Cells[2].Value.ToString();
+					string text6 = row.Cells[3].Value.ToString();
+					string text7 = row.Cells[4].Value.ToString();
+					string text8 = row.Cells[5].Value.ToString();
+					string text9 = row.Cells[6].Value.ToString();
+					string text10 = row.Cells[7].Value.ToString();
+					string text11 = row.Cells[8].Value.ToString();
+					string text12 = row.Cells[9].Value.ToString();
+					string text13 = row.Cells[10].Value.ToString();
 					// num3 is the 1-based line position. It is stored with the detail row and with
 					// every combo part row of that line.
 					num3++;
@@ -173,7 +173,7 @@ namespace HotelManagement.Bill
 						SqlDataReader sqlDataReader6 = sqlCommand18.ExecuteReader();
 						// Every ComboSetting_tbl row with this name is one part. A part whose name
 						// is not found in NewItem_tbl is skipped without a row.
-						while (((DbDataReader)sqlDataReader6).Read())
+						while (sqlDataReader6.Read())
 						{
 							text15 = ((IDataRecord)sqlDataReader6)["item"].ToString();
 							text16 = ((IDataRecord)sqlDataReader6)["qty"].ToString();
@@ -348,41 +348,41 @@ namespace HotelManagement.Bill
 				}
 				// A blank discount becomes 0, because Convert.ToDecimal of an empty string throws
 				// and @p23 needs a number.
-				if (((Control)DiscountPrer_txt).Text == "")
+				if (DiscountPrer_txt.Text == "")
 				{
-					((Control)DiscountPrer_txt).Text = "0";
+					DiscountPrer_txt.Text = "0";
 				}
 				// The header is written after all lines. @p9 and @p13 both take Payable_txt.
 				string cmdText19 = "insert into OrderRound_tbl values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,@p21,@p22,@p23,@p24,@p25,@p26)";
 				SqlCommand sqlCommand29 = new SqlCommand(cmdText19, Database.con);
 				sqlCommand29.Parameters.AddWithValue("@p0", DocNo ?? "");
 				sqlCommand29.Parameters.AddWithValue("@p1", Convert.ToDateTime(DateTime.Today).ToString("yyyy-MM-dd"));
-				sqlCommand29.Parameters.AddWithValue("@p2", ((Control)CustomerName_txt).Text);
-				sqlCommand29.Parameters.AddWithValue("@p3", ((Control)Contact_txt).Text);
-				sqlCommand29.Parameters.AddWithValue("@p4", ((Control)Type_combo).Text);
-				sqlCommand29.Parameters.AddWithValue("@p5", Convert.ToDecimal(((Control)Count_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p6", Convert.ToDecimal(((Control)finalretail_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p7", Convert.ToDecimal(((Control)DiscountAmt_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p8", Convert.ToDecimal(((Control)Vat_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p9", Convert.ToDecimal(((Control)Payable_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p10", Convert.ToDecimal(((Control)GstValue_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p11", Convert.ToDecimal(((Control)Sgstvalue_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p12", Convert.ToDecimal(((Control)Sgst_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p13", Convert.ToDecimal(((Control)Payable_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p14", Convert.ToDecimal(((Control)PaidAmount_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p15", Convert.ToDecimal(((Control)BalanceAmount_txt).Text));
+				sqlCommand29.Parameters.AddWithValue("@p2", CustomerName_txt.Text);
+				sqlCommand29.Parameters.AddWithValue("@p3", Contact_txt.Text);
+				sqlCommand29.Parameters.AddWithValue("@p4", Type_combo.Text);
+				sqlCommand29.Parameters.AddWithValue("@p5", Convert.ToDecimal(Count_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p6", Convert.ToDecimal(finalretail_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p7", Convert.ToDecimal(DiscountAmt_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p8", Convert.ToDecimal(Vat_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p9", Convert.ToDecimal(Payable_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p10", Convert.ToDecimal(GstValue_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p11", Convert.ToDecimal(Sgstvalue_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p12", Convert.ToDecimal(Sgst_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p13", Convert.ToDecimal(Payable_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p14", Convert.ToDecimal(PaidAmount_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p15", Convert.ToDecimal(BalanceAmount_txt.Text));
 				// The picker text is parsed with the current culture and then stored as
 				// yyyy-MM-dd.
-				sqlCommand29.Parameters.AddWithValue("@p16", Convert.ToDateTime(((Control)dateTimePicker1).Text).ToString("yyyy-MM-dd"));
-				sqlCommand29.Parameters.AddWithValue("@p17", ((Control)Type_combo_3).Text);
-				sqlCommand29.Parameters.AddWithValue("@p18", ((Control)Paytype_combo).Text);
+				sqlCommand29.Parameters.AddWithValue("@p16", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+				sqlCommand29.Parameters.AddWithValue("@p17", Type_combo_3.Text);
+				sqlCommand29.Parameters.AddWithValue("@p18", Paytype_combo.Text);
 				sqlCommand29.Parameters.AddWithValue("@p19", Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt"));
 				sqlCommand29.Parameters.AddWithValue("@p20", Status ?? "");
 				sqlCommand29.Parameters.AddWithValue("@p21", GstStatus ?? "");
-				sqlCommand29.Parameters.AddWithValue("@p22", Convert.ToDecimal(((Control)FinalTaxable_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p23", Convert.ToDecimal(((Control)DiscountPrer_txt).Text));
-				sqlCommand29.Parameters.AddWithValue("@p24", ((Control)GstNo_txt).Text);
-				sqlCommand29.Parameters.AddWithValue("@p25", ((Control)CusID_txt).Text);
+				sqlCommand29.Parameters.AddWithValue("@p22", Convert.ToDecimal(FinalTaxable_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p23", Convert.ToDecimal(DiscountPrer_txt.Text));
+				sqlCommand29.Parameters.AddWithValue("@p24", GstNo_txt.Text);
+				sqlCommand29.Parameters.AddWithValue("@p25", CusID_txt.Text);
 				sqlCommand29.Parameters.AddWithValue("@p26", trailid ?? "");
 				sqlCommand29.ExecuteNonQuery();
 				headerSaved = true;
@@ -397,7 +397,7 @@ namespace HotelManagement.Bill
 					sqlCommand31.Parameters.AddWithValue("@trailid", trailid ?? "");
 					sqlCommand31.ExecuteNonQuery();
 				}
-				string text24 = "OrderSales" + ((Control)System_txt).Text + "Serial_tbl";
+				string text24 = "OrderSales" + System_txt.Text + "Serial_tbl";
 				// The serial is recorded only after the header row, so the next save reads it and
 				// adds 1. num is an int, so it goes into the SQL text as digits.
 				string cmdText22 = "insert into " + QuoteSerialTableName(text24) + " values(" + num + ",@trailid)";
@@ -420,10 +420,10 @@ namespace HotelManagement.Bill
 				}
 				// Stock is lowered in a second pass, only after all detail, header and serial rows
 				// are written.
-				foreach (DataGridViewRow row2 in (IEnumerable)((DataGridView)dataGridView1).Rows)
+				foreach (DataGridViewRow row2 in dataGridView1.Rows)
 				{
-					string text25 = ((DataGridViewRow)row2).Cells[0].Value.ToString();
-					string text26 = ((DataGridViewRow)row2).Cells[2].Value.ToString();
+					string text25 = row2.Cells[0].Value.ToString();
+					string text26 = row2.Cells[2].Value.ToString();
 					string cmdText25 = "select * from ComboSetting_tbl where name=@name ";
 					SqlCommand sqlCommand35 = new SqlCommand(cmdText25, Database.con);
 					sqlCommand35.Parameters.AddWithValue("@name", text25);
@@ -437,7 +437,7 @@ namespace HotelManagement.Bill
 						SqlCommand sqlCommand36 = new SqlCommand(cmdText26, Database.con);
 						sqlCommand36.Parameters.AddWithValue("@name", text25);
 						SqlDataReader sqlDataReader14 = sqlCommand36.ExecuteReader();
-						while (((DbDataReader)sqlDataReader14).Read())
+						while (sqlDataReader14.Read())
 						{
 							string value8 = ((IDataRecord)sqlDataReader14)["item"].ToString();
 							string value9 = ((IDataRecord)sqlDataReader14)["qty"].ToString();
@@ -491,22 +491,22 @@ namespace HotelManagement.Bill
 						}
 					}
 				}
-				if (((Control)PaidAmount_txt).Text == "")
+				if (PaidAmount_txt.Text == "")
 				{
-					((Control)PaidAmount_txt).Text = "0";
+					PaidAmount_txt.Text = "0";
 				}
-				decimal num22 = Convert.ToDecimal(((Control)PaidAmount_txt).Text);
+				decimal num22 = Convert.ToDecimal(PaidAmount_txt.Text);
 				// A paid amount of zero writes no payment, income or sync rows for money.
 				if (num22 != decimal.Zero)
 				{
 					string cmdText33 = "insert into OrderPayment_tbl values(@p0,@p1,@p2,@p3,@p4,'OrderEntry',@p5)";
 					SqlCommand sqlCommand43 = new SqlCommand(cmdText33, Database.con);
-					sqlCommand43.Parameters.AddWithValue("@p0", ((Control)BillNo_txt).Text);
+					sqlCommand43.Parameters.AddWithValue("@p0", BillNo_txt.Text);
 					// The payment date uses yyyy/MM/dd, while Income_tbl below uses yyyy-MM-dd.
 					sqlCommand43.Parameters.AddWithValue("@p1", Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd"));
-					sqlCommand43.Parameters.AddWithValue("@p2", ((Control)CustomerName_txt).Text);
+					sqlCommand43.Parameters.AddWithValue("@p2", CustomerName_txt.Text);
 					sqlCommand43.Parameters.AddWithValue("@p3", num22);
-					sqlCommand43.Parameters.AddWithValue("@p4", ((Control)Paytype_combo).Text);
+					sqlCommand43.Parameters.AddWithValue("@p4", Paytype_combo.Text);
 					sqlCommand43.Parameters.AddWithValue("@p5", trailid ?? "");
 					sqlCommand43.ExecuteNonQuery();
 					string cmdText34 = "select * from OrderPayment_tbl order by id desc";
@@ -581,7 +581,7 @@ namespace HotelManagement.Bill
 					string currentTrailId = trailid;
 					// An empty contact number, or no WhatsApp connection with status 'Yes', means
 					// no PDF and no message.
-					if (((Control)Contact_txt).Text != "")
+					if (Contact_txt.Text != "")
 					{
 						string cmdText40 = "select * from WhatsappConnection_tbl where status = 'Yes'";
 						SqlCommand sqlCommand50 = new SqlCommand(cmdText40, Database.con);
@@ -591,13 +591,13 @@ namespace HotelManagement.Bill
 							// The PDF is built here, on the UI thread, before the fields it may
 							// read are cleared further down.
 							ConvertPDF();
-							string phoneNumber = ((Control)Contact_txt).Text.Trim();
-							string cusname = ((Control)CustomerName_txt).Text;
-							string amount = ((Control)FinalAmount_txt).Text;
+							string phoneNumber = Contact_txt.Text.Trim();
+							string cusname = CustomerName_txt.Text;
+							string amount = FinalAmount_txt.Text;
 							string trailid2 = currentTrailId;
-							string billno = ((Control)BillNo_txt).Text;
+							string billno = BillNo_txt.Text;
 							string status = "Order";
-							string messages2 = "Dear " + cusname + ",\n\n\ud83e\uddfe Your Order has been processed successfully and is ready for your reference.\n\n Bill Details:\n\ud83e\uddfe Bill Number: " + billno + "\n" + string.Format("\ud83d\udcc5 Date: {0:dd-MM-yyyy}\n", DateTime.Now) + "\ud83d\udcb0 Amount: ₹" + amount + "\n\n*PaidAmount*\n" + ((Control)PaidAmount_txt).Text + "\n\n*BalanceAmount*\n" + ((Control)BalanceAmount_txt).Text + "\n\n✅ Thank you for choosing " + shopname + ". Your support means a lot to us!\n\n✨ Warm regards,\n" + shopname + " Team\n\ud83d\udcde Contact: " + shopcontact + "\n\n\n\ud83d\ude80 Powered by velnomex.in - Your Trusted Business Software Partner.";
+							string messages2 = "Dear " + cusname + ",\n\n\ud83e\uddfe Your Order has been processed successfully and is ready for your reference.\n\n Bill Details:\n\ud83e\uddfe Bill Number: " + billno + "\n" + string.Format("\ud83d\udcc5 Date: {0:dd-MM-yyyy}\n", DateTime.Now) + "\ud83d\udcb0 Amount: ₹" + amount + "\n\n*PaidAmount*\n" + PaidAmount_txt.Text + "\n\n*BalanceAmount*\n" + BalanceAmount_txt.Text + "\n\n✅ Thank you for choosing " + shopname + ". Your support means a lot to us!\n\n✨ Warm regards,\n" + shopname + " Team\n\ud83d\udcde Contact: " + shopcontact + "\n\n\n\ud83d\ude80 Powered by velnomex.in - Your Trusted Business Software Partner.";
 							// The send is started and not awaited, so saving and clearing the form
 							// go on at once. A failure overwrites WhatsAppErrorLog.txt in the
 							// working directory, and no message is shown to the user.
@@ -620,37 +620,37 @@ namespace HotelManagement.Bill
 				// entered order stays on screen.
 				Number();
 				oldBill();
-				((Control)CustomerName_txt).Text = "";
-				((Control)Contact_txt).Text = "";
+				CustomerName_txt.Text = "";
+				Contact_txt.Text = "";
 				ItemName_combo.Text = "";
-				((Control)Amount_txt).Text = "";
-				((Control)FinalAmount_txt).Text = "";
-				((Control)Payable_txt).Text = "";
-				((Control)PaidAmount_txt).Text = "";
-				((Control)Paytype_combo).Text = "";
-				((Control)BalanceAmount_txt).Text = "";
-				((Control)Type_combo).Text = "OrderSale";
-				((Control)finalretail_txt).Text = "";
-				((Control)Count_txt).Text = "";
-				((Control)Qty_txt).Text = "";
-				((Control)TempTot_txt).Text = "";
-				((Control)DiscountAmt_txt).Text = "";
-				((Control)TotalAmount_txt).Text = "";
-				((Control)code1_txt).Text = "";
-				((Control)dateTimePicker1).Text = "";
-				((DataGridView)dataGridView1).Rows.Clear();
-				((Control)label28).Text = "0";
-				((Control)GstValue_txt).Text = "";
-				((Control)Sgstvalue_txt).Text = "";
-				((Control)dataGridView1).Text = "";
-				((Control)DiscountPrer_txt).Text = "";
-				((Control)FinalTaxable_txt).Text = "";
-				((Control)CusID_txt).Text = "";
-				((Control)GstNo_txt).Text = "";
-				((Control)CustomerName_txt).Focus();
-				((ListControl)Type_combo_3).SelectedIndex = -1;
-				((ListControl)ItemName_combo).SelectedIndex = -1;
-				((ListControl)Paytype_combo).SelectedIndex = -1;
+				Amount_txt.Text = "";
+				FinalAmount_txt.Text = "";
+				Payable_txt.Text = "";
+				PaidAmount_txt.Text = "";
+				Paytype_combo.Text = "";
+				BalanceAmount_txt.Text = "";
+				Type_combo.Text = "OrderSale";
+				finalretail_txt.Text = "";
+				Count_txt.Text = "";
+				Qty_txt.Text = "";
+				TempTot_txt.Text = "";
+				DiscountAmt_txt.Text = "";
+				TotalAmount_txt.Text = "";
+				code1_txt.Text = "";
+				dateTimePicker1.Text = "";
+				dataGridView1.Rows.Clear();
+				label28.Text = "0";
+				GstValue_txt.Text = "";
+				Sgstvalue_txt.Text = "";
+				dataGridView1.Text = "";
+				DiscountPrer_txt.Text = "";
+				FinalTaxable_txt.Text = "";
+				CusID_txt.Text = "";
+				GstNo_txt.Text = "";
+				CustomerName_txt.Focus();
+				Type_combo_3.SelectedIndex = -1;
+				ItemName_combo.SelectedIndex = -1;
+				Paytype_combo.SelectedIndex = -1;
 			}
 			catch (Exception ex2)
 			{

@@ -346,7 +346,7 @@ namespace HotelManagement.Bill
 				}
 				// Only the row whose first cell is selected is taken, and it fills name, contact
 				// and CusAddress.
-				foreach (DataGridViewRow row in (IEnumerable)dataGridView5.Rows)
+				foreach (DataGridViewRow row in dataGridView5.Rows)
 				{
 					if (row.Cells[0].Selected)
 					{

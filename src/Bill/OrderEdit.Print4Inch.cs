@@ -136,18 +136,18 @@ namespace HotelManagement.Bill
     e.Graphics.DrawString("Order Sales", new Font("Calibri", 14f, FontStyle.Bold), Brushes.Black, new Point(x8, y += 13));
     e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, y += 15));
     e.Graphics.DrawString("BillNo : " + DocNo, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 13));
-    e.Graphics.DrawString("PayType : " + ((Control)Paytype_combo).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(260, y));
+    e.Graphics.DrawString("PayType : " + Paytype_combo.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(260, y));
     // The printed date and time come from the clock at print time, not from the order.
     e.Graphics.DrawString("Date   : " + Convert.ToDateTime(Convert.ToDateTime(DateTime.Today)).ToString("dd/MM/yyyy"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 17));
     DateTime now = DateTime.Now;
     string text = now.ToLongTimeString();
     e.Graphics.DrawString("Time : " + text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(260, y));
     e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, y += 10));
-    e.Graphics.DrawString("Customer : " + ((Control)CustomerName_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 13));
-    e.Graphics.DrawString("Contact    : " + ((Control)Contact_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 17));
+    e.Graphics.DrawString("Customer : " + CustomerName_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 13));
+    e.Graphics.DrawString("Contact    : " + Contact_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 17));
     // The delivery text is parsed back into a date with the current culture, so the picker's
     // display format must stay parseable.
-    e.Graphics.DrawString("Delivery : " + Convert.ToDateTime(((Control)dateTimePicker1).Text).ToString("dd/MM/yyyy"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(242, y));
+    e.Graphics.DrawString("Delivery : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd/MM/yyyy"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(242, y));
     e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, y += 10));
     e.Graphics.DrawString("Product", new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(5, y += 12));
     e.Graphics.DrawString("Rate", new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(213, y));
@@ -257,13 +257,13 @@ namespace HotelManagement.Bill
 		}
 		else
 		{
-			final = Convert.ToDecimal(((Control)finalretail_txt).Text);
+			final = Convert.ToDecimal(finalretail_txt.Text);
 		}
 		e.Graphics.DrawString(final.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l += 15, format);
 		e.Graphics.DrawString("-------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(310, l + 8));
 		if (NonGstStatus_Check.Checked)
 		{
-			e.Graphics.DrawString("Total Items -: " + ((Control)Count_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l));
+			e.Graphics.DrawString("Total Items -: " + Count_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l));
 			decimal num10 = default(decimal);
 			// Total Qty is the sum of cell 2 across all rows, shown with no decimals, so 2.5 + 1
 			// prints as 4.
@@ -275,9 +275,9 @@ namespace HotelManagement.Bill
 			decimal d2 = Convert.ToDecimal(text2);
 			// Only "", "0" and "0.00" suppress the discount line, so a value such as "0.000" still
 			// prints a zero discount.
-			if (((Control)DiscountAmt_txt).Text != "" && ((Control)DiscountAmt_txt).Text != "0" && ((Control)DiscountAmt_txt).Text != "0.00")
+			if (DiscountAmt_txt.Text != "" && DiscountAmt_txt.Text != "0" && DiscountAmt_txt.Text != "0.00")
 			{
-				decimal d3 = Convert.ToDecimal(((Control)DiscountAmt_txt).Text);
+				decimal d3 = Convert.ToDecimal(DiscountAmt_txt.Text);
 				e.Graphics.DrawString("Discount    -: " + d3.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(370, l += 20), format);
 				e.Graphics.DrawString("Total Qty   -: " + d2.ToString("0"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l));
 			}
@@ -288,17 +288,17 @@ namespace HotelManagement.Bill
 		}
 		else if (Status_txt.Text == "Including")
 		{
-			if (((Control)DiscountAmt_txt).Text != "" && ((Control)DiscountAmt_txt).Text != "0" && ((Control)DiscountAmt_txt).Text != "0.00")
+			if (DiscountAmt_txt.Text != "" && DiscountAmt_txt.Text != "0" && DiscountAmt_txt.Text != "0.00")
 			{
-				decimal d4 = Convert.ToDecimal(((Control)DiscountAmt_txt).Text);
+				decimal d4 = Convert.ToDecimal(DiscountAmt_txt.Text);
 				e.Graphics.DrawString("Discount    -: " + d4.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
 				// In "Including" mode the amount after discount is printed beside the discount
 				// line. For example, items totalling 500.00 with a 50 discount print 450.00.
 				decimal d5 = d - Convert.ToDecimal(d4);
 				e.Graphics.DrawString(d5.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(370, l), format);
 			}
-			e.Graphics.DrawString("Total Item -: " + ((Control)Count_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
-			e.Graphics.DrawString("Taxable -: " + ((Control)FinalTaxable_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
+			e.Graphics.DrawString("Total Item -: " + Count_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
+			e.Graphics.DrawString("Taxable -: " + FinalTaxable_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
 			decimal num10 = default(decimal);
 			for (int int2 = 0; int2 < dataGridView1.Rows.Count; int2++)
 			{
@@ -307,23 +307,23 @@ namespace HotelManagement.Bill
 			string text3 = num10.ToString();
 			decimal d6 = Convert.ToDecimal(text3);
 			e.Graphics.DrawString("Total Qty   -: " + d6.ToString("0"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
-			e.Graphics.DrawString("SGST 2.5 % -: " + ((Control)Sgstvalue_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
-			e.Graphics.DrawString("CGST 2.5 % -: " + ((Control)GstValue_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l += 20, format);
+			e.Graphics.DrawString("SGST 2.5 % -: " + Sgstvalue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
+			e.Graphics.DrawString("CGST 2.5 % -: " + GstValue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l += 20, format);
 		}
 		else if (Status_txt.Text == "Excluding")
 		{
-			if (((Control)DiscountAmt_txt).Text != "" && ((Control)DiscountAmt_txt).Text != "0" && ((Control)DiscountAmt_txt).Text != "0.00")
+			if (DiscountAmt_txt.Text != "" && DiscountAmt_txt.Text != "0" && DiscountAmt_txt.Text != "0.00")
 			{
-				decimal d7 = Convert.ToDecimal(((Control)DiscountAmt_txt).Text);
+				decimal d7 = Convert.ToDecimal(DiscountAmt_txt.Text);
 				e.Graphics.DrawString("Discount    -: " + d7.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
 			}
 			else
 			{
 				l += 20;
 			}
-			e.Graphics.DrawString("Taxable -: " + ((Control)FinalTaxable_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
-			e.Graphics.DrawString("Total Item -: " + ((Control)Count_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
-			e.Graphics.DrawString("SGST 2.5 % -: " + ((Control)Sgstvalue_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
+			e.Graphics.DrawString("Taxable -: " + FinalTaxable_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
+			e.Graphics.DrawString("Total Item -: " + Count_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
+			e.Graphics.DrawString("SGST 2.5 % -: " + Sgstvalue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
 			decimal num10 = default(decimal);
 			for (int int2 = 0; int2 < dataGridView1.Rows.Count; int2++)
 			{
@@ -332,18 +332,18 @@ namespace HotelManagement.Bill
 			string text4 = num10.ToString();
 			decimal d8 = Convert.ToDecimal(text4);
 			e.Graphics.DrawString("Total Qty   -: " + d8.ToString("0"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
-			e.Graphics.DrawString("CGST 2.5 % -: " + ((Control)GstValue_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
+			e.Graphics.DrawString("CGST 2.5 % -: " + GstValue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
 		}
 		// The large centered total is taken from Payable_txt, not from the item sum above. It can
 		// differ from the line above when a discount applies.
-		decimal num20 = Convert.ToDecimal(((Control)Payable_txt).Text);
+		decimal num20 = Convert.ToDecimal(Payable_txt.Text);
 		Font font10 = new Font("Cambria", 17f, FontStyle.Bold);
 		float num21 = e.Graphics.MeasureString("Total : ₹ " + num20.ToString("0.00"), font10).Width;
 		float num22 = (e.PageSettings.PrintableArea.Width - num21) / 2f;
 		int x10 = Convert.ToInt16(num22);
 		e.Graphics.DrawString("Total : ₹ " + num20.ToString("0.00"), new Font("Cambria", 17f, FontStyle.Bold), Brushes.Black, new Point(x10, l += 35));
-		e.Graphics.DrawString("Paid Amount -: " + ((Control)PaidAmount_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 35));
-		e.Graphics.DrawString("Balance Amount -: " + ((Control)BalanceAmount_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
+		e.Graphics.DrawString("Paid Amount -: " + PaidAmount_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 35));
+		e.Graphics.DrawString("Balance Amount -: " + BalanceAmount_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
 		// A static QR with payee only takes priority. The amount-bearing QR is used only when
 		// qrstatus is not "True" and qramtstatus is.
 		if (qrstatus == "True")
@@ -364,7 +364,7 @@ namespace HotelManagement.Bill
 		}
 		else if (qramtstatus == "True")
 		{
-			decimal num24 = Convert.ToDecimal(((Control)Payable_txt).Text);
+			decimal num24 = Convert.ToDecimal(Payable_txt.Text);
 			QRCodeGenerator qRCodeGenerator2 = new QRCodeGenerator();
 			// The amount is written with decimal.ToString() under the current culture and tagged
 			// as INR.

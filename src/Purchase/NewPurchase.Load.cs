@@ -151,7 +151,7 @@ namespace HotelManagement.Purchase
 
             // Only digits, backspace (8), Enter (13) and '.' are allowed. More than one '.' is
             // still accepted here.
-            if ((!char.IsDigit(p) && p != 8 && p != 13 && !(e.KeyChar == (char)('.'))))
+            if ((!char.IsDigit(p) && p != 8 && p != 13 && !(e.KeyChar == '.')))
             {
                 e.Handled = true;
                 MessageBox.Show("Kindly check your qty..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -163,7 +163,7 @@ namespace HotelManagement.Purchase
         {
             char p = e.KeyChar;
 
-            if (!char.IsDigit(p) && p != 8 && p != 13 && !(e.KeyChar == (char)('.')))
+            if (!char.IsDigit(p) && p != 8 && p != 13 && !(e.KeyChar == '.'))
             {
                 e.Handled = true;
                 MessageBox.Show("Kindly check your rate..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -175,7 +175,7 @@ namespace HotelManagement.Purchase
         private void Discount_txt_KeyPress(object sender, KeyPressEventArgs e)
         {
             char p = e.KeyChar;
-            if (!char.IsDigit(p) && p != 8 && p != 13 && !(e.KeyChar == (char)('.')))
+            if (!char.IsDigit(p) && p != 8 && p != 13 && !(e.KeyChar == '.'))
             {
                 e.Handled = true;
                 MessageBox.Show("Kindly check your discount..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -431,7 +431,7 @@ namespace HotelManagement.Purchase
                     Totval_txt.Text = "";
                     addstock = "";
                     Item_combo.Focus();
-                    Item_combo.Text=(String)null;
+                    Item_combo.Text=null;
                 }
             }
             catch (Exception ex)

@@ -28,7 +28,7 @@ namespace HotelManagement.Report
 
             Pen p = new Pen(Color.Black, 1);
             Bitmap o = Properties.Resources.A5SalesPrint;
-            Image i = (Image)o;
+            Image i = o;
             e.Graphics.DrawImage(i, 0, 10, i.Width, i.Height);
 
             if (gst != "NonGst")

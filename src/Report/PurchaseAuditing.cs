@@ -101,11 +101,11 @@ namespace HotelManagement.Report
                     // Both dates are bound as "yyyy/MM/dd" text, and BETWEEN includes both ends.
                     // The picker text is parsed back with the current culture, the same culture
                     // that produced it.
-                    sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@fromDate", Convert.ToDateTime((string)dateTimePicker1.Text).ToString("yyyy/MM/dd"));
-                    sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@toDate", Convert.ToDateTime((string)dateTimePicker2.Text).ToString("yyyy/MM/dd"));
+                    sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@fromDate", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy/MM/dd"));
+                    sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@toDate", Convert.ToDateTime(dateTimePicker2.Text).ToString("yyyy/MM/dd"));
                     DataTable dataTable = new System.Data.DataTable();
                     sqlDataAdapter.Fill(dataTable);
-                    this.dataGridView1.DataSource = (object)dataTable;
+                    this.dataGridView1.DataSource = dataTable;
                     this.dataGridView1.Columns["Date"].Width = 120;
                     this.dataGridView1.Columns["AgentName"].Width = 250;
                     this.dataGridView1.Columns["GstNo"].Width = 250;
@@ -150,8 +150,8 @@ namespace HotelManagement.Report
                     // showing 0.00.
                     string cmdText2 = "select sum(cgst0),sum(cgst25),sum(cgst6),sum(cgst9),sum(cgst14),sum(sgst0),sum(sgst25),sum(sgst6),sum(sgst9),sum(sgst14),sum(igst0),sum(igst5),sum(igst12),sum(igst18),sum(igst28) from PurchaseRound_tbl where date between @fromDate and @toDate ";
                     SqlCommand sqlCommand2 = new SqlCommand(cmdText2, Database.con);
-                    sqlCommand2.Parameters.AddWithValue("@fromDate", Convert.ToDateTime((string)dateTimePicker1.Text).ToString("yyyy/MM/dd"));
-                    sqlCommand2.Parameters.AddWithValue("@toDate", Convert.ToDateTime((string)dateTimePicker2.Text).ToString("yyyy/MM/dd"));
+                    sqlCommand2.Parameters.AddWithValue("@fromDate", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy/MM/dd"));
+                    sqlCommand2.Parameters.AddWithValue("@toDate", Convert.ToDateTime(dateTimePicker2.Text).ToString("yyyy/MM/dd"));
                     // ExecuteReader needs Database.con already open, whereas Fill above opens and
                     // closes a closed connection by itself.
                     SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader();
@@ -192,10 +192,10 @@ namespace HotelManagement.Report
             // Totals go on row count + 6, which leaves one blank row after the data. Example: 10
             // rows fill rows 5 to 14, row 15 stays blank, and the totals land on row 16.
             int num4 = this.dataGridView1.Rows.Count + 5;
-            object value1 = (object)Missing.Value;
+            object value1 = Missing.Value;
             Excel._Application application = new Microsoft.Office.Interop.Excel.Application();
-            Excel._Workbook workbook = application.Workbooks.Add((object)System.Type.Missing);
-            Excel._Worksheet worksheet = (Excel._Worksheet)null;
+            Excel._Workbook workbook = application.Workbooks.Add(Type.Missing);
+            Excel._Worksheet worksheet = null;
             worksheet = (Excel._Worksheet)workbook.Sheets["Sheet1"];
             worksheet.Name = "Sheet1";
             List<DataGridViewColumn> dataGridViewColumnList = new List<DataGridViewColumn>();
@@ -207,7 +207,7 @@ namespace HotelManagement.Report
                     dataGridViewColumnList.Add(dataGridViewColumn);
             }
             for (int index = 0; index < dataGridViewColumnList.Count; ++index)
-                worksheet.Cells[(object)(num1 + 1), (object)(index + 1)] = (object)dataGridViewColumnList[index].HeaderText;
+                worksheet.Cells[num1 + 1, index + 1] = dataGridViewColumnList[index].HeaderText;
             for (int index1 = 0; index1 < this.dataGridView1.Rows.Count; ++index1)
             {
                 for (int index2 = 0; index2 < dataGridViewColumnList.Count; ++index2)
@@ -216,47 +216,47 @@ namespace HotelManagement.Report
                     num3 = num1 + 2 + index1;
                     // Values are written as strings, so Excel receives them as text. A DBNull cell
                     // becomes an empty string.
-                    worksheet.Cells[(object)num3, (object)num2] = (object)this.dataGridView1.Rows[index1].Cells[dataGridViewColumnList[index2].Name].Value.ToString();
+                    worksheet.Cells[num3, num2] = this.dataGridView1.Rows[index1].Cells[dataGridViewColumnList[index2].Name].Value.ToString();
                 }
             }
             // The fixed column numbers follow the select order in Search: 5 is TaxableAmount, 6 to
             // 20 are the fifteen rate columns, and 21 to 24 are the Cgst, Sgst, Igst and Final
             // amounts. Reordering the query or hiding a grid column shifts the data but not these
             // totals.
-            worksheet.Cells[(object)(num4 + 1), (object)5] = (object)this.Taxable_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)6] = (object)this.CGST0_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)7] = (object)this.CGST25_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)8] = (object)this.CGST6_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)9] = (object)this.CGST9_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)10] = (object)this.CGST14_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)11] = (object)this.SGST0_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)12] = (object)this.SGST25_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)13] = (object)this.SGST6_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)14] = (object)this.SGST9_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)15] = (object)this.SGST14_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)16] = (object)this.IGST0_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)17] = (object)this.IGST5_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)18] = (object)this.IGST12_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)19] = (object)this.IGST18_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)20] = (object)this.IGST28_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)21] = (object)this.CGSTTot_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)22] = (object)this.SGSTTot_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)23] = (object)this.IGSTTot_txt.Text;
-            worksheet.Cells[(object)(num4 + 1), (object)24] = (object)this.TotalAmount_txt.Text;
+            worksheet.Cells[num4 + 1, 5] = Taxable_txt.Text;
+            worksheet.Cells[num4 + 1, 6] = CGST0_txt.Text;
+            worksheet.Cells[num4 + 1, 7] = CGST25_txt.Text;
+            worksheet.Cells[num4 + 1, 8] = CGST6_txt.Text;
+            worksheet.Cells[num4 + 1, 9] = CGST9_txt.Text;
+            worksheet.Cells[num4 + 1, 10] = CGST14_txt.Text;
+            worksheet.Cells[num4 + 1, 11] = SGST0_txt.Text;
+            worksheet.Cells[num4 + 1, 12] = SGST25_txt.Text;
+            worksheet.Cells[num4 + 1, 13] = SGST6_txt.Text;
+            worksheet.Cells[num4 + 1, 14] = SGST9_txt.Text;
+            worksheet.Cells[num4 + 1, 15] = SGST14_txt.Text;
+            worksheet.Cells[num4 + 1, 16] = IGST0_txt.Text;
+            worksheet.Cells[num4 + 1, 17] = IGST5_txt.Text;
+            worksheet.Cells[num4 + 1, 18] = IGST12_txt.Text;
+            worksheet.Cells[num4 + 1, 19] = IGST18_txt.Text;
+            worksheet.Cells[num4 + 1, 20] = IGST28_txt.Text;
+            worksheet.Cells[num4 + 1, 21] = CGSTTot_txt.Text;
+            worksheet.Cells[num4 + 1, 22] = SGSTTot_txt.Text;
+            worksheet.Cells[num4 + 1, 23] = IGSTTot_txt.Text;
+            worksheet.Cells[num4 + 1, 24] = TotalAmount_txt.Text;
             // A1:X3 spans the same 24 columns as the data. The title is written into A1, the
             // top-left cell, which is what a merged range displays.
-            Microsoft.Office.Interop.Excel.Range range1 = (Microsoft.Office.Interop.Excel.Range)((Excel._Worksheet)worksheet).get_Range((object)"A1", (object)"X3");
-            range1.Merge((object)false);
-            range1.Interior.Color = (object)ColorTranslator.ToOle(Color.White);
-            range1.Font.Color = (object)ColorTranslator.ToOle(Color.Gray);
-            range1.HorizontalAlignment = (object)Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
-            range1.VerticalAlignment = (object)Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
-            range1.Font.Size = (object)15;
-            worksheet.Cells[(object)1, (object)1] = (object)("Purchase Auditing Report - From: " + Convert.ToDateTime((string)this.dateTimePicker1.Text).ToString("yyyy/MM/dd") + " - To:" + Convert.ToDateTime((string)this.dateTimePicker2.Text).ToString("yyyy/MM/dd"));
-            Microsoft.Office.Interop.Excel.Range range2 = (Microsoft.Office.Interop.Excel.Range)((Excel._Worksheet)worksheet).get_Range((object)"A4", (object)"X4");
-            range2.Font.Bold = (object)true;
-            range2.Font.Color = (object)ColorTranslator.ToOle(Color.Black);
-            range2.Interior.Color = (object)ColorTranslator.FromHtml("#E6E6E6");
+            Microsoft.Office.Interop.Excel.Range range1 = worksheet.get_Range("A1", "X3");
+            range1.Merge(false);
+            range1.Interior.Color = ColorTranslator.ToOle(Color.White);
+            range1.Font.Color = ColorTranslator.ToOle(Color.Gray);
+            range1.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+            range1.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
+            range1.Font.Size = 15;
+            worksheet.Cells[1, 1] = "Purchase Auditing Report - From: " + Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy/MM/dd") + " - To:" + Convert.ToDateTime(dateTimePicker2.Text).ToString("yyyy/MM/dd");
+            Microsoft.Office.Interop.Excel.Range range2 = worksheet.get_Range("A4", "X4");
+            range2.Font.Bold = true;
+            range2.Font.Color = ColorTranslator.ToOle(Color.Black);
+            range2.Interior.Color = ColorTranslator.FromHtml("#E6E6E6");
             // AutoFit runs after every value and format is in place, so the widths match the final
             // content.
             worksheet.Columns.AutoFit();
@@ -266,7 +266,7 @@ namespace HotelManagement.Report
             // If the dialog is cancelled, nothing is saved, but Excel is still quit below.
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                workbook.SaveAs((object)saveFileDialog.FileName, (object)System.Type.Missing, (object)System.Type.Missing, (object)System.Type.Missing, (object)System.Type.Missing, (object)System.Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, (object)System.Type.Missing, (object)System.Type.Missing, (object)System.Type.Missing, (object)System.Type.Missing, (object)System.Type.Missing);
+                workbook.SaveAs(saveFileDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 int num5 = (int)MessageBox.Show("Successfully converted to excel..!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             application.Quit();
@@ -352,16 +352,16 @@ namespace HotelManagement.Report
             this.SuspendLayout();
             this.panel3.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.panel3.BorderStyle = BorderStyle.FixedSingle;
-            this.panel3.Controls.Add((Control)this.label21);
-            this.panel3.Controls.Add((Control)this.label22);
-            this.panel3.Controls.Add((Control)this.IGST28_txt);
-            this.panel3.Controls.Add((Control)this.label23);
-            this.panel3.Controls.Add((Control)this.label24);
-            this.panel3.Controls.Add((Control)this.IGST0_txt);
-            this.panel3.Controls.Add((Control)this.IGST18_txt);
-            this.panel3.Controls.Add((Control)this.IGST5_txt);
-            this.panel3.Controls.Add((Control)this.label25);
-            this.panel3.Controls.Add((Control)this.IGST12_txt);
+            this.panel3.Controls.Add(label21);
+            this.panel3.Controls.Add(label22);
+            this.panel3.Controls.Add(IGST28_txt);
+            this.panel3.Controls.Add(label23);
+            this.panel3.Controls.Add(label24);
+            this.panel3.Controls.Add(IGST0_txt);
+            this.panel3.Controls.Add(IGST18_txt);
+            this.panel3.Controls.Add(IGST5_txt);
+            this.panel3.Controls.Add(label25);
+            this.panel3.Controls.Add(IGST12_txt);
             this.panel3.Location = new Point(704, 541);
             this.panel3.Name = "panel3";
             this.panel3.Size = new Size(369, 105);
@@ -567,7 +567,7 @@ namespace HotelManagement.Report
             this.CGST14_txt.Size = new Size(100, 23);
             this.CGST14_txt.TabIndex = 214;
             this.label6.AutoSize = true;
-            this.label6.Font = new Font("Cambria", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.label6.Font = new Font("Cambria", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.label6.ForeColor = Color.Black;
             this.label6.Location = new Point(111, 12);
             this.label6.Name = "label6";
@@ -575,7 +575,7 @@ namespace HotelManagement.Report
             this.label6.TabIndex = 223;
             this.label6.Text = "2.5 %";
             this.label4.AutoSize = true;
-            this.label4.Font = new Font("Cambria", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.label4.Font = new Font("Cambria", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.label4.ForeColor = Color.Black;
             this.label4.Location = new Point(215, 12);
             this.label4.Name = "label4";
@@ -594,7 +594,7 @@ namespace HotelManagement.Report
             this.CGST0_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
             this.CGST0_txt.FillColor = SystemColors.Control;
             this.CGST0_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
-            this.CGST0_txt.Font = new Font("Cambria", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            this.CGST0_txt.Font = new Font("Cambria", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.CGST0_txt.ForeColor = Color.Black;
             this.CGST0_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             this.CGST0_txt.Location = new Point(10, 29);
@@ -693,7 +693,7 @@ namespace HotelManagement.Report
             this.SGST0_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
             this.SGST0_txt.FillColor = SystemColors.Control;
             this.SGST0_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
-            this.SGST0_txt.Font = new Font("Cambria", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            this.SGST0_txt.Font = new Font("Cambria", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.SGST0_txt.ForeColor = Color.Black;
             this.SGST0_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             this.SGST0_txt.Location = new Point(10, 28);
@@ -787,16 +787,16 @@ namespace HotelManagement.Report
             this.SGST6_txt.TabIndex = 216;
             this.panel2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.panel2.BorderStyle = BorderStyle.FixedSingle;
-            this.panel2.Controls.Add((Control)this.label2);
-            this.panel2.Controls.Add((Control)this.label11);
-            this.panel2.Controls.Add((Control)this.SGST14_txt);
-            this.panel2.Controls.Add((Control)this.label13);
-            this.panel2.Controls.Add((Control)this.label14);
-            this.panel2.Controls.Add((Control)this.SGST0_txt);
-            this.panel2.Controls.Add((Control)this.SGST9_txt);
-            this.panel2.Controls.Add((Control)this.SGST25_txt);
-            this.panel2.Controls.Add((Control)this.label18);
-            this.panel2.Controls.Add((Control)this.SGST6_txt);
+            this.panel2.Controls.Add(label2);
+            this.panel2.Controls.Add(label11);
+            this.panel2.Controls.Add(SGST14_txt);
+            this.panel2.Controls.Add(label13);
+            this.panel2.Controls.Add(label14);
+            this.panel2.Controls.Add(SGST0_txt);
+            this.panel2.Controls.Add(SGST9_txt);
+            this.panel2.Controls.Add(SGST25_txt);
+            this.panel2.Controls.Add(label18);
+            this.panel2.Controls.Add(SGST6_txt);
             this.panel2.Location = new Point(358, 541);
             this.panel2.Name = "panel2";
             this.panel2.Size = new Size(340, 105);
@@ -838,11 +838,11 @@ namespace HotelManagement.Report
             this.guna2CustomGradientPanel1.BackColor = Color.Transparent;
             this.guna2CustomGradientPanel1.BorderColor = Color.Black;
             this.guna2CustomGradientPanel1.BorderThickness = 1;
-            this.guna2CustomGradientPanel1.Controls.Add((Control)this.dateTimePicker2);
-            this.guna2CustomGradientPanel1.Controls.Add((Control)this.dateTimePicker1);
-            this.guna2CustomGradientPanel1.Controls.Add((Control)this.guna2HtmlLabel1);
-            this.guna2CustomGradientPanel1.Controls.Add((Control)this.guna2HtmlLabel3);
-            this.guna2CustomGradientPanel1.Controls.Add((Control)this.Search_btn);
+            this.guna2CustomGradientPanel1.Controls.Add(dateTimePicker2);
+            this.guna2CustomGradientPanel1.Controls.Add(dateTimePicker1);
+            this.guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel1);
+            this.guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel3);
+            this.guna2CustomGradientPanel1.Controls.Add(Search_btn);
             this.guna2CustomGradientPanel1.FillColor = Color.Transparent;
             this.guna2CustomGradientPanel1.FillColor2 = Color.Transparent;
             this.guna2CustomGradientPanel1.FillColor3 = Color.Transparent;
@@ -851,18 +851,18 @@ namespace HotelManagement.Report
             this.guna2CustomGradientPanel1.Name = "guna2CustomGradientPanel1";
             this.guna2CustomGradientPanel1.Size = new Size(1060, 75);
             this.guna2CustomGradientPanel1.TabIndex = 218;
-            this.dateTimePicker2.Font = new Font("Cambria", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            this.dateTimePicker2.Font = new Font("Cambria", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.dateTimePicker2.Location = new Point(217, 36);
             this.dateTimePicker2.Name = "dateTimePicker2";
             this.dateTimePicker2.Size = new Size(200, 26);
             this.dateTimePicker2.TabIndex = 1;
-            this.dateTimePicker1.Font = new Font("Cambria", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            this.dateTimePicker1.Font = new Font("Cambria", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.dateTimePicker1.Location = new Point(12, 36);
             this.dateTimePicker1.Name = "dateTimePicker1";
             this.dateTimePicker1.Size = new Size(200, 26);
             this.dateTimePicker1.TabIndex = 0;
             this.guna2HtmlLabel1.BackColor = Color.Transparent;
-            this.guna2HtmlLabel1.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.guna2HtmlLabel1.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.guna2HtmlLabel1.ForeColor = Color.Black;
             this.guna2HtmlLabel1.Location = new Point(218, 5);
             this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
@@ -870,7 +870,7 @@ namespace HotelManagement.Report
             this.guna2HtmlLabel1.TabIndex = 7;
             this.guna2HtmlLabel1.Text = "To Date";
             this.guna2HtmlLabel3.BackColor = Color.Transparent;
-            this.guna2HtmlLabel3.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.guna2HtmlLabel3.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.guna2HtmlLabel3.ForeColor = Color.Black;
             this.guna2HtmlLabel3.Location = new Point(12, 5);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
@@ -886,7 +886,7 @@ namespace HotelManagement.Report
             this.Search_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
             this.Search_btn.FillColor = Color.FromArgb(0, 151, 220);
             this.Search_btn.FillColor2 = Color.FromArgb(0, 151, 220);
-            this.Search_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.Search_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Search_btn.ForeColor = Color.White;
             this.Search_btn.Location = new Point(423, 34);
             this.Search_btn.Name = "Search_btn";
@@ -900,18 +900,18 @@ namespace HotelManagement.Report
             this.guna2CustomGradientPanel4.BackColor = Color.Transparent;
             this.guna2CustomGradientPanel4.BorderColor = Color.Black;
             this.guna2CustomGradientPanel4.BorderThickness = 1;
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.Export_btn);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.label1);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.IGSTTot_txt);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.label12);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.label10);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.label9);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.Close_btn);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.SGSTTot_txt);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.Taxable_txt);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.label8);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.CGSTTot_txt);
-            this.guna2CustomGradientPanel4.Controls.Add((Control)this.TotalAmount_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(Export_btn);
+            this.guna2CustomGradientPanel4.Controls.Add(label1);
+            this.guna2CustomGradientPanel4.Controls.Add(IGSTTot_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(label12);
+            this.guna2CustomGradientPanel4.Controls.Add(label10);
+            this.guna2CustomGradientPanel4.Controls.Add(label9);
+            this.guna2CustomGradientPanel4.Controls.Add(Close_btn);
+            this.guna2CustomGradientPanel4.Controls.Add(SGSTTot_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(Taxable_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(label8);
+            this.guna2CustomGradientPanel4.Controls.Add(CGSTTot_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(TotalAmount_txt);
             this.guna2CustomGradientPanel4.FillColor = Color.Transparent;
             this.guna2CustomGradientPanel4.FillColor2 = Color.Transparent;
             this.guna2CustomGradientPanel4.FillColor3 = Color.Transparent;
@@ -930,7 +930,7 @@ namespace HotelManagement.Report
             this.Export_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
             this.Export_btn.FillColor = Color.FromArgb(0, 151, 220);
             this.Export_btn.FillColor2 = Color.FromArgb(0, 151, 220);
-            this.Export_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.Export_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Export_btn.ForeColor = Color.White;
             this.Export_btn.Location = new Point(863, 35);
             this.Export_btn.Name = "Export_btn";
@@ -1010,7 +1010,7 @@ namespace HotelManagement.Report
             this.Close_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
             this.Close_btn.FillColor = Color.FromArgb(128, 53, 136);
             this.Close_btn.FillColor2 = Color.FromArgb(128, 53, 136);
-            this.Close_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.Close_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Close_btn.ForeColor = Color.White;
             this.Close_btn.Location = new Point(958, 35);
             this.Close_btn.Name = "Close_btn";
@@ -1126,7 +1126,7 @@ namespace HotelManagement.Report
             this.TotalAmount_txt.TabIndex = 4;
             this.TotalAmount_txt.TabStop = false;
             this.guna2HtmlLabel11.BackColor = Color.Transparent;
-            this.guna2HtmlLabel11.Font = new Font("Sitka Display", 20.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.guna2HtmlLabel11.Font = new Font("Sitka Display", 20.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.guna2HtmlLabel11.ForeColor = Color.Black;
             this.guna2HtmlLabel11.Location = new Point(15, 12);
             this.guna2HtmlLabel11.Name = "guna2HtmlLabel11";
@@ -1142,7 +1142,7 @@ namespace HotelManagement.Report
             this.dataGridView1.BackgroundColor = Color.Gainsboro;
             dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = Color.FromArgb(0, 151, 220);
-            dataGridViewCellStyle2.Font = new Font("Cambria", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            dataGridViewCellStyle2.Font = new Font("Cambria", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             dataGridViewCellStyle2.ForeColor = Color.White;
             dataGridViewCellStyle2.Padding = new Padding(0, 0, 0, 4);
             dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
@@ -1153,7 +1153,7 @@ namespace HotelManagement.Report
             this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
             dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = Color.White;
-            dataGridViewCellStyle3.Font = new Font("Cambria", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            dataGridViewCellStyle3.Font = new Font("Cambria", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             dataGridViewCellStyle3.ForeColor = Color.FromArgb(71, 69, 94);
             dataGridViewCellStyle3.SelectionBackColor = Color.FromArgb(231, 229, 255);
             dataGridViewCellStyle3.SelectionForeColor = Color.FromArgb(71, 69, 94);
@@ -1169,7 +1169,7 @@ namespace HotelManagement.Report
             this.dataGridView1.TabIndex = 220;
             this.dataGridView1.TabStop = false;
             this.dataGridView1.ThemeStyle.AlternatingRowsStyle.BackColor = Color.White;
-            this.dataGridView1.ThemeStyle.AlternatingRowsStyle.Font = (Font)null;
+            this.dataGridView1.ThemeStyle.AlternatingRowsStyle.Font = null;
             this.dataGridView1.ThemeStyle.AlternatingRowsStyle.ForeColor = Color.Empty;
             this.dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionBackColor = Color.Empty;
             this.dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionForeColor = Color.Empty;
@@ -1177,7 +1177,7 @@ namespace HotelManagement.Report
             this.dataGridView1.ThemeStyle.GridColor = Color.FromArgb(231, 229, 255);
             this.dataGridView1.ThemeStyle.HeaderStyle.BackColor = Color.FromArgb(94, 148, 255);
             this.dataGridView1.ThemeStyle.HeaderStyle.BorderStyle = DataGridViewHeaderBorderStyle.None;
-            this.dataGridView1.ThemeStyle.HeaderStyle.Font = new Font("Cambria", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            this.dataGridView1.ThemeStyle.HeaderStyle.Font = new Font("Cambria", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.dataGridView1.ThemeStyle.HeaderStyle.ForeColor = Color.White;
             this.dataGridView1.ThemeStyle.HeaderStyle.HeaightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
             this.dataGridView1.ThemeStyle.HeaderStyle.Height = 27;
@@ -1190,7 +1190,7 @@ namespace HotelManagement.Report
             this.dataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
             this.dataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
             this.label3.AutoSize = true;
-            this.label3.Font = new Font("Cambria", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.label3.Font = new Font("Cambria", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.label3.ForeColor = Color.Black;
             this.label3.Location = new Point(12, 12);
             this.label3.Name = "label3";
@@ -1199,16 +1199,16 @@ namespace HotelManagement.Report
             this.label3.Text = "0 %";
             this.panel1.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.panel1.BorderStyle = BorderStyle.FixedSingle;
-            this.panel1.Controls.Add((Control)this.label5);
-            this.panel1.Controls.Add((Control)this.label7);
-            this.panel1.Controls.Add((Control)this.CGST14_txt);
-            this.panel1.Controls.Add((Control)this.label6);
-            this.panel1.Controls.Add((Control)this.label4);
-            this.panel1.Controls.Add((Control)this.CGST0_txt);
-            this.panel1.Controls.Add((Control)this.CGST9_txt);
-            this.panel1.Controls.Add((Control)this.CGST25_txt);
-            this.panel1.Controls.Add((Control)this.label3);
-            this.panel1.Controls.Add((Control)this.CGST6_txt);
+            this.panel1.Controls.Add(label5);
+            this.panel1.Controls.Add(label7);
+            this.panel1.Controls.Add(CGST14_txt);
+            this.panel1.Controls.Add(label6);
+            this.panel1.Controls.Add(label4);
+            this.panel1.Controls.Add(CGST0_txt);
+            this.panel1.Controls.Add(CGST9_txt);
+            this.panel1.Controls.Add(CGST25_txt);
+            this.panel1.Controls.Add(label3);
+            this.panel1.Controls.Add(CGST6_txt);
             this.panel1.Location = new Point(12, 541);
             this.panel1.Name = "panel1";
             this.panel1.Size = new Size(340, 105);
@@ -1264,16 +1264,16 @@ namespace HotelManagement.Report
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1084, 738);
-            this.Controls.Add((Control)this.label15);
-            this.Controls.Add((Control)this.panel3);
-            this.Controls.Add((Control)this.label17);
-            this.Controls.Add((Control)this.label16);
-            this.Controls.Add((Control)this.panel2);
-            this.Controls.Add((Control)this.guna2CustomGradientPanel1);
-            this.Controls.Add((Control)this.guna2CustomGradientPanel4);
-            this.Controls.Add((Control)this.guna2HtmlLabel11);
-            this.Controls.Add((Control)this.dataGridView1);
-            this.Controls.Add((Control)this.panel1);
+            this.Controls.Add(label15);
+            this.Controls.Add(panel3);
+            this.Controls.Add(label17);
+            this.Controls.Add(label16);
+            this.Controls.Add(panel2);
+            this.Controls.Add(guna2CustomGradientPanel1);
+            this.Controls.Add(guna2CustomGradientPanel4);
+            this.Controls.Add(guna2HtmlLabel11);
+            this.Controls.Add(dataGridView1);
+            this.Controls.Add(panel1);
             this.Name = nameof(PurchaseAuditing);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = nameof(PurchaseAuditing);

@@ -560,9 +560,9 @@ namespace HotelManagement.Setting
 
                     range.Interior.Color = ColorTranslator.FromHtml("#ED7D31");
 
-                    ((Microsoft.Office.Interop.Excel._Worksheet)work_sheet)["F4", Type.Missing].EntireColumn.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
+                    work_sheet["F4", Type.Missing].EntireColumn.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
 
-                    ((Microsoft.Office.Interop.Excel._Worksheet)work_sheet)["F5", Type.Missing].EntireColumn.NumberFormat = "0.00";
+                    work_sheet["F5", Type.Missing].EntireColumn.NumberFormat = "0.00";
 
                     //for sheet formatting
                     work_sheet.Columns.AutoFit();
