@@ -49,16 +49,16 @@ namespace HotelManagement.Tests
 
         static object Scalar(string sql) => new SqlCommand(sql, Database.con).ExecuteScalar();
 
-        T C<T>(string name) where T : class => (T)typeof(BillEntry).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bill);
-        Control C(string name) => C<Control>(name);
+        T Get<T>(string name) where T : class => (T)typeof(BillEntry).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bill);
+        Control Get(string name) => Get<Control>(name);
 
         static void Key(Control c, Keys key) =>
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(key) });
 
         void Type(string box, string text, Keys key = Keys.Enter)
         {
-            C(box).Text = text;
-            Key(C(box), key);
+            Get(box).Text = text;
+            Key(Get(box), key);
             Pump(20);
         }
 
@@ -70,7 +70,7 @@ namespace HotelManagement.Tests
 
         void Click(string button)
         {
-            ((Button)C(button)).PerformClick();
+            ((Button)Get(button)).PerformClick();
             Pump();
         }
 
@@ -82,7 +82,7 @@ namespace HotelManagement.Tests
             Type("ItemName_combo", "Coffee");
             Type("Qty_txt", "1");
             Type("Discount_txt", "10");
-            string final = C("FinalAmount_txt").Text, taxable = C("FinalTaxable_txt").Text, cgst = C("GstValue_txt").Text;
+            string final = Get("FinalAmount_txt").Text, taxable = Get("FinalTaxable_txt").Text, cgst = Get("GstValue_txt").Text;
             Answer = DialogResult.No;
             Click("Save_btn");
 
@@ -96,7 +96,7 @@ namespace HotelManagement.Tests
             Assert.Equal(48.0, Convert.ToDouble(Scalar("select stockvalue from NewItem_tbl where name='Tea'")));
             Assert.Equal(424.0, Convert.ToDouble(Scalar("select amount from Income_tbl")));
             Assert.Equal(1L, Scalar("select max(serialno) from SalesPC1Serial_tbl"));
-            Assert.Equal("A2", C("BillNo_txt").Text);
+            Assert.Equal("A2", Get("BillNo_txt").Text);
         }
 
         [Fact]
@@ -104,14 +104,14 @@ namespace HotelManagement.Tests
         {
             Open();
             Line("T1", "2");
-            var grid = C<DataGridView>("dataGridView1");
+            var grid = Get<DataGridView>("dataGridView1");
             grid.CurrentCell = grid.Rows[0].Cells[2];
             grid.CurrentCell.Value = "3";
             typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 0) });
 
             Assert.Empty(Messages);
             Assert.Equal(315m, grid.Rows[0].Cells[5].Value);
-            Assert.Equal("315.00", C("FinalAmount_txt").Text);
+            Assert.Equal("315.00", Get("FinalAmount_txt").Text);
         }
 
         [Fact]
@@ -120,9 +120,9 @@ namespace HotelManagement.Tests
             Sql("update GstDetails_tbl set gst='Excluding' where name='Sales'");
             Open();
             Line("T1", "1");
-            Assert.Equal("2.63", C("GstValue_txt").Text);
-            Assert.Equal("105.00", C("FinalTaxable_txt").Text);
-            Assert.Equal("110.00", C("FinalAmount_txt").Text);
+            Assert.Equal("2.63", Get("GstValue_txt").Text);
+            Assert.Equal("105.00", Get("FinalTaxable_txt").Text);
+            Assert.Equal("110.00", Get("FinalAmount_txt").Text);
             Answer = DialogResult.No;
             Click("Save_btn");
 
@@ -136,15 +136,15 @@ namespace HotelManagement.Tests
         {
             Open();
             Line("T1", "2");
-            ((ComboBox)C("Paytype_combo")).SelectedItem = "Other";
-            Assert.True(C("Panel2").Visible);
+            ((ComboBox)Get("Paytype_combo")).SelectedItem = "Other";
+            Assert.True(Get("Panel2").Visible);
             foreach (var pay in new[] { ("CASH", "110"), ("UPI", "100") })
             {
-                ((ComboBox)C("otherpay_combo")).SelectedItem = pay.Item1;
-                C("OtherAmt_txt").Text = pay.Item2;
+                ((ComboBox)Get("otherpay_combo")).SelectedItem = pay.Item1;
+                Get("OtherAmt_txt").Text = pay.Item2;
                 Click("OAdd_btn");
             }
-            Assert.Equal("210.00", C("PaidAmount_txt").Text);
+            Assert.Equal("210.00", Get("PaidAmount_txt").Text);
             Answer = DialogResult.No;
             Click("Save_btn");
 
@@ -157,13 +157,13 @@ namespace HotelManagement.Tests
         public void CustomerFoundByPhoneEarnsPointsOnTheBill()
         {
             Open();
-            C("Contact_txt").Text = "98765";
-            var found = C<DataGridView>("dataGridView5");
+            Get("Contact_txt").Text = "98765";
+            var found = Get<DataGridView>("dataGridView5");
             Assert.True(found.Visible);
             found.CurrentCell = found.Rows[0].Cells[0];
             Key(found, Keys.Enter);
-            Assert.Equal("Ravi", C("CustomerName_txt").Text);
-            Assert.Equal("100", C("label42").Text);
+            Assert.Equal("Ravi", Get("CustomerName_txt").Text);
+            Assert.Equal("100", Get("label42").Text);
             Line("T1", "2");
             Answer = DialogResult.No;
             Click("Save_btn");
@@ -186,7 +186,7 @@ namespace HotelManagement.Tests
             Sql("insert into PrintInfo_tbl(shopname,doorno,area,area2,city,pincode,contact,gstno) values('Annapoorna','12','Main Road','','Salem','636001','9000000000','33ABCDE1234F1Z5')");
             var before = Directory.GetFiles(folder, "*.pdf");
             Open();
-            if (type != null) ((ComboBox)C("SCode_combo")).SelectedItem = type;
+            if (type != null) ((ComboBox)Get("SCode_combo")).SelectedItem = type;
             Line("T1", "2");
             Answer = DialogResult.Yes;
             Click("Save_btn");
@@ -208,30 +208,30 @@ namespace HotelManagement.Tests
             Sql("insert into TableName_tbl(tableno) values('H1')");
             Sql("insert into TableName_tbl(tableno) values('H2')");
             Open();
-            ((CheckBox)C("checkBox3")).Checked = true;
-            Button Table(string no) => C("flowLayoutPanel1").Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == no);
+            ((CheckBox)Get("checkBox3")).Checked = true;
+            Button Table(string no) => Get("flowLayoutPanel1").Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == no);
             Table("H1").PerformClick();
             // Tea added twice is one line of qty 2 at its unit price.
-            ((ComboBox)C("Item_txt")).SelectedItem = "Tea";
+            ((ComboBox)Get("Item_txt")).SelectedItem = "Tea";
             Type("TableQty_txt", "1");
-            ((ComboBox)C("Item_txt")).SelectedItem = "Tea";
+            ((ComboBox)Get("Item_txt")).SelectedItem = "Tea";
             Type("TableQty_txt", "1");
             Click("TableSave_btn");
             Assert.Equal(2.0, Convert.ToDouble(Scalar("select qty from TableOrders_tbl where tableno='H1' and item='Tea'")));
 
-            ((CheckBox)C("swap_check")).Checked = true;
+            ((CheckBox)Get("swap_check")).Checked = true;
             Click("swap_btn");
             Assert.Equal("Kindly select a table to swap..", Messages.Last());
             Assert.Equal("H1", Scalar("select tableno from TableOrders_tbl"));
-            ((ComboBox)C("comboBox1")).SelectedItem = "H2";
+            ((ComboBox)Get("comboBox1")).SelectedItem = "H2";
             Click("swap_btn");
             Assert.Equal("H2", Scalar("select tableno from TableOrders_tbl"));
 
             Table("H2").PerformClick();
             Click("TableMove_btn");
-            var grid = C<DataGridView>("dataGridView1");
+            var grid = Get<DataGridView>("dataGridView1");
             Assert.Equal("Tea", grid.Rows[0].Cells[0].Value);
-            Assert.Equal("210.00", C("FinalAmount_txt").Text);
+            Assert.Equal("210.00", Get("FinalAmount_txt").Text);
             Assert.Equal(0L, Scalar("select count(*) from TableOrders_tbl"));
         }
 
@@ -243,10 +243,10 @@ namespace HotelManagement.Tests
             Sql("update CustomizeSetting_tbl set status='False' where name='Sales Payment'");
             Sql("insert into TempSalesRound_tbl(billno,dt,finalamount,Status) values('A7',@p0,250,'Normal')", DateTime.Today.ToString("yyyy-MM-dd"));
             Open();
-            var bills = C<DataGridView>("dataGridView4");
+            var bills = Get<DataGridView>("dataGridView4");
             bills.CurrentCell = bills.Rows[0].Cells[0];
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bills, new object[] { new DataGridViewCellEventArgs(0, 0) });
-            Assert.True(C("DeleteBill_btn").Visible);
+            Assert.True(Get("DeleteBill_btn").Visible);
             Answer = DialogResult.Yes;
             Click("DeleteBill_btn");
 
@@ -259,11 +259,11 @@ namespace HotelManagement.Tests
         {
             Open();
             Click("NewSales_btn");
-            var second = C<BillEntry>("BE");
+            var second = Get<BillEntry>("BE");
             Assert.True(second.Visible);
             Assert.Equal("A1", ((Control)typeof(BillEntry).GetField("BillNo_txt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(second)).Text);
             second.Close();
-            Assert.Null(C<BillEntry>("BE"));
+            Assert.Null(Get<BillEntry>("BE"));
         }
 
         [Fact]
@@ -275,7 +275,7 @@ namespace HotelManagement.Tests
             Type("Qty_txt", "");
             Click("Save_btn");
             Assert.Equal(new[] { "Kindly check your product details...", "Kindly check your qty...", "Kindly check your amount.." }, Messages);
-            Assert.Empty(C<DataGridView>("dataGridView1").Rows.Cast<DataGridViewRow>());
+            Assert.Empty(Get<DataGridView>("dataGridView1").Rows.Cast<DataGridViewRow>());
         }
     }
 }

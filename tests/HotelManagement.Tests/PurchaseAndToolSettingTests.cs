@@ -30,20 +30,20 @@ namespace HotelManagement.Tests
             return cmd.ExecuteScalar();
         }
 
-        static T C<T>(Form form, string name) where T : Control
+        static T Get<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
         }
 
         static void Click(Form form, string name)
         {
-            C<Button>(form, name).PerformClick();
+            Get<Button>(form, name).PerformClick();
         }
 
         /// <summary>Clicks a grid row as the user does: the handler the designer attaches to CellClick.</summary>
         static void ClickRow(Form form, int row)
         {
-            var grid = C<DataGridView>(form, "dataGridView1");
+            var grid = Get<DataGridView>(form, "dataGridView1");
             form.GetType().GetMethod("dataGridView1_CellClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(0, row) });
         }
@@ -58,15 +58,15 @@ namespace HotelManagement.Tests
         public void SupplierIsSavedChangedAndDeletedAsThePurchaseFormsReadIt()
         {
             var form = Open(new SupplierSeting("1"));
-            C<TextBox>(form, "Name_txt").Text = "Fresh Farms";
-            C<TextBox>(form, "Contact_txt").Text = "9876543210";
-            C<TextBox>(form, "GstNo_txt").Text = "33ABC";
+            Get<TextBox>(form, "Name_txt").Text = "Fresh Farms";
+            Get<TextBox>(form, "Contact_txt").Text = "9876543210";
+            Get<TextBox>(form, "GstNo_txt").Text = "33ABC";
             Click(form, "Add_btn");
             // NewPurchase.FinalDiscount.cs's picker query.
             Assert.Equal("33ABC", Scalar("select gstno as GstNo from SupplierSetting_tbl where  name= @p0 ", "Fresh Farms"));
 
             ClickRow(form, 0);
-            C<TextBox>(form, "Contact_txt").Text = "9000000000";
+            Get<TextBox>(form, "Contact_txt").Text = "9000000000";
             Click(form, "Update_btn");
             Assert.Equal("9000000000", Scalar("select Contact from SupplierSetting_tbl where name=@p0", "Fresh Farms"));
 
@@ -89,17 +89,17 @@ namespace HotelManagement.Tests
         public void RawMaterialKeepsWhatAPurchaseLineTakes()
         {
             var category = Open(new PurchaseCategory("1"));
-            C<TextBox>(category, "Name_txt").Text = "Dairy";
+            Get<TextBox>(category, "Name_txt").Text = "Dairy";
             Click(category, "Add_btn");
 
             var form = Open(new RawMetrial("1"));
-            Assert.Contains("Dairy", C<ComboBox>(form, "Category_combo").Items.Cast<string>());
-            C<TextBox>(form, "Name_txt").Text = "Milk";
-            C<ComboBox>(form, "Category_combo").Text = "Dairy";
-            C<TextBox>(form, "Amount_txt").Text = "50";
-            C<TextBox>(form, "Cgst_txt").Text = "2.5";
-            C<TextBox>(form, "Sgst_txt").Text = "2.5";
-            C<ComboBox>(form, "AddStock_combo").Text = "Yes";
+            Assert.Contains("Dairy", Get<ComboBox>(form, "Category_combo").Items.Cast<string>());
+            Get<TextBox>(form, "Name_txt").Text = "Milk";
+            Get<ComboBox>(form, "Category_combo").Text = "Dairy";
+            Get<TextBox>(form, "Amount_txt").Text = "50";
+            Get<TextBox>(form, "Cgst_txt").Text = "2.5";
+            Get<TextBox>(form, "Sgst_txt").Text = "2.5";
+            Get<ComboBox>(form, "AddStock_combo").Text = "Yes";
             Click(form, "Add_btn");
 
             // NewPurchase.Load.cs's Item_combo_SelectedIndexChanged.
@@ -113,12 +113,12 @@ namespace HotelManagement.Tests
         public void RenamedPurchaseCategoryStaysOnItsItems()
         {
             var form = Open(new PurchaseCategory("1"));
-            C<TextBox>(form, "Name_txt").Text = "Veg";
+            Get<TextBox>(form, "Name_txt").Text = "Veg";
             Click(form, "Add_btn");
             new SqlCommand("insert into RawMetrial_tbl(name,stock,category) values('Onion',0,'Veg')", Database.con).ExecuteNonQuery();
 
             ClickRow(form, 0);
-            C<TextBox>(form, "Name_txt").Text = "Vegetables";
+            Get<TextBox>(form, "Name_txt").Text = "Vegetables";
             Click(form, "Update_btn");
 
             Assert.Equal("Vegetables", Scalar("select category from RawMetrial_tbl where name='Onion'"));
@@ -132,13 +132,13 @@ namespace HotelManagement.Tests
             const string kot = "select ItemCategory_tbl.type from NewItem_tbl inner join ItemCategory_tbl on NewItem_tbl.category=ItemCategory_tbl.cat where NewItem_tbl.name=@p0 and ItemCategory_tbl.type=@p1";
 
             var form = Open(new ProductCategory("1"));
-            C<TextBox>(form, "Category_txt").Text = "Breads";
-            C<ComboBox>(form, "Kitchen_combo").SelectedItem = "Tandoor";
+            Get<TextBox>(form, "Category_txt").Text = "Breads";
+            Get<ComboBox>(form, "Kitchen_combo").SelectedItem = "Tandoor";
             Click(form, "Add_btn");
             Assert.Equal("Tandoor", Scalar(kot, "Naan", "Tandoor"));
 
             ClickRow(form, 0);
-            C<TextBox>(form, "Category_txt").Text = "Indian Breads";
+            Get<TextBox>(form, "Category_txt").Text = "Indian Breads";
             Click(form, "Update_btn");
             Assert.Equal("Indian Breads", Scalar("select category from NewItem_tbl where name='Naan'"));
             Assert.Equal("Tandoor", Scalar(kot, "Naan", "Tandoor"));
@@ -150,7 +150,7 @@ namespace HotelManagement.Tests
             var form = Open(new CategorySetting("1"));
             for (int i = 0; i < 2; i++)
             {
-                C<TextBox>(form, "Name_txt").Text = "Electricity";
+                Get<TextBox>(form, "Name_txt").Text = "Electricity";
                 Click(form, "Add_btn");
             }
             Assert.Contains("This category name is existing..", Messages);
@@ -163,12 +163,12 @@ namespace HotelManagement.Tests
             foreach (string path in new[] { "/tmp/backup-a", "/tmp/backup-b" })
             {
                 var form = Open(new BackupPath());
-                C<TextBox>(form, "StorePath_txt").Text = path;
+                Get<TextBox>(form, "StorePath_txt").Text = path;
                 Click(form, "Save_btn");
             }
             Assert.Equal(1L, Scalar("select count(*) from DatabasePath_tbl"));
             Assert.Equal("/tmp/backup-b", Scalar("select storepath from DatabasePath_tbl"));
-            Assert.Equal("/tmp/backup-b", C<TextBox>(Open(new BackupPath()), "StorePath_txt").Text);
+            Assert.Equal("/tmp/backup-b", Get<TextBox>(Open(new BackupPath()), "StorePath_txt").Text);
         }
 
         [Fact]
@@ -176,8 +176,8 @@ namespace HotelManagement.Tests
         {
             new SqlCommand("insert into NewItem_tbl(name,code,amount,finalamount) values('Paneer Tikka','12',200,210),('Veg Soup','13',80,84)", Database.con).ExecuteNonQuery();
             var form = Open(new CodeSearchFrm());
-            C<TextBox>(form, "Name_txt").Text = "pan";
-            var rows = C<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().ToList();
+            Get<TextBox>(form, "Name_txt").Text = "pan";
+            var rows = Get<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().ToList();
             Assert.Equal("12", Assert.Single(rows).Cells["Code"].Value.ToString());
         }
 
@@ -186,16 +186,16 @@ namespace HotelManagement.Tests
         {
             new SqlCommand("insert into KitchenPrinter_tbl(type,name,printer,count,size) values('Sales','Sales','PDF','1','3Inch')", Database.con).ExecuteNonQuery();
             var form = Open(new PrintInformation());
-            Assert.Equal("3Inch", C<ComboBox>(form, "Size_combo").Text);
-            C<TextBox>(form, "ShopName_txt").Text = "Hotel Saravana";
-            C<TextBox>(form, "City_txt").Text = "Madurai";
-            C<TextBox>(form, "ShopX_txt").Text = "40";
-            C<TextBox>(form, "GstX_txt").Text = "x";
+            Assert.Equal("3Inch", Get<ComboBox>(form, "Size_combo").Text);
+            Get<TextBox>(form, "ShopName_txt").Text = "Hotel Saravana";
+            Get<TextBox>(form, "City_txt").Text = "Madurai";
+            Get<TextBox>(form, "ShopX_txt").Text = "40";
+            Get<TextBox>(form, "GstX_txt").Text = "x";
             Click(form, "Save_btn");
             Assert.Contains("Kindly check your print adjustment..", Messages);
             Assert.Equal(0L, Scalar("select count(*) from PrintAdjustment_tbl"));
 
-            C<TextBox>(form, "GstX_txt").Text = "15";
+            Get<TextBox>(form, "GstX_txt").Text = "15";
             Click(form, "Save_btn");
             // BillEntry.ItemEntry.cs's shopinfo(): the header row, then the offsets of the Sales printer's size.
             var info = new SqlCommand("select * from PrintInfo_tbl  ", Database.con).ExecuteReader();
@@ -211,7 +211,7 @@ namespace HotelManagement.Tests
         public void CustomizeSwitchesAreStoredAsTheProgramTestsThem()
         {
             var form = Open(new DynamicSetting("1"));
-            var boxes = C<FlowLayoutPanel>(form, "flowLayoutPanel1").Controls.Cast<CheckBox>().ToList();
+            var boxes = Get<FlowLayoutPanel>(form, "flowLayoutPanel1").Controls.Cast<CheckBox>().ToList();
             Assert.Equal(Scalar("select count(*) from CustomizeSetting_tbl"), (long)boxes.Count);
             boxes.Single(b => b.Text == "QRCode").Checked = true;
             boxes.Single(b => b.Text == "Temporary Purchase").Checked = false;
@@ -224,17 +224,17 @@ namespace HotelManagement.Tests
         public void WhatsAppConnectorTurnsSendingOnWithTheFtpAccount()
         {
             var form = Open(new WhatsAppConnection("1"));
-            Assert.Equal("No", C<ComboBox>(form, "Status_combo").Text);
-            C<ComboBox>(form, "Status_combo").SelectedItem = "Yes";
+            Assert.Equal("No", Get<ComboBox>(form, "Status_combo").Text);
+            Get<ComboBox>(form, "Status_combo").SelectedItem = "Yes";
             Click(form, "Save_btn");
             Assert.Contains("Kindly check your ftp details..", Messages);
 
-            C<TextBox>(form, "Host_txt").Text = "127.0.0.1";
-            C<TextBox>(form, "UserId_txt").Text = "whatsappftp";
-            C<TextBox>(form, "Password_txt").Text = "whatsappftp";
-            C<TextBox>(form, "Folder_txt").Text = "/bills/";
-            C<TextBox>(form, "Url_txt").Text = "127.0.0.1";
-            C<TextBox>(form, "Token_txt").Text = "token-1";
+            Get<TextBox>(form, "Host_txt").Text = "127.0.0.1";
+            Get<TextBox>(form, "UserId_txt").Text = "whatsappftp";
+            Get<TextBox>(form, "Password_txt").Text = "whatsappftp";
+            Get<TextBox>(form, "Folder_txt").Text = "/bills/";
+            Get<TextBox>(form, "Url_txt").Text = "127.0.0.1";
+            Get<TextBox>(form, "Token_txt").Text = "token-1";
             Click(form, "Save_btn");
 
             // The bills' check, and WhatsAppPdfService.ftp(), which takes the columns by position.
@@ -252,8 +252,8 @@ namespace HotelManagement.Tests
             var form = Open(new BarcodeGenarator());
             var preview = new PreviewPrintController();
             ((PrintDocument)form.GetType().GetField("printDocument1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PrintController = preview;
-            C<ComboBox>(form, "Item_combo").SelectedItem = "Masala Dosa";
-            C<TextBox>(form, "Qty_txt").Text = "2";
+            Get<ComboBox>(form, "Item_combo").SelectedItem = "Masala Dosa";
+            Get<TextBox>(form, "Qty_txt").Text = "2";
             Click(form, "Print_btn");
 
             var page = (Bitmap)Assert.Single(preview.GetPreviewPageInfo()).Image;
@@ -284,7 +284,7 @@ namespace HotelManagement.Tests
             }
 
             var form = Open(new Migration("1"));
-            C<TextBox>(form, "Path_txt").Text = path;
+            Get<TextBox>(form, "Path_txt").Text = path;
             Click(form, "Import_btn");
 
             var dr = new SqlCommand("select * from NewItem_tbl where name='Coffee'", Database.con).ExecuteReader();

@@ -26,7 +26,7 @@ namespace HotelManagement.Tests
             return cmd.ExecuteScalar();
         }
 
-        static T C<T>(Form form, string name) where T : Control
+        static T Get<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
         }
@@ -34,7 +34,7 @@ namespace HotelManagement.Tests
         /// <summary>Types into a box and presses Enter there: the KeyDown handler the designer attached runs.</summary>
         static void Enter(Form form, string name, string text)
         {
-            var box = C<Control>(form, name);
+            var box = Get<Control>(form, name);
             box.Text = text;
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
@@ -42,7 +42,7 @@ namespace HotelManagement.Tests
 
         static void Click(Form form, string name)
         {
-            C<Button>(form, name).PerformClick();
+            Get<Button>(form, name).PerformClick();
         }
 
         static T Open<T>(T form) where T : Form
@@ -58,17 +58,17 @@ namespace HotelManagement.Tests
         void Setup(bool gst = true)
         {
             var supplier = Open(new SupplierSeting("1"));
-            C<TextBox>(supplier, "Name_txt").Text = "Fresh Farms";
-            C<TextBox>(supplier, "Contact_txt").Text = "9876543210";
-            C<TextBox>(supplier, "GstNo_txt").Text = "33ABC";
+            Get<TextBox>(supplier, "Name_txt").Text = "Fresh Farms";
+            Get<TextBox>(supplier, "Contact_txt").Text = "9876543210";
+            Get<TextBox>(supplier, "GstNo_txt").Text = "33ABC";
             Click(supplier, "Add_btn");
             foreach (var item in new[] { new[] { "Rice", "50", "2.5" }, new[] { "Oil", "100", "9" } })
             {
                 var raw = Open(new RawMetrial("1"));
-                C<TextBox>(raw, "Name_txt").Text = item[0];
-                C<TextBox>(raw, "Amount_txt").Text = item[1];
-                C<TextBox>(raw, "Cgst_txt").Text = item[2];
-                C<TextBox>(raw, "Sgst_txt").Text = item[2];
+                Get<TextBox>(raw, "Name_txt").Text = item[0];
+                Get<TextBox>(raw, "Amount_txt").Text = item[1];
+                Get<TextBox>(raw, "Cgst_txt").Text = item[2];
+                Get<TextBox>(raw, "Sgst_txt").Text = item[2];
                 Click(raw, "Add_btn");
             }
             if (gst)
@@ -78,7 +78,7 @@ namespace HotelManagement.Tests
 
         static void Line(Form form, string item, string qty, string discPerc)
         {
-            C<ComboBox>(form, "Item_combo").SelectedItem = item;
+            Get<ComboBox>(form, "Item_combo").SelectedItem = item;
             Enter(form, "ShachetQty_txt", qty);
             Enter(form, "DisPerc_txt", discPerc);
             Click(form, "Add_btn");
@@ -94,14 +94,14 @@ namespace HotelManagement.Tests
             var form = Open(new NewPurchase("admin", "1"));
             if (supplier != null)
             {
-                C<ComboBox>(form, "PurchaserName_combo").SelectedItem = supplier;
+                Get<ComboBox>(form, "PurchaserName_combo").SelectedItem = supplier;
                 Enter(form, "guna2DataGridView1", "");
             }
-            C<TextBox>(form, "InvoiceNo_txt").Text = "INV-7";
+            Get<TextBox>(form, "InvoiceNo_txt").Text = "INV-7";
             Line(form, "Rice", "10", "10");
             Line(form, "Oil", "2", "0");
             Enter(form, discountBox, discount);
-            C<ComboBox>(form, "PayType_combo").SelectedItem = payType;
+            Get<ComboBox>(form, "PayType_combo").SelectedItem = payType;
             Enter(form, "RoundOff_txt", "-0.08");
             Click(form, "Save_btn");
             return form;
@@ -150,7 +150,7 @@ namespace HotelManagement.Tests
 
             var form = Open(new PurchaseEdit("1"));
             Enter(form, "SerialNo_txt", "1");
-            var grid = C<DataGridView>(form, "dataGridView1");
+            var grid = Get<DataGridView>(form, "dataGridView1");
             Assert.Equal(2, grid.Rows.Count);
             // Clicking a cell picks its whole row, as the Delete button reads it.
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "Rice").Cells[2];
@@ -185,17 +185,17 @@ namespace HotelManagement.Tests
         {
             Setup();
             var form = Open(new NewPurchase("admin", "1"));
-            C<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2024, 3, 5);
+            Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2024, 3, 5);
             Line(form, "Rice", "10", "10");
             Line(form, "Oil", "2", "0");
-            var grid = C<DataGridView>(form, "dataGridView1");
+            var grid = Get<DataGridView>(form, "dataGridView1");
             grid.CurrentCell = grid.Rows[1].Cells[2];
             Click(form, "button1");
             form.Close();
 
             form = Open(new NewPurchase("admin", "1"));
-            Assert.Equal("Rice", C<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
-            Assert.Equal(new DateTime(2024, 3, 5), C<DateTimePicker>(form, "dateTimePicker1").Value.Date);
+            Assert.Equal("Rice", Get<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+            Assert.Equal(new DateTime(2024, 3, 5), Get<DateTimePicker>(form, "dateTimePicker1").Value.Date);
         }
 
         [Fact]
@@ -206,10 +206,10 @@ namespace HotelManagement.Tests
 
             var form = Open(new PurchaseAuditing());
             Click(form, "Search_btn");
-            var row = C<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single();
+            var row = Get<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single();
             Assert.Equal(new[] { "Fresh Farms", "33ABC", "617.5", "673" },
                 new[] { "AgentName", "GstNo", "TaxableAmount", "FinalAmount" }.Select(c => row.Cells[c].Value.ToString()));
-            Assert.Equal("673.00", C<TextBox>(form, "TotalAmount_txt").Text);
+            Assert.Equal("673.00", Get<TextBox>(form, "TotalAmount_txt").Text);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace HotelManagement.Tests
     /// </summary>
     public class ShellTests : AppTest
     {
-        static T F<T>(object form, string name) where T : class =>
+        static T Get<T>(object form, string name) where T : class =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         static void Sql(string sql, params object[] values)
@@ -33,13 +33,13 @@ namespace HotelManagement.Tests
 
         static void Click(object form, string button)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F<Control>(form, button), new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(form, button), new object[] { EventArgs.Empty });
             Pump();
         }
 
         static void Enter(object form, string box, string text)
         {
-            var c = F<Control>(form, box);
+            var c = Get<Control>(form, box);
             c.Text = text;
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(Keys.Enter) });
         }
@@ -49,8 +49,8 @@ namespace HotelManagement.Tests
         {
             var pc = new Setting.PCSetting("");
             pc.Show();
-            F<Control>(pc, "PcName_txt").Text = "PC1";
-            F<Control>(pc, "Code_txt").Text = "A";
+            Get<Control>(pc, "PcName_txt").Text = "PC1";
+            Get<Control>(pc, "Code_txt").Text = "A";
             Click(pc, "Save_btn");
             pc.Close();
         }
@@ -63,7 +63,7 @@ namespace HotelManagement.Tests
             var lg = new login();
             lg.Show();
             Pump();
-            if (password != null) F<Control>(lg, "Password_txt").Text = password;
+            if (password != null) Get<Control>(lg, "Password_txt").Text = password;
             Click(lg, "Login_btn");
             return lg;
         }
@@ -77,7 +77,7 @@ namespace HotelManagement.Tests
             Assert.NotNull(shell);
             Assert.True(shell.Visible);
             Assert.False(lg.Visible);
-            Assert.Equal("ADMIN", F<string>(shell, "login"));
+            Assert.Equal("ADMIN", Get<string>(shell, "login"));
             Assert.Equal("ADMIN", Scalar("select username from LogReport_tbl"));
             Assert.DoesNotContain(Messages, m => m.StartsWith("exception"));
         }
@@ -114,15 +114,15 @@ namespace HotelManagement.Tests
 
             LogIn();
             var shell = Shell();
-            Assert.Equal(210.0, Convert.ToDouble(F<Control>(shell, "SalesAmnt_lbl").Text));
-            Assert.Equal("1", F<Control>(shell, "NoOfSales_lbl").Text);
-            Assert.Equal(300.0, Convert.ToDouble(F<Control>(shell, "OrderAmnt_lbl").Text));
-            Assert.Equal(500.0, Convert.ToDouble(F<Control>(shell, "PurchaseAmnt_txt").Text));
-            Assert.Equal(120.0, Convert.ToDouble(F<Control>(shell, "VendorAmnt_lbl").Text));
-            Assert.Equal("Tea", F<Control>(shell, "Top1_btn").Text);
-            Assert.Equal(210.0, F<Chart>(shell, "Income_chart").Series["Income"].Points.Single().YValues[0]);
-            Assert.Equal(40.0, F<Chart>(shell, "Expense_chart").Series["Expense"].Points.Single().YValues[0]);
-            Assert.Equal("Ravi", F<DataGridView>(shell, "dataGridView1").Rows[0].Cells["Name"].Value);
+            Assert.Equal(210.0, Convert.ToDouble(Get<Control>(shell, "SalesAmnt_lbl").Text));
+            Assert.Equal("1", Get<Control>(shell, "NoOfSales_lbl").Text);
+            Assert.Equal(300.0, Convert.ToDouble(Get<Control>(shell, "OrderAmnt_lbl").Text));
+            Assert.Equal(500.0, Convert.ToDouble(Get<Control>(shell, "PurchaseAmnt_txt").Text));
+            Assert.Equal(120.0, Convert.ToDouble(Get<Control>(shell, "VendorAmnt_lbl").Text));
+            Assert.Equal("Tea", Get<Control>(shell, "Top1_btn").Text);
+            Assert.Equal(210.0, Get<Chart>(shell, "Income_chart").Series["Income"].Points.Single().YValues[0]);
+            Assert.Equal(40.0, Get<Chart>(shell, "Expense_chart").Series["Expense"].Points.Single().YValues[0]);
+            Assert.Equal("Ravi", Get<DataGridView>(shell, "dataGridView1").Rows[0].Cells["Name"].Value);
         }
 
         [Fact]
@@ -131,12 +131,12 @@ namespace HotelManagement.Tests
             LogIn();
             var shell = Shell();
             Click(shell, "InfoPic_pic");
-            F<Control>(shell, "ShopName_txt").Text = "Annapoorna";
-            F<Control>(shell, "Addres_txt").Text = "Main Road";
-            F<Control>(shell, "Place_txt").Text = "Salem";
-            F<Control>(shell, "Contact_txt").Text = "9000000000";
-            F<Control>(shell, "GST_txt").Text = "33ABCDE1234F1Z5";
-            F<Control>(shell, "Fssai_txt").Text = "12419005000123";
+            Get<Control>(shell, "ShopName_txt").Text = "Annapoorna";
+            Get<Control>(shell, "Addres_txt").Text = "Main Road";
+            Get<Control>(shell, "Place_txt").Text = "Salem";
+            Get<Control>(shell, "Contact_txt").Text = "9000000000";
+            Get<Control>(shell, "GST_txt").Text = "33ABCDE1234F1Z5";
+            Get<Control>(shell, "Fssai_txt").Text = "12419005000123";
             Click(shell, "ShopInfoUpdate_btn");
 
             Assert.Contains("Successfully updated your shop details..", Messages);
@@ -144,8 +144,8 @@ namespace HotelManagement.Tests
             Assert.Equal("Salem", Scalar("select city from PrintInfo_tbl"));
             shell.Close();
             LogIn();
-            Assert.Equal("Main Road", F<Control>(Shell(), "Addres_txt").Text);
-            Assert.Equal("12419005000123", F<Control>(Shell(), "Fssai_txt").Text);
+            Assert.Equal("Main Road", Get<Control>(Shell(), "Addres_txt").Text);
+            Assert.Equal("12419005000123", Get<Control>(Shell(), "Fssai_txt").Text);
         }
 
         static Button[] Entries(Control menu) => Flatten(menu).OfType<Button>().Where(b => b.Visible).ToArray();
@@ -160,11 +160,11 @@ namespace HotelManagement.Tests
             {
                 var before = Entries(menu);
                 var open = Application.OpenForms.Cast<Form>().ToList();
-                var active = F<Form>(shell, "activeForm");
+                var active = Get<Form>(shell, "activeForm");
                 entry.PerformClick();
                 Pump(20);
                 var shown = Entries(menu).Except(before).ToArray();
-                var opened = F<Form>(shell, "activeForm") != active || Application.OpenForms.Cast<Form>().Except(open).Any();
+                var opened = Get<Form>(shell, "activeForm") != active || Application.OpenForms.Cast<Form>().Except(open).Any();
                 if (shown.Length > 0) Walk(shell, menu, shown, failed);
                 else if (!opened) failed.Add(entry.Name);
                 foreach (var own in Application.OpenForms.Cast<Form>().Except(open).Where(f => f.TopLevel).ToList()) own.Dispose();
@@ -177,7 +177,7 @@ namespace HotelManagement.Tests
             SetUpThisPc();
             LogIn();
             var shell = Shell();
-            var menu = F<Control>(shell, "panelMenu");
+            var menu = Get<Control>(shell, "panelMenu");
             var failed = new List<string>();
             Messages.Clear();
 
@@ -200,7 +200,7 @@ namespace HotelManagement.Tests
             var shell = Shell();
             Click(shell, "Setting_pic");
             Click(shell, "LogOut_btn");
-            Assert.True(F<Control>(shell, "Closing_pnl").Visible);
+            Assert.True(Get<Control>(shell, "Closing_pnl").Visible);
 
             // The backup's awaited end comes back to this thread, as to the program's UI thread.
             var ui = new ThisThread();
