@@ -59,8 +59,7 @@ namespace HotelManagement.Bill
             SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
             if (sqlDataReader.Read())
             {
-                string text = sqlDataReader["pcname"].ToString();
-                this.System_txt.Text = text;
+                this.System_txt.Text = sqlDataReader["pcname"].ToString();
             }
             // The code is looked up by whatever System_txt holds. If the machine has no row, that
             // is the earlier text.
@@ -90,14 +89,12 @@ namespace HotelManagement.Bill
                 // whatever value it had.
                 if (sqlDataReader.Read())
                 {
-                    string value = sqlDataReader["serialno"].ToString();
                     // Convert.ToInt32 throws on a non-numeric serial. The catch shows the message
                     // and leaves BillNo_txt empty.
-                    int num = Convert.ToInt32(value);
-                    int num2 = num + 1;
+                    int num = Convert.ToInt32(sqlDataReader["serialno"].ToString());
                     // The bill number is the terminal code followed by the next serial. For
                     // example, code "T1" with a highest serial of 41 gives "T142".
-                    string str = this.SystemCode_txt.Text + num2.ToString();
+                    string str = this.SystemCode_txt.Text + (num + 1).ToString();
                     this.BillNo_txt.Text = str;
                     // serialno is read only when the terminal's serial table has a row.
                     // BillSno_tbl is not filtered by terminal; the next number is one past its
@@ -107,10 +104,7 @@ namespace HotelManagement.Bill
                     SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader();
                     if (sqlDataReader2.Read())
                     {
-                        string value2 = sqlDataReader2["sno"].ToString();
-                        int num3 = Convert.ToInt32(value2);
-                        int num4 = num3 + 1;
-                        this.serialno = num4.ToString();
+                        this.serialno = (Convert.ToInt32(sqlDataReader2["sno"].ToString()) + 1).ToString();
                     }
                 }
             }
@@ -410,12 +404,9 @@ namespace HotelManagement.Bill
                     // catch shows the message.
                     double num = Convert.ToDouble(this.Amount_txt.Text) * Convert.ToDouble(this.Qty_txt.Text);
                     this.TempTot_txt.Text = num.ToString("0.00");
-                    double num2 = Convert.ToDouble(this.precgst_txt.Text) * Convert.ToDouble(this.Qty_txt.Text);
-                    this.fullcgst_txt.Text = num2.ToString("0.00");
-                    double num3 = Convert.ToDouble(this.presgst_txt.Text) * Convert.ToDouble(this.Qty_txt.Text);
-                    this.fullsgst_txt.Text = num3.ToString("0.00");
-                    double num4 = Convert.ToDouble(this.Retailamount_txt.Text) * Convert.ToDouble(this.Qty_txt.Text);
-                    this.NTfinal_txt.Text = num4.ToString("0.00");
+                    this.fullcgst_txt.Text = (Convert.ToDouble(this.precgst_txt.Text) * Convert.ToDouble(this.Qty_txt.Text)).ToString("0.00");
+                    this.fullsgst_txt.Text = (Convert.ToDouble(this.presgst_txt.Text) * Convert.ToDouble(this.Qty_txt.Text)).ToString("0.00");
+                    this.NTfinal_txt.Text = (Convert.ToDouble(this.Retailamount_txt.Text) * Convert.ToDouble(this.Qty_txt.Text)).ToString("0.00");
                 }
                 else
                 {
@@ -447,14 +438,10 @@ namespace HotelManagement.Bill
                     {
                         if (this.Qty_txt.Text != "" && this.Amount_txt.Text != "")
                         {
-                            double num = Convert.ToDouble(this.Amount_txt.Text) * Convert.ToDouble(this.Qty_txt.Text);
-                            this.TempTot_txt.Text = num.ToString("0.00");
-                            double num2 = Convert.ToDouble(this.precgst_txt.Text) * Convert.ToDouble(this.Qty_txt.Text);
-                            this.fullcgst_txt.Text = num2.ToString("0.00");
-                            double num3 = Convert.ToDouble(this.presgst_txt.Text) * Convert.ToDouble(this.Qty_txt.Text);
-                            this.fullsgst_txt.Text = num3.ToString("0.00");
-                            double num4 = Convert.ToDouble(this.Retailamount_txt.Text) * Convert.ToDouble(this.Qty_txt.Text);
-                            this.NTfinal_txt.Text = num4.ToString("0.00");
+                            this.TempTot_txt.Text = (Convert.ToDouble(this.Amount_txt.Text) * Convert.ToDouble(this.Qty_txt.Text)).ToString("0.00");
+                            this.fullcgst_txt.Text = (Convert.ToDouble(this.precgst_txt.Text) * Convert.ToDouble(this.Qty_txt.Text)).ToString("0.00");
+                            this.fullsgst_txt.Text = (Convert.ToDouble(this.presgst_txt.Text) * Convert.ToDouble(this.Qty_txt.Text)).ToString("0.00");
+                            this.NTfinal_txt.Text = (Convert.ToDouble(this.Retailamount_txt.Text) * Convert.ToDouble(this.Qty_txt.Text)).ToString("0.00");
                             this.Add_btn_Click(sender, e);
                         }
                         else

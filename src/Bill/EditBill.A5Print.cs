@@ -316,10 +316,9 @@ namespace HotelManagement.Bill
             {
                 Discount_txt.Text = "0";
             }
-            decimal num25 = Convert.ToDecimal(Discount_txt.Text);
             // The discount line is printed only when the amount is nonzero. Its percentage comes
             // straight from the form text.
-            if (num25 != 0m)
+            if (Convert.ToDecimal(Discount_txt.Text) != 0m)
             {
                 e.Graphics.DrawString("(-) Discount Amount", new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(310, 713));
                 e.Graphics.DrawString(Discount_txt.Text + " (" + DiscountPerc_txt.Text + "%) ", new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(530, 713), format);
@@ -329,8 +328,7 @@ namespace HotelManagement.Bill
             {
                 RedeemAmount_txt.Text = "0";
             }
-            decimal num26 = Convert.ToDecimal(RedeemAmount_txt.Text);
-            if (num26 != 0m)
+            if (Convert.ToDecimal(RedeemAmount_txt.Text) != 0m)
             {
                 e.Graphics.DrawString("(-) Redeem Amount", new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(310, 732));
                 e.Graphics.DrawString(RedeemAmount_txt.Text, new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(530, 732), format);

@@ -224,8 +224,7 @@ namespace HotelManagement.Bill
                             decimal num2 = Convert.ToDecimal(text) * Convert.ToDecimal(str) / 100m;
                             precgst_txt.Text = num.ToString("0.00");
                             presgst_txt.Text = num2.ToString("0.00");
-                            decimal num3 = Convert.ToDecimal(text) + (Convert.ToDecimal(num) + Convert.ToDecimal(num2));
-                            Amount_txt.Text = num3.ToString("0.00");
+                            Amount_txt.Text = (Convert.ToDecimal(text) + (Convert.ToDecimal(num) + Convert.ToDecimal(num2))).ToString("0.00");
                         }
                     }
                     else if (Status_txt.Text == "Including")
@@ -300,8 +299,7 @@ namespace HotelManagement.Bill
                     // and the message box appears on each keystroke.
                     double num2 = Convert.ToDouble(precgst_txt.Text) * Convert.ToDouble(Qty_txt.Text);
                     fullcgst_txt.Text = num2.ToString("0.00");
-                    double num3 = Convert.ToDouble(presgst_txt.Text) * Convert.ToDouble(Qty_txt.Text);
-                    fullsgst_txt.Text = num3.ToString("0.00");
+                    fullsgst_txt.Text = (Convert.ToDouble(presgst_txt.Text) * Convert.ToDouble(Qty_txt.Text)).ToString("0.00");
                     // NTfinal is the line total before tax. Example: Retailamount 100.00 × 2 gives
                     // 200.00.
                     double num4 = Convert.ToDouble(Retailamount_txt.Text) * Convert.ToDouble(Qty_txt.Text);

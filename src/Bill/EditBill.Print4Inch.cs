@@ -225,22 +225,19 @@ namespace HotelManagement.Bill
                 if (Status_txt.Text == "NonGst")
                 {
                     var item3 = dataGridView1.Rows[i].Cells[7].FormattedValue.ToString();
-                    double value3 = Convert.ToDouble(item3);
-                    String str3 = value3.ToString("0.00");
+                    String str3 = Convert.ToDouble(item3).ToString("0.00");
                     e.Graphics.DrawString(str3, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 245, height, format);
                 }
                 else if (Status_txt.Text == "Including")
                 {
                     var item3 = dataGridView1.Rows[i].Cells[1].FormattedValue.ToString();
-                    double value3 = Convert.ToDouble(item3);
-                    String str3 = value3.ToString("0.00");
+                    String str3 = Convert.ToDouble(item3).ToString("0.00");
                     e.Graphics.DrawString(str3, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 245, height, format);
                 }
                 else if (Status_txt.Text == "Excluding")
                 {
                     var item3 = dataGridView1.Rows[i].Cells[7].FormattedValue.ToString();
-                    double value3 = Convert.ToDouble(item3);
-                    String str3 = value3.ToString("0.00");
+                    String str3 = Convert.ToDouble(item3).ToString("0.00");
                     e.Graphics.DrawString(str3, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 245, height, format);
                 }
                 e.Graphics.DrawString(dataGridView1.Rows[i].Cells[2].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 292, height, format);
@@ -249,22 +246,19 @@ namespace HotelManagement.Bill
                 if (Status_txt.Text == "NonGst")
                 {
                     var item33 = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
-                    double value33 = Convert.ToDouble(item33);
-                    String str33 = value33.ToString("0.00");
+                    String str33 = Convert.ToDouble(item33).ToString("0.00");
                     e.Graphics.DrawString(str33, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 370, height, format);
                 }
                 else if (Status_txt.Text == "Including")
                 {
                     var item33 = dataGridView1.Rows[i].Cells[5].FormattedValue.ToString();
-                    double value33 = Convert.ToDouble(item33);
-                    String str33 = value33.ToString("0.00");
+                    String str33 = Convert.ToDouble(item33).ToString("0.00");
                     e.Graphics.DrawString(str33, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 370, height, format);
                 }
                 else if (Status_txt.Text == "Excluding")
                 {
                     var item33 = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
-                    double value33 = Convert.ToDouble(item33);
-                    String str33 = value33.ToString("0.00");
+                    String str33 = Convert.ToDouble(item33).ToString("0.00");
                     e.Graphics.DrawString(str33, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 370, height, format);
                 }
 

@@ -92,12 +92,9 @@ namespace HotelManagement.Bill
                     // Retail 120 times quantity 3 gives 360.00 in column 5.
                     double num = Convert.ToDouble(Retail) * Convert.ToDouble(item.Cells[dataGridView1.Columns[2].Index].Value);
                     item.Cells[dataGridView1.Columns[5].Index].Value = num.ToString("0.00");
-                    double num2 = Convert.ToDouble(mrp) * Convert.ToDouble(item.Cells[dataGridView1.Columns[2].Index].Value);
-                    item.Cells[dataGridView1.Columns[3].Index].Value = num2.ToString("0.00");
-                    double num3 = Convert.ToDouble(cgst) * Convert.ToDouble(item.Cells[dataGridView1.Columns[2].Index].Value);
-                    item.Cells[dataGridView1.Columns[4].Index].Value = num3.ToString("0.00");
-                    double num4 = Convert.ToDouble(sgst) * Convert.ToDouble(item.Cells[dataGridView1.Columns[2].Index].Value);
-                    item.Cells[dataGridView1.Columns[6].Index].Value = num4.ToString("0.00");
+                    item.Cells[dataGridView1.Columns[3].Index].Value = (Convert.ToDouble(mrp) * Convert.ToDouble(item.Cells[dataGridView1.Columns[2].Index].Value)).ToString("0.00");
+                    item.Cells[dataGridView1.Columns[4].Index].Value = (Convert.ToDouble(cgst) * Convert.ToDouble(item.Cells[dataGridView1.Columns[2].Index].Value)).ToString("0.00");
+                    item.Cells[dataGridView1.Columns[6].Index].Value = (Convert.ToDouble(sgst) * Convert.ToDouble(item.Cells[dataGridView1.Columns[2].Index].Value)).ToString("0.00");
                     // Column 7 keeps the per-unit value, while column 6 holds that value times the
                     // quantity.
                     item.Cells[dataGridView1.Columns[7].Index].Value = sgst;
@@ -125,9 +122,7 @@ namespace HotelManagement.Bill
                     // The rounded total goes to FinalAmount_txt, e.g. 359.60 becomes 360.00, but
                     // both branches below overwrite it.
                     double value = Math.Round(num6);
-                    double num7 = Convert.ToDouble(value);
-                    double num8 = Math.Round(num7);
-                    FinalAmount_txt.Text = num8.ToString("0.00");
+                    FinalAmount_txt.Text = Math.Round(Convert.ToDouble(value)).ToString("0.00");
                     decimal num9 = 0m;
                     for (int m = 0; m < dataGridView1.Rows.Count; m++)
                     {
@@ -135,8 +130,7 @@ namespace HotelManagement.Bill
                     }
 
                     string s2 = num9.ToString();
-                    double num10 = Convert.ToDouble(s2);
-                    GstValue_txt.Text = num10.ToString("0.00");
+                    GstValue_txt.Text = Convert.ToDouble(s2).ToString("0.00");
                     decimal num11 = 0m;
                     for (int n = 0; n < dataGridView1.Rows.Count; n++)
                     {
@@ -144,8 +138,7 @@ namespace HotelManagement.Bill
                     }
 
                     string s3 = num11.ToString();
-                    double num12 = Convert.ToDouble(s3);
-                    Sgstvalue_txt.Text = num12.ToString("0.00");
+                    Sgstvalue_txt.Text = Convert.ToDouble(s3).ToString("0.00");
                     decimal num13 = 0m;
                     for (int num14 = 0; num14 < dataGridView1.Rows.Count; num14++)
                     {

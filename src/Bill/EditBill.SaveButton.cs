@@ -351,11 +351,10 @@ namespace HotelManagement.Bill
                                             SqlDataReader rdr3 = cmd3.ExecuteReader();
                                             if (rdr3.Read())
                                             {
-                                                string value01 = rdr3["stockvalue"].ToString();
                                                 // Stock is held as text and converted to double
                                                 // here. An empty or non-numeric stockvalue throws
                                                 // and stops the save partway through.
-                                                double count01 = Convert.ToDouble(value01) + Convert.ToDouble(comboqty02);
+                                                double count01 = Convert.ToDouble(rdr3["stockvalue"].ToString()) + Convert.ToDouble(comboqty02);
                                                 string update01 = "update NewItem_tbl set stockvalue=@stockvalue where name=@name ";
                                                 SqlCommand cmd11 = new SqlCommand(update01, Database.con);
                                                 cmd11.Parameters.AddWithValue("@stockvalue", count01.ToString());
@@ -369,12 +368,11 @@ namespace HotelManagement.Bill
                                         SqlDataReader rdr1 = cmd1.ExecuteReader();
                                         if (rdr1.Read())
                                         {
-                                            string value1 = rdr1["stockvalue"].ToString();
                                             // The quantity recorded before the edit is added back,
                                             // so the deduction in the second pass nets out to the
                                             // change in quantity. For example, stock 10, old qty
                                             // 3, new qty 5: 10 + 3 − 5 = 8.
-                                            double count1 = Convert.ToDouble(value1) + Convert.ToDouble(qty4);
+                                            double count1 = Convert.ToDouble(rdr1["stockvalue"].ToString()) + Convert.ToDouble(qty4);
                                             string update1 = "update NewItem_tbl set stockvalue=@stockvalue where name=@name ";
                                             SqlCommand cmd21 = new SqlCommand(update1, Database.con);
                                             cmd21.Parameters.AddWithValue("@stockvalue", count1.ToString());
@@ -391,8 +389,7 @@ namespace HotelManagement.Bill
                                         SqlDataReader rdr3 = cmd3.ExecuteReader();
                                         if (rdr3.Read())
                                         {
-                                            string value01 = rdr3["stockvalue"].ToString();
-                                            double count01 = Convert.ToDouble(value01) + Convert.ToDouble(qty4);
+                                            double count01 = Convert.ToDouble(rdr3["stockvalue"].ToString()) + Convert.ToDouble(qty4);
                                             string update01 = "update NewItem_tbl set stockvalue=@stockvalue where name=@name ";
                                             SqlCommand cmd11 = new SqlCommand(update01, Database.con);
                                             cmd11.Parameters.AddWithValue("@stockvalue", count01.ToString());
@@ -618,11 +615,10 @@ namespace HotelManagement.Bill
                                     SqlDataReader rdr014 = cmd014.ExecuteReader();
                                     if (rdr014.Read())
                                     {
-                                        string value2 = rdr014["stockvalue"].ToString();
                                         // Component stock drops by row qty × per-combo qty. For
                                         // example, 3 combos × 2 = 6. The combo item's own stock is
                                         // then reduced by 3 as well.
-                                        double count2 = Convert.ToDouble(value2) - Convert.ToDouble(qty01) * Convert.ToDouble(comboqty01);
+                                        double count2 = Convert.ToDouble(rdr014["stockvalue"].ToString()) - Convert.ToDouble(qty01) * Convert.ToDouble(comboqty01);
                                         string update2 = "update NewItem_tbl set stockvalue=@stockvalue where name=@name ";
                                         SqlCommand cmd22 = new SqlCommand(update2, Database.con);
                                         cmd22.Parameters.AddWithValue("@stockvalue", count2.ToString());
@@ -636,8 +632,7 @@ namespace HotelManagement.Bill
                                 SqlDataReader rdr3 = cmd3.ExecuteReader();
                                 if (rdr3.Read())
                                 {
-                                    string value01 = rdr3["stockvalue"].ToString();
-                                    double count01 = Convert.ToDouble(value01) - Convert.ToDouble(qty01);
+                                    double count01 = Convert.ToDouble(rdr3["stockvalue"].ToString()) - Convert.ToDouble(qty01);
                                     string update01 = "update NewItem_tbl set stockvalue=@stockvalue where name=@name ";
                                     SqlCommand cmd11 = new SqlCommand(update01, Database.con);
                                     cmd11.Parameters.AddWithValue("@stockvalue", count01.ToString());
@@ -653,8 +648,7 @@ namespace HotelManagement.Bill
                                 SqlDataReader rdr3 = cmd3.ExecuteReader();
                                 if (rdr3.Read())
                                 {
-                                    string value01 = rdr3["stockvalue"].ToString();
-                                    double count01 = Convert.ToDouble(value01) - Convert.ToDouble(qty01);
+                                    double count01 = Convert.ToDouble(rdr3["stockvalue"].ToString()) - Convert.ToDouble(qty01);
                                     string update01 = "update NewItem_tbl set stockvalue=@stockvalue where name=@name ";
                                     SqlCommand cmd11 = new SqlCommand(update01, Database.con);
                                     cmd11.Parameters.AddWithValue("@stockvalue", count01.ToString());

@@ -534,10 +534,9 @@ namespace HotelManagement.Bill
                     SqlDataReader sqlDataReader4 = sqlCommand4.ExecuteReader();
                     if (sqlDataReader4.Read())
                     {
-                        string value = sqlDataReader4[0].ToString();
                         // Counts this customer's bills by contact and subtracts one so this bill
                         // is not counted. For example, 6 bills gives 5 earlier visits.
-                        decimal d5 = Convert.ToDecimal(value) - 1m;
+                        decimal d5 = Convert.ToDecimal(sqlDataReader4[0].ToString()) - 1m;
                         this.Visit_lbl.Text = d5.ToString();
                     }
                     string cmdText5 = "select * from SaleDetails_tbl where billno = @billno and dt = @dt order by id asc";
@@ -564,11 +563,10 @@ namespace HotelManagement.Bill
                         this.dataGridView1.Rows[index].Cells[9].Value = sqlDataReader5["cgstperc"].ToString();
                         this.dataGridView1.Rows[index].Cells[10].Value = sqlDataReader5["sgstperc"].ToString();
                         this.dataGridView1.Rows[index].Cells["sno"].Value = sqlDataReader5["sno"].ToString();
-                        string text3 = sqlDataReader5["sno"].ToString();
                         // Rows arrive in id order, so serialsno ends up holding the sno of the
                         // last line, or of the line with the highest id. If the bill has no items
                         // it stays at its previous value.
-                        this.serialsno = Convert.ToDecimal(text3);
+                        this.serialsno = Convert.ToDecimal(sqlDataReader5["sno"].ToString());
                     }
                     this.dataGridView1.Focus();
                 }

@@ -45,18 +45,16 @@ namespace HotelManagement.Bill
                             }
                             string retailper = retailpercentage.ToString();
                             decimal retailvalue = Convert.ToDecimal(retailper);
-                            decimal value1 = Convert.ToDecimal(Discount_txt.Text) * 100;
                             // Example: a discount of 50 on 500.00 gives 5000 / 500 = 10.00
                             // percent.
-                            decimal per = value1 / Convert.ToDecimal(retailvalue);
+                            decimal per = Convert.ToDecimal(Discount_txt.Text) * 100 / Convert.ToDecimal(retailvalue);
                             DiscountPerc_txt.Text = per.ToString("0.00");
                         }
                         else
                         {
-                            decimal value1 = Convert.ToDecimal(Discount_txt.Text) * 100;
                             // Exclusive prices take the percentage from the retail total box,
                             // which must hold a number other than zero.
-                            decimal per = value1 / Convert.ToDecimal(finalretail_txt.Text);
+                            decimal per = Convert.ToDecimal(Discount_txt.Text) * 100 / Convert.ToDecimal(finalretail_txt.Text);
                             DiscountPerc_txt.Text = per.ToString("0.00");
                         }
                         if (DiscountPerc_txt.Text == "")

@@ -61,8 +61,7 @@ namespace HotelManagement.Bill
                 if (row.Cells[0].Selected == true)
                 {
                     string no = row.Cells[0].Value.ToString();
-                    string text = row.Cells[2].Value.ToString();
-                    Report.EstimateDetailsReport rpt = new Report.EstimateDetailsReport(no, text);
+                    Report.EstimateDetailsReport rpt = new Report.EstimateDetailsReport(no, row.Cells[2].Value.ToString());
                     rpt.Show();
                 }
             }

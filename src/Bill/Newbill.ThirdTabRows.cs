@@ -52,12 +52,10 @@ namespace HotelManagement.Bill
                     // example, cgst 0.30 and sgst 2.6 give s = "0.50" and str2 = "3.00".
                     decimal num3 = num + num2;
                     string str3 = "0.50";
-                    decimal num4 = Convert.ToDecimal(str3);
-                    if (num3 > num4)
+                    if (num3 > Convert.ToDecimal(str3))
                     {
                         string str4 = "0.50";
-                        decimal num5 = Convert.ToDecimal(str4);
-                        if (num <= num5)
+                        if (num <= Convert.ToDecimal(str4))
                         {
                             s = "0.50";
                         }
@@ -68,8 +66,7 @@ namespace HotelManagement.Bill
                             s = Math.Round(num).ToString("0.00");
                         }
                         string str5 = "0.50";
-                        decimal num6 = Convert.ToDecimal(str5);
-                        if (num2 <= num6)
+                        if (num2 <= Convert.ToDecimal(str5))
                         {
                             str2 = "0.50";
                         }
@@ -94,10 +91,9 @@ namespace HotelManagement.Bill
                         this.val = "0";
                     }
                     decimal num7 = Convert.ToDecimal(this.val);
-                    decimal num8 = Convert.ToDecimal(Qty_txt_3.Text);
                     // Shortage prompt: "No" abandons the entry, "Yes" adds the item anyway despite
                     // insufficient stock.
-                    if (num7 < num8)
+                    if (num7 < Convert.ToDecimal(Qty_txt_3.Text))
                     {
                         DialogResult result = MessageBox.Show(ItemName_combo_3.Text + " Available quantity is " + num7.ToString() + "  ..Kindly add stock to proceed?", "Warning...!!!", MessageBoxButtons.YesNo);
                         if (result != DialogResult.Yes)
@@ -175,12 +171,9 @@ namespace HotelManagement.Bill
                                         // other amounts use the freshly read item values.
                                         decimal num11 = Convert.ToDecimal(num10) * Convert.ToDecimal(str11);
                                         row1.Cells[6].Value = num11.ToString("0.00");
-                                        decimal num12 = Convert.ToDecimal(num10) * Convert.ToDecimal(str6);
-                                        row1.Cells[5].Value = num12.ToString("0.00");
-                                        decimal num13 = Convert.ToDecimal(num10) * Convert.ToDecimal(s);
-                                        row1.Cells[3].Value = num13.ToString("0.00");
-                                        decimal num14 = Convert.ToDecimal(num10) * Convert.ToDecimal(str2);
-                                        row1.Cells[4].Value = num14.ToString("0.00");
+                                        row1.Cells[5].Value = (Convert.ToDecimal(num10) * Convert.ToDecimal(str6)).ToString("0.00");
+                                        row1.Cells[3].Value = (Convert.ToDecimal(num10) * Convert.ToDecimal(s)).ToString("0.00");
+                                        row1.Cells[4].Value = (Convert.ToDecimal(num10) * Convert.ToDecimal(str2)).ToString("0.00");
                                         // The loop does not stop at a match, so if several lines
                                         // share the name, each is merged with the entered
                                         // quantity.
@@ -243,14 +236,10 @@ namespace HotelManagement.Bill
                                     this.gridsignal = "no";
                                     decimal num16 = Convert.ToDecimal(Qty_txt_3.Text) + Convert.ToDecimal(str19);
                                     row3.Cells[2].Value = num16;
-                                    decimal num17 = Convert.ToDecimal(num16) * Convert.ToDecimal(str23);
-                                    row3.Cells[6].Value = num17.ToString("0.00");
-                                    decimal num18 = Convert.ToDecimal(num16) * Convert.ToDecimal(str6);
-                                    row3.Cells[5].Value = num18.ToString("0.00");
-                                    decimal num19 = Convert.ToDecimal(num16) * Convert.ToDecimal(s);
-                                    row3.Cells[3].Value = num19.ToString("0.00");
-                                    decimal num20 = Convert.ToDecimal(num16) * Convert.ToDecimal(str2);
-                                    row3.Cells[4].Value = num20.ToString("0.00");
+                                    row3.Cells[6].Value = (Convert.ToDecimal(num16) * Convert.ToDecimal(str23)).ToString("0.00");
+                                    row3.Cells[5].Value = (Convert.ToDecimal(num16) * Convert.ToDecimal(str6)).ToString("0.00");
+                                    row3.Cells[3].Value = (Convert.ToDecimal(num16) * Convert.ToDecimal(s)).ToString("0.00");
+                                    row3.Cells[4].Value = (Convert.ToDecimal(num16) * Convert.ToDecimal(str2)).ToString("0.00");
                                     continue;
                                 }
                             }
@@ -292,12 +281,10 @@ namespace HotelManagement.Bill
                     if (reader2.Read())
                     {
                         string str32 = reader2["cgstvalue"].ToString();
-                        decimal num26 = Convert.ToDecimal(str32);
                         // Math.Round is banker's rounding, so 0.5 becomes 0 and 1.5 becomes 2.
-                        str32 = Math.Round(num26).ToString("0.00");
+                        str32 = Math.Round(Convert.ToDecimal(str32)).ToString("0.00");
                         string str33 = reader2["sgstvalue"].ToString();
-                        decimal num27 = Convert.ToDecimal(str33);
-                        str33 = Math.Round(num27).ToString("0.00");
+                        str33 = Math.Round(Convert.ToDecimal(str33)).ToString("0.00");
                         string str34 = reader2["finalamount"].ToString();
                         string str35 = "";
                         string str36 = "";
@@ -335,14 +322,10 @@ namespace HotelManagement.Bill
                                     this.gridsignal = "no";
                                     decimal num29 = Convert.ToDecimal(Qty_txt_3.Text) + Convert.ToDecimal(str35);
                                     row5.Cells[2].Value = num29;
-                                    decimal num30 = Convert.ToDecimal(num29) * Convert.ToDecimal(str39);
-                                    row5.Cells[6].Value = num30.ToString("0.00");
-                                    decimal num31 = Convert.ToDecimal(num29) * Convert.ToDecimal(str34);
-                                    row5.Cells[5].Value = num31.ToString("0.00");
-                                    decimal num32 = Convert.ToDecimal(num29) * Convert.ToDecimal(str32);
-                                    row5.Cells[3].Value = num32.ToString("0.00");
-                                    decimal num33 = Convert.ToDecimal(num29) * Convert.ToDecimal(str33);
-                                    row5.Cells[4].Value = num33.ToString("0.00");
+                                    row5.Cells[6].Value = (Convert.ToDecimal(num29) * Convert.ToDecimal(str39)).ToString("0.00");
+                                    row5.Cells[5].Value = (Convert.ToDecimal(num29) * Convert.ToDecimal(str34)).ToString("0.00");
+                                    row5.Cells[3].Value = (Convert.ToDecimal(num29) * Convert.ToDecimal(str32)).ToString("0.00");
+                                    row5.Cells[4].Value = (Convert.ToDecimal(num29) * Convert.ToDecimal(str33)).ToString("0.00");
                                     continue;
                                 }
                             }
@@ -386,10 +369,9 @@ namespace HotelManagement.Bill
                 double num38 = Math.Round(num37);
                 FinalAmount_txt_3.Text = num38.ToString("0.00");
                 label62.Text = num38.ToString("0.00");
-                double num39 = Convert.ToDouble(num38);
                 // num38 is already whole, so rounding again changes nothing. finalretail_3_txt is
                 // overwritten by the column 6 sum below anyway.
-                double num40 = Math.Round(num39);
+                double num40 = Math.Round(Convert.ToDouble(num38));
                 finalretail_3_txt.Text = num40.ToString("0.00");
                 decimal num41 = 0M;
                 for (int j = 0; j < dataGridView1_3.Rows.Count; j++)
@@ -397,24 +379,21 @@ namespace HotelManagement.Bill
                     num41 += Convert.ToDecimal(dataGridView1_3.Rows[j].Cells[3].Value);
                 }
                 string str48 = num41.ToString();
-                double num42 = Convert.ToDouble(str48);
-                GstValue_txt_3.Text = num42.ToString("0.00");
+                GstValue_txt_3.Text = Convert.ToDouble(str48).ToString("0.00");
                 decimal num43 = 0M;
                 for (int k = 0; k < dataGridView1_3.Rows.Count; k++)
                 {
                     num43 += Convert.ToDecimal(dataGridView1_3.Rows[k].Cells[4].Value);
                 }
                 string str49 = num43.ToString();
-                double num44 = Convert.ToDouble(str49);
-                Sgstvalue_txt_3.Text = num44.ToString("0.00");
+                Sgstvalue_txt_3.Text = Convert.ToDouble(str49).ToString("0.00");
                 decimal num45 = 0M;
                 for (int m = 0; m < dataGridView1_3.Rows.Count; m++)
                 {
                     num45 += Convert.ToDecimal(dataGridView1_3.Rows[m].Cells[6].Value);
                 }
                 string str50 = num45.ToString();
-                double num46 = Convert.ToDouble(str50);
-                finalretail_3_txt.Text = num46.ToString("0.00");
+                finalretail_3_txt.Text = Convert.ToDouble(str50).ToString("0.00");
                 // The row count is the number of distinct lines on the bill, not the total
                 // quantity.
                 int num47 = dataGridView1_3.Rows.Count;
@@ -456,9 +435,8 @@ namespace HotelManagement.Bill
                 // Setting TotalAmount_txt_3 triggers the TextChanged recalculation. The column
                 // sums below then overwrite the GST and SGST boxes.
                 TotalAmount_txt_3.Text = num.ToString("0.00");
-                double num3 = Convert.ToDouble(num);
                 // Banker's rounding to a whole unit, matching the add path.
-                double num4 = Math.Round(num3);
+                double num4 = Math.Round(Convert.ToDouble(num));
                 FinalAmount_txt_3.Text = num4.ToString("0.00");
                 label62.Text = num4.ToString("0.00");
                 decimal num5 = 0M;
@@ -467,28 +445,24 @@ namespace HotelManagement.Bill
                     num5 += Convert.ToDecimal(dataGridView1_3.Rows[j].Cells[3].Value);
                 }
                 string str2 = num5.ToString();
-                decimal num6 = Convert.ToDecimal(str2);
-                GstValue_txt_3.Text = num6.ToString("0.00");
+                GstValue_txt_3.Text = Convert.ToDecimal(str2).ToString("0.00");
                 decimal num7 = 0M;
                 for (int k = 0; k < dataGridView1_3.Rows.Count; k++)
                 {
                     num7 += Convert.ToDecimal(dataGridView1_3.Rows[k].Cells[4].Value);
                 }
                 string str3 = num7.ToString();
-                decimal num8 = Convert.ToDecimal(str3);
-                Sgstvalue_txt_3.Text = num8.ToString("0.00");
+                Sgstvalue_txt_3.Text = Convert.ToDecimal(str3).ToString("0.00");
                 decimal num9 = 0M;
                 for (int m = 0; m < dataGridView1_3.Rows.Count; m++)
                 {
                     num9 += Convert.ToDecimal(dataGridView1_3.Rows[m].Cells[6].Value);
                 }
                 string str4 = num9.ToString();
-                decimal num10 = Convert.ToDecimal(str4);
-                finalretail_3_txt.Text = num10.ToString("0.00");
+                finalretail_3_txt.Text = Convert.ToDecimal(str4).ToString("0.00");
                 // Shown once per removed row, so a multi-row delete shows several messages.
                 MessageBox.Show("Successfully Deleted");
-                int num11 = dataGridView1_3.Rows.Count;
-                Count_txt_3.Text = num11.ToString();
+                Count_txt_3.Text = dataGridView1_3.Rows.Count.ToString();
                 ItemName_combo_3.Focus();
             }
         }
@@ -527,13 +501,11 @@ namespace HotelManagement.Bill
                 double num2 = num * Convert.ToDouble(Vat_txt_3.Text);
                 this.res2_3 = num2 / 100.0;
                 GstValue_txt_3.Text = this.res2_3.ToString("0.00");
-                double num3 = num * Convert.ToDouble(Sgst_txt_3.Text);
-                this.sgstfinal_3 = num3 / 100.0;
+                this.sgstfinal_3 = num * Convert.ToDouble(Sgst_txt_3.Text) / 100.0;
                 Sgstvalue_txt_3.Text = this.sgstfinal_3.ToString("0.00");
-                double num4 = (num + this.res2_3) + this.sgstfinal_3;
                 // The final amount is rounded to a whole unit with banker's rounding. For example,
                 // 945.50 becomes 946, and 944.50 becomes 944.
-                double num5 = Math.Round(num4);
+                double num5 = Math.Round((num + this.res2_3) + this.sgstfinal_3);
                 FinalAmount_txt_3.Text = num5.ToString("0.00");
                 label62.Text = num5.ToString("0.00");
             }

@@ -89,9 +89,7 @@ namespace HotelManagement.Bill
                 if (flag3)
                 {
                     Font font = new Font("Cambria", 16f, FontStyle.Bold);
-                    float num3 = e.Graphics.MeasureString(this.shopname, font).Width;
-                    float num4 = (e.PageSettings.PrintableArea.Width - num3) / 2f;
-                    int x2 = Convert.ToInt16(num4);
+                    int x2 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(this.shopname, font).Width) / 2f);
                     e.Graphics.DrawString(this.shopname, new Font("Cambria", 16f, FontStyle.Bold), Brushes.Black, new Point(x2, top));
                 }
             }
@@ -102,36 +100,25 @@ namespace HotelManagement.Bill
             if (flag4)
             {
                 Font font2 = new Font("Calibri", 11f, FontStyle.Bold);
-                float num5 = e.Graphics.MeasureString(this.address, font2).Width;
-                float num6 = (e.PageSettings.PrintableArea.Width - num5) / 2f;
-                int x3 = Convert.ToInt16(num6);
+                int x3 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(this.address, font2).Width) / 2f);
                 e.Graphics.DrawString(this.address, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x3, top += 25));
             }
-            bool flag5 = this.area2 != "";
-            if (flag5)
+            if (this.area2 != "")
             {
                 Font font3 = new Font("Calibri", 11f, FontStyle.Bold);
-                float num7 = e.Graphics.MeasureString(this.area2, font3).Width;
-                float num8 = (e.PageSettings.PrintableArea.Width - num7) / 2f;
-                int x4 = Convert.ToInt16(num8);
+                int x4 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(this.area2, font3).Width) / 2f);
                 e.Graphics.DrawString(this.area2, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x4, top += 16));
             }
-            bool flag6 = this.place != "";
-            if (flag6)
+            if (this.place != "")
             {
                 Font font4 = new Font("Calibri", 11f, FontStyle.Bold);
-                float num9 = e.Graphics.MeasureString(this.place, font4).Width;
-                float num10 = (e.PageSettings.PrintableArea.Width - num9) / 2f;
-                int x5 = Convert.ToInt16(num10);
+                int x5 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(this.place, font4).Width) / 2f);
                 e.Graphics.DrawString(this.place, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x5, top += 16));
             }
-            bool flag7 = this.shopcontact != "";
-            if (flag7)
+            if (this.shopcontact != "")
             {
                 Font font5 = new Font("Calibri", 11f, FontStyle.Bold);
-                float num11 = e.Graphics.MeasureString("Contact : " + this.shopcontact, font5).Width;
-                float num12 = (e.PageSettings.PrintableArea.Width - num11) / 2f;
-                int x6 = Convert.ToInt16(num12);
+                int x6 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString("Contact : " + this.shopcontact, font5).Width) / 2f);
                 e.Graphics.DrawString("Contact : " + this.shopcontact, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x6, top += 16));
             }
             // "0" is treated the same as empty for GSTIN and FSSAI, so an unset number is not
@@ -140,18 +127,13 @@ namespace HotelManagement.Bill
             if (flag8)
             {
                 Font font6 = new Font("Calibri", 11f, FontStyle.Bold);
-                float num13 = e.Graphics.MeasureString("GSTIN : " + this.gstno, font6).Width;
-                float num14 = (e.PageSettings.PrintableArea.Width - num13) / 2f;
-                int x7 = Convert.ToInt16(num14);
+                int x7 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString("GSTIN : " + this.gstno, font6).Width) / 2f);
                 e.Graphics.DrawString("GSTIN : " + this.gstno, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x7, top += 16));
             }
-            bool flag9 = !(this.fssai == "") && !(this.fssai == "0");
-            if (flag9)
+            if (!(this.fssai == "") && !(this.fssai == "0"))
             {
                 Font font7 = new Font("Calibri", 11f, FontStyle.Bold);
-                float num15 = e.Graphics.MeasureString("FSSAI : " + this.fssai, font7).Width;
-                float num16 = (e.PageSettings.PrintableArea.Width - num15) / 2f;
-                int x8 = Convert.ToInt16(num16);
+                int x8 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString("FSSAI : " + this.fssai, font7).Width) / 2f);
                 e.Graphics.DrawString("FSSAI : " + this.fssai, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x8, top += 16));
             }
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, top += 15));
@@ -161,8 +143,7 @@ namespace HotelManagement.Bill
             e.Graphics.DrawString("PayType : " + this.PayType, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(250, top));
             e.Graphics.DrawString("Date   : " + Convert.ToDateTime(this.dt).ToString("dd/MM/yyyy"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, top += 17));
             e.Graphics.DrawString("Time : " + this.Time_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(250, top));
-            bool flag10 = this.SalesType == "DineIn";
-            if (flag10)
+            if (this.SalesType == "DineIn")
             {
                 // The table and supplier block is printed only for DineIn sales, and only if at
                 // least one of the two holds a value other than "" or "0".
@@ -170,13 +151,11 @@ namespace HotelManagement.Bill
                 if (flag11)
                 {
                     e.Graphics.DrawString("-----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, top += 10));
-                    bool flag12 = this.Supplier != "";
-                    if (flag12)
+                    if (this.Supplier != "")
                     {
                         e.Graphics.DrawString("Supplier  : " + this.Supplier, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, top += 15));
                     }
-                    bool flag13 = this.BillTableNo_tbl.Text != "";
-                    if (flag13)
+                    if (this.BillTableNo_tbl.Text != "")
                     {
                         e.Graphics.DrawString("Table No : " + this.BillTableNo_tbl.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, top += 17));
                     }
@@ -188,13 +167,11 @@ namespace HotelManagement.Bill
             if (flag14)
             {
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, top += 10));
-                bool flag15 = this.CustomerName_txt.Text != "" && this.CustomerName_txt.Text != "0";
-                if (flag15)
+                if (this.CustomerName_txt.Text != "" && this.CustomerName_txt.Text != "0")
                 {
                     e.Graphics.DrawString("Customer : " + this.CustomerName_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, top += 15));
                 }
-                bool flag16 = this.CusContact != "" && this.CusContact != "0";
-                if (flag16)
+                if (this.CusContact != "" && this.CusContact != "0")
                 {
                     e.Graphics.DrawString("Contact    : " + this.CusContact, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, top += 17));
                 }
@@ -229,29 +206,21 @@ namespace HotelManagement.Bill
                 bool flag18 = this.gst == "NonGst";
                 if (flag18)
                 {
-                    string text5 = this.dataGridView1.Rows[this.i].Cells[5].FormattedValue.ToString();
-                    double num17 = Convert.ToDouble(text5);
-                    string str = num17.ToString("0.00");
+                    string str = Convert.ToDouble(this.dataGridView1.Rows[this.i].Cells[5].FormattedValue.ToString()).ToString("0.00");
                     e.Graphics.DrawString(str, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, yer, this.format);
                 }
                 else
                 {
-                    bool flag19 = this.taxgststatus == "Including";
-                    if (flag19)
+                    if (this.taxgststatus == "Including")
                     {
-                        string text6 = this.dataGridView1.Rows[this.i].Cells[1].FormattedValue.ToString();
-                        double num18 = Convert.ToDouble(text6);
-                        string str2 = num18.ToString("0.00");
+                        string str2 = Convert.ToDouble(this.dataGridView1.Rows[this.i].Cells[1].FormattedValue.ToString()).ToString("0.00");
                         e.Graphics.DrawString(str2, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, yer, this.format);
                     }
                     else
                     {
-                        bool flag20 = this.taxgststatus == "Excluding";
-                        if (flag20)
+                        if (this.taxgststatus == "Excluding")
                         {
-                            string text7 = this.dataGridView1.Rows[this.i].Cells[5].FormattedValue.ToString();
-                            double num19 = Convert.ToDouble(text7);
-                            string str3 = num19.ToString("0.00");
+                            string str3 = Convert.ToDouble(this.dataGridView1.Rows[this.i].Cells[5].FormattedValue.ToString()).ToString("0.00");
                             e.Graphics.DrawString(str3, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, yer, this.format);
                         }
                     }
@@ -263,35 +232,26 @@ namespace HotelManagement.Bill
                 bool flag21 = this.gst == "NonGst";
                 if (flag21)
                 {
-                    string text8 = this.dataGridView1.Rows[this.i].Cells[3].FormattedValue.ToString();
-                    double num20 = Convert.ToDouble(text8);
-                    string str4 = num20.ToString("0.00");
+                    string str4 = Convert.ToDouble(this.dataGridView1.Rows[this.i].Cells[3].FormattedValue.ToString()).ToString("0.00");
                     e.Graphics.DrawString(str4, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
                 }
                 else
                 {
-                    bool flag22 = this.taxgststatus == "Including";
-                    if (flag22)
+                    if (this.taxgststatus == "Including")
                     {
-                        string text9 = this.dataGridView1.Rows[this.i].Cells[4].FormattedValue.ToString();
-                        double num21 = Convert.ToDouble(text9);
-                        string str5 = num21.ToString("0.00");
+                        string str5 = Convert.ToDouble(this.dataGridView1.Rows[this.i].Cells[4].FormattedValue.ToString()).ToString("0.00");
                         e.Graphics.DrawString(str5, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
                     }
                     else
                     {
-                        bool flag23 = this.taxgststatus == "Excluding";
-                        if (flag23)
+                        if (this.taxgststatus == "Excluding")
                         {
-                            string text10 = this.dataGridView1.Rows[this.i].Cells[3].FormattedValue.ToString();
-                            double num22 = Convert.ToDouble(text10);
-                            string str6 = num22.ToString("0.00");
+                            string str6 = Convert.ToDouble(this.dataGridView1.Rows[this.i].Cells[3].FormattedValue.ToString()).ToString("0.00");
                             e.Graphics.DrawString(str6, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
                         }
                     }
                 }
-                string text11 = this.dataGridView1.Rows[this.i].Cells[0].FormattedValue.ToString();
-                int length = text11.Length;
+                int length = this.dataGridView1.Rows[this.i].Cells[0].FormattedValue.ToString().Length;
                 Graphics graphics = e.Graphics;
                 // Measuring with a width of 180 makes long product names wrap inside the rectangle
                 // instead of running into the Rate column at x = 213.
@@ -333,15 +293,13 @@ namespace HotelManagement.Bill
             }
             else
             {
-                bool flag26 = this.taxgststatus == "Including";
-                if (flag26)
+                if (this.taxgststatus == "Including")
                 {
                     result = Convert.ToDecimal(text13);
                 }
                 else
                 {
-                    bool flag27 = this.taxgststatus == "Excluding";
-                    if (flag27)
+                    if (this.taxgststatus == "Excluding")
                     {
                         result = Convert.ToDecimal(text12);
                     }
@@ -355,8 +313,7 @@ namespace HotelManagement.Bill
             {
                 d3 += Convert.ToDecimal(this.dataGridView1.Rows[i].Cells[2].Value);
             }
-            string text14 = d3.ToString();
-            decimal d4 = Convert.ToDecimal(text14);
+            decimal d4 = Convert.ToDecimal(d3.ToString());
             e.Graphics.DrawString("Qty : " + d4.ToString("0"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(292, yer), this.format);
             e.Graphics.DrawString(result.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, yer, this.format);
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, yer += 12));
@@ -381,17 +338,14 @@ namespace HotelManagement.Bill
             bool flag30 = this.gst == "NonGst";
             if (flag30)
             {
-                bool flag31 = d5 != decimal.Zero || d6 != decimal.Zero;
-                if (flag31)
+                if (d5 != decimal.Zero || d6 != decimal.Zero)
                 {
-                    bool flag32 = d5 != decimal.Zero;
-                    if (flag32)
+                    if (d5 != decimal.Zero)
                     {
                         e.Graphics.DrawString("Discount Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, yer += 15));
                         e.Graphics.DrawString(d5.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(370, yer), this.format);
                     }
-                    bool flag33 = d6 != decimal.Zero;
-                    if (flag33)
+                    if (d6 != decimal.Zero)
                     {
                         e.Graphics.DrawString("Redeem Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, yer += 20));
                         e.Graphics.DrawString(this.RedeemAmt_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(370, yer), this.format);
@@ -401,20 +355,16 @@ namespace HotelManagement.Bill
             }
             else
             {
-                bool flag34 = this.taxgststatus == "Including";
-                if (flag34)
+                if (this.taxgststatus == "Including")
                 {
-                    bool flag35 = d5 != decimal.Zero || d6 != decimal.Zero;
-                    if (flag35)
+                    if (d5 != decimal.Zero || d6 != decimal.Zero)
                     {
-                        bool flag36 = d5 != decimal.Zero;
-                        if (flag36)
+                        if (d5 != decimal.Zero)
                         {
                             e.Graphics.DrawString("Discount Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, yer += 15));
                             e.Graphics.DrawString(d5.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(370, yer), this.format);
                         }
-                        bool flag37 = d6 != decimal.Zero;
-                        if (flag37)
+                        if (d6 != decimal.Zero)
                         {
                             e.Graphics.DrawString("Redeem Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, yer += 20));
                             e.Graphics.DrawString(this.RedeemAmt_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(370, yer), this.format);
@@ -437,17 +387,14 @@ namespace HotelManagement.Bill
                     bool flag38 = this.taxgststatus == "Excluding";
                     if (flag38)
                     {
-                        bool flag39 = d5 != decimal.Zero || d6 != decimal.Zero;
-                        if (flag39)
+                        if (d5 != decimal.Zero || d6 != decimal.Zero)
                         {
-                            bool flag40 = d5 != decimal.Zero;
-                            if (flag40)
+                            if (d5 != decimal.Zero)
                             {
                                 e.Graphics.DrawString("Discount Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, yer += 15));
                                 e.Graphics.DrawString(d5.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(370, yer), this.format);
                             }
-                            bool flag41 = d6 != decimal.Zero;
-                            if (flag41)
+                            if (d6 != decimal.Zero)
                             {
                                 e.Graphics.DrawString("Redeem Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, yer += 20));
                                 e.Graphics.DrawString(this.RedeemAmt_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(370, yer), this.format);
@@ -474,9 +421,7 @@ namespace HotelManagement.Bill
             // 450 prints as "Total : ₹ 450.00".
             decimal d7 = Convert.ToDecimal(this.Grand_txt.Text);
             string s = "Total : ₹ " + d7.ToString("0.00");
-            float num23 = e.Graphics.MeasureString(s, new Font("Cambria", 17f, FontStyle.Bold)).Width;
-            float num24 = (e.PageSettings.PrintableArea.Width - num23) / 2f;
-            int x9 = Convert.ToInt16(num24);
+            int x9 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(s, new Font("Cambria", 17f, FontStyle.Bold)).Width) / 2f);
             e.Graphics.DrawString("Total : ₹ " + d7.ToString("0.00"), new Font("Cambria", 17f, FontStyle.Bold), Brushes.Black, new Point(x9, yer += 25));
             // When qrstatus is "True" it takes precedence. The QR carries only the payee address
             // and name, so the payer enters the amount.
@@ -524,16 +469,12 @@ namespace HotelManagement.Bill
                 }
             }
             string s2 = "** THANK YOU COME AGAIN **";
-            float num26 = e.Graphics.MeasureString(s2, new Font("Calibri", 10f, FontStyle.Bold)).Width;
-            float num27 = (e.PageSettings.PrintableArea.Width - num26) / 2f;
             // The footer lines are centred on the printable width using the same measure-and-halve
             // method as the header.
-            int x12 = Convert.ToInt16(num27);
+            int x12 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(s2, new Font("Calibri", 10f, FontStyle.Bold)).Width) / 2f);
             e.Graphics.DrawString("** THANK YOU COME AGAIN **", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(x12, yer += 15));
             string s3 = "Technology Partner Velnomex - 1800 555 0100";
-            float num28 = e.Graphics.MeasureString(s3, new Font("Calibri", 7f, FontStyle.Bold)).Width;
-            float num29 = (e.PageSettings.PrintableArea.Width - num28) / 2f;
-            int x13 = Convert.ToInt16(num29);
+            int x13 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(s3, new Font("Calibri", 7f, FontStyle.Bold)).Width) / 2f);
             e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, new Point(x13, yer += 20));
             // Resetting the row cursor after the last row lets the next print or preview start
             // again from the first item.

@@ -305,16 +305,13 @@ namespace HotelManagement.Bill
             // heading. Convert.ToDecimal returns 0 for a null cell and keeps fractional
             // quantities in the total.
             decimal num20 = dataGridView1.Rows.Cast<DataGridViewRow>().Sum((DataGridViewRow row) => Convert.ToDecimal(row.Cells["remarks"].Value));
-            string text6 = num20.ToString();
-            e.Graphics.DrawString("No Of Qty : " + text6, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(570, 950), format);
+            e.Graphics.DrawString("No Of Qty : " + num20.ToString(), new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(570, 950), format);
             e.Graphics.DrawString("Total : " + TotalAmount_txt.Text, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(790, 950), format);
             // The words cover whole rupees only. Format "00" rounds the decimal to an integer, so
             // 1234.50 becomes "1235" and 1234.49 becomes "1234". FinalAmount_txt must hold a
             // number in the current culture, or Convert.ToDecimal throws.
             decimal num21 = Convert.ToDecimal(FinalAmount_txt.Text);
-            string text7 = num21.ToString("00");
-            string text8 = BillEntry.ConvertNumbertoWords(Convert.ToInt32(text7));
-            e.Graphics.DrawString("Amount In Words :  " + text8 + "   Only", new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(40, 982));
+            e.Graphics.DrawString("Amount In Words :  " + BillEntry.ConvertNumbertoWords(Convert.ToInt32(num21.ToString("00"))) + "   Only", new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(40, 982));
             double value = Convert.ToDouble(FinalAmount_txt.Text);
             string text9 = string.Format(new CultureInfo("en-IN"), "{0:N}", value);
             // "Excluding" shows the pre-tax retail total. Every other status sums the "amount"
@@ -338,9 +335,8 @@ namespace HotelManagement.Bill
             {
                 DiscountAmt_txt.Text = "0";
             }
-            decimal num23 = Convert.ToDecimal(DiscountAmt_txt.Text);
             // The discount line appears only for a nonzero discount.
-            if (num23 != 0m)
+            if (Convert.ToDecimal(DiscountAmt_txt.Text) != 0m)
             {
                 e.Graphics.DrawString("(-) Discount Amount", new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(510, 1035));
                 e.Graphics.DrawString(DiscountAmt_txt.Text + " (" + DiscountPrer_txt.Text + "%) ", new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(790, 1035), format);

@@ -215,8 +215,7 @@ namespace HotelManagement.Bill
 
                 if (NonGstStatus_Check.Checked == true)
                 {
-                    string value = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
-                    double d = Convert.ToDouble(value);
+                    double d = Convert.ToDouble(dataGridView1.Rows[i].Cells[6].FormattedValue.ToString());
                     string str = d.ToString("0.00");
                     e.Graphics.DrawString(str, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 370, id, format);
                 }
@@ -224,15 +223,13 @@ namespace HotelManagement.Bill
                 {
                     if (GstStatus == "Including")
                     {
-                        string value = dataGridView1.Rows[i].Cells[5].FormattedValue.ToString();
-                        double d = Convert.ToDouble(value);
+                        double d = Convert.ToDouble(dataGridView1.Rows[i].Cells[5].FormattedValue.ToString());
                         string str = d.ToString("0.00");
                         e.Graphics.DrawString(str, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 370, id, format);
                     }
                     else if (GstStatus == "Excluding")
                     {
-                        string value = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
-                        double d = Convert.ToDouble(value);
+                        double d = Convert.ToDouble(dataGridView1.Rows[i].Cells[6].FormattedValue.ToString());
                         string str = d.ToString("0.00");
                         e.Graphics.DrawString(str, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 370, id, format);
                     }

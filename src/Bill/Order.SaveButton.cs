@@ -65,9 +65,7 @@ namespace HotelManagement.Bill
 				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 				if (sqlDataReader.Read())
 				{
-					string value = ((IDataRecord)sqlDataReader)["serialno"].ToString();
-					int num2 = Convert.ToInt32(value);
-					num = num2 + 1;
+					num = Convert.ToInt32(((IDataRecord)sqlDataReader)["serialno"].ToString()) + 1;
 					text = SystemCode_txt.Text;
 					BillNo_txt.Text = "O" + text + num;
 					DocNo = "O" + text + num;
@@ -207,19 +205,13 @@ namespace HotelManagement.Bill
 								// text10 are 630.00.
 								if (GstStatus == "Including")
 								{
-									decimal num5 = Convert.ToDecimal(text17) * Convert.ToDecimal(text12);
-									decimal num6 = num5 / (100m + d);
 									// Each tax share is cut to 2 decimals through its string form
 									// before the sum, so the sum uses the rounded shares.
-									string text18 = num6.ToString("0.00");
-									decimal num7 = Convert.ToDecimal(text17) * Convert.ToDecimal(text13);
-									decimal num8 = num7 / (100m + d);
-									string text19 = num8.ToString("0.00");
-									decimal num9 = Convert.ToDecimal(text17);
-									double num10 = Convert.ToDouble(num9);
+									string text18 = (Convert.ToDecimal(text17) * Convert.ToDecimal(text12) / (100m + d)).ToString("0.00");
+									string text19 = (Convert.ToDecimal(text17) * Convert.ToDecimal(text13) / (100m + d)).ToString("0.00");
 									// Math.Round uses round-half-to-even, so 110.5 becomes 110 and
 									// 111.5 becomes 112.
-									double num11 = Math.Round(num10);
+									double num11 = Math.Round(Convert.ToDouble(Convert.ToDecimal(text17)));
 									string text20 = num11.ToString("0.00");
 									text8 = (Convert.ToDouble(text20) * Convert.ToDouble(num4)).ToString("0.00");
 									text10 = (Convert.ToDouble(text9) * Convert.ToDouble(num4)).ToString("0.00");
@@ -263,15 +255,9 @@ namespace HotelManagement.Bill
 								// With wholeamount 100 and cgst and sgst at 2.5, each tax is 2.50,
 								// the unit price is 105.00, and 6 parts give 630.00.
 								decimal num12 = Convert.ToDecimal(text17) * Convert.ToDecimal(text12);
-								decimal num13 = num12 / 100m;
-								string text21 = num13.ToString("0.00");
-								decimal num14 = Convert.ToDecimal(text17) * Convert.ToDecimal(text13);
-								decimal num15 = num14 / 100m;
-								string text22 = num15.ToString("0.00");
-								decimal num16 = Convert.ToDecimal(text21) + Convert.ToDecimal(text22) + Convert.ToDecimal(text17);
-								double num17 = Convert.ToDouble(num16);
-								double num18 = Math.Round(num17);
-								string text23 = num18.ToString("0.00");
+								string text21 = (num12 / 100m).ToString("0.00");
+								string text22 = (Convert.ToDecimal(text17) * Convert.ToDecimal(text13) / 100m).ToString("0.00");
+								string text23 = Math.Round(Convert.ToDouble(Convert.ToDecimal(text21) + Convert.ToDecimal(text22) + Convert.ToDecimal(text17))).ToString("0.00");
 								text8 = (Convert.ToDouble(text23) * Convert.ToDouble(num4)).ToString("0.00");
 								text10 = (Convert.ToDouble(text9) * Convert.ToDouble(num4)).ToString("0.00");
 								string cmdText13 = "insert into ComboSaleDetails_tbl values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,'OrderSales',@p16)";
@@ -391,8 +377,7 @@ namespace HotelManagement.Bill
 				SqlDataReader sqlDataReader11 = sqlCommand30.ExecuteReader();
 				if (sqlDataReader11.Read())
 				{
-					string value6 = ((IDataRecord)sqlDataReader11)[0].ToString();
-					string cmdText21 = "insert into Sync_tbl values(" + value6 + ",'OrderRound_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
+					string cmdText21 = "insert into Sync_tbl values(" + ((IDataRecord)sqlDataReader11)[0].ToString() + ",'OrderRound_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 					SqlCommand sqlCommand31 = new SqlCommand(cmdText21, Database.con);
 					sqlCommand31.Parameters.AddWithValue("@trailid", trailid ?? "");
 					sqlCommand31.ExecuteNonQuery();
@@ -409,10 +394,9 @@ namespace HotelManagement.Bill
 				SqlDataReader sqlDataReader12 = sqlCommand33.ExecuteReader();
 				if (sqlDataReader12.Read())
 				{
-					string value7 = ((IDataRecord)sqlDataReader12)[0].ToString();
 					// The unquoted table name is passed as a parameter value. text2 and text24 are
 					// built the same way, so they are equal.
-					string cmdText24 = "insert into Sync_tbl values(" + value7 + ",@tablename,'Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
+					string cmdText24 = "insert into Sync_tbl values(" + ((IDataRecord)sqlDataReader12)[0].ToString() + ",@tablename,'Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 					SqlCommand sqlCommand34 = new SqlCommand(cmdText24, Database.con);
 					sqlCommand34.Parameters.AddWithValue("@tablename", text2);
 					sqlCommand34.Parameters.AddWithValue("@trailid", trailid ?? "");
@@ -447,10 +431,9 @@ namespace HotelManagement.Bill
 							SqlDataReader sqlDataReader15 = sqlCommand37.ExecuteReader();
 							if (sqlDataReader15.Read())
 							{
-								string value10 = ((IDataRecord)sqlDataReader15)["stockvalue"].ToString();
 								// The new stock is computed in the client from the value just read
 								// and then written back, using double arithmetic.
-								double num19 = Convert.ToDouble(value10) - Convert.ToDouble(text26) * Convert.ToDouble(value9);
+								double num19 = Convert.ToDouble(((IDataRecord)sqlDataReader15)["stockvalue"].ToString()) - Convert.ToDouble(text26) * Convert.ToDouble(value9);
 								string cmdText28 = "update NewItem_tbl set stockvalue=@stock where name=@name ";
 								SqlCommand sqlCommand38 = new SqlCommand(cmdText28, Database.con);
 								sqlCommand38.Parameters.AddWithValue("@stock", num19);
@@ -464,8 +447,7 @@ namespace HotelManagement.Bill
 						SqlDataReader sqlDataReader16 = sqlCommand39.ExecuteReader();
 						if (sqlDataReader16.Read())
 						{
-							string value11 = ((IDataRecord)sqlDataReader16)["stockvalue"].ToString();
-							double num20 = Convert.ToDouble(value11) - Convert.ToDouble(text26);
+							double num20 = Convert.ToDouble(((IDataRecord)sqlDataReader16)["stockvalue"].ToString()) - Convert.ToDouble(text26);
 							string cmdText30 = "update NewItem_tbl set stockvalue=@stock where name=@name ";
 							SqlCommand sqlCommand40 = new SqlCommand(cmdText30, Database.con);
 							sqlCommand40.Parameters.AddWithValue("@stock", num20);
@@ -481,8 +463,7 @@ namespace HotelManagement.Bill
 						SqlDataReader sqlDataReader17 = sqlCommand41.ExecuteReader();
 						if (sqlDataReader17.Read())
 						{
-							string value12 = ((IDataRecord)sqlDataReader17)["stockvalue"].ToString();
-							double num21 = Convert.ToDouble(value12) - Convert.ToDouble(text26);
+							double num21 = Convert.ToDouble(((IDataRecord)sqlDataReader17)["stockvalue"].ToString()) - Convert.ToDouble(text26);
 							string cmdText32 = "update NewItem_tbl set stockvalue=@stock where name=@name ";
 							SqlCommand sqlCommand42 = new SqlCommand(cmdText32, Database.con);
 							sqlCommand42.Parameters.AddWithValue("@stock", num21);
@@ -514,8 +495,7 @@ namespace HotelManagement.Bill
 					SqlDataReader sqlDataReader18 = sqlCommand44.ExecuteReader();
 					if (sqlDataReader18.Read())
 					{
-						string value13 = ((IDataRecord)sqlDataReader18)[0].ToString();
-						string cmdText35 = "insert into Sync_tbl values(" + value13 + ",'OrderPayment_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
+						string cmdText35 = "insert into Sync_tbl values(" + ((IDataRecord)sqlDataReader18)[0].ToString() + ",'OrderPayment_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 						SqlCommand sqlCommand45 = new SqlCommand(cmdText35, Database.con);
 						sqlCommand45.Parameters.AddWithValue("@trailid", trailid ?? "");
 						sqlCommand45.ExecuteNonQuery();
@@ -533,8 +513,7 @@ namespace HotelManagement.Bill
 					SqlDataReader sqlDataReader19 = sqlCommand47.ExecuteReader();
 					if (sqlDataReader19.Read())
 					{
-						string value14 = ((IDataRecord)sqlDataReader19)[0].ToString();
-						string cmdText38 = "insert into Sync_tbl values(" + value14 + ",'Income_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
+						string cmdText38 = "insert into Sync_tbl values(" + ((IDataRecord)sqlDataReader19)[0].ToString() + ",'Income_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 						SqlCommand sqlCommand48 = new SqlCommand(cmdText38, Database.con);
 						sqlCommand48.Parameters.AddWithValue("@trailid", trailid ?? "");
 						sqlCommand48.ExecuteNonQuery();
@@ -551,8 +530,7 @@ namespace HotelManagement.Bill
 					SqlDataReader sqlDataReader20 = sqlCommand49.ExecuteReader();
 					if (sqlDataReader20.Read())
 					{
-						string value15 = ((IDataRecord)sqlDataReader20)[0].ToString();
-						int num23 = Convert.ToInt32(value15);
+						int num23 = Convert.ToInt32(((IDataRecord)sqlDataReader20)[0].ToString());
 						for (int i = 0; i < num23; i++)
 						{
 							if (printstatus == "3Inch")

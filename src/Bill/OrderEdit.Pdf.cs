@@ -54,36 +54,31 @@ namespace HotelManagement.Bill
 			}
 			else if (dataGridView1.Rows.Count >= 3 && dataGridView1.Rows.Count <= 6)
 			{
-				float num3 = printerSettings.DefaultPageSettings.PrintableArea.Height / 100f;
-				string text2 = num3.ToString("0.00");
+				string text2 = (printerSettings.DefaultPageSettings.PrintableArea.Height / 100f).ToString("0.00");
 				string s2 = text2.Substring(0, text2.IndexOf('.'));
 				num = Convert.ToInt16(s2);
 			}
 			else if (dataGridView1.Rows.Count >= 7 && dataGridView1.Rows.Count <= 14)
 			{
-				float num4 = printerSettings.DefaultPageSettings.PrintableArea.Height / 100f;
-				string text3 = num4.ToString("0.00");
+				string text3 = (printerSettings.DefaultPageSettings.PrintableArea.Height / 100f).ToString("0.00");
 				string s3 = text3.Substring(0, text3.IndexOf('.'));
 				num = Convert.ToInt16(s3) + 2;
 			}
 			else if (dataGridView1.Rows.Count >= 15 && dataGridView1.Rows.Count <= 34)
 			{
-				float num5 = printerSettings.DefaultPageSettings.PrintableArea.Height / 100f;
-				string text4 = num5.ToString("0.00");
+				string text4 = (printerSettings.DefaultPageSettings.PrintableArea.Height / 100f).ToString("0.00");
 				string s4 = text4.Substring(0, text4.IndexOf('.'));
 				num = Convert.ToInt16(s4) + 7;
 			}
 			else if (dataGridView1.Rows.Count >= 35 && dataGridView1.Rows.Count <= 40)
 			{
-				float num6 = printerSettings.DefaultPageSettings.PrintableArea.Height / 100f;
-				string text5 = num6.ToString("0.00");
+				string text5 = (printerSettings.DefaultPageSettings.PrintableArea.Height / 100f).ToString("0.00");
 				string s5 = text5.Substring(0, text5.IndexOf('.'));
 				num = Convert.ToInt16(s5) + 9;
 			}
 			else if (dataGridView1.Rows.Count >= 41)
 			{
-				float num7 = printerSettings.DefaultPageSettings.PrintableArea.Height / 100f;
-				string text6 = num7.ToString("0.00");
+				string text6 = (printerSettings.DefaultPageSettings.PrintableArea.Height / 100f).ToString("0.00");
 				string s6 = text6.Substring(0, text6.IndexOf('.'));
 				num = Convert.ToInt16(s6) + 12;
 			}
@@ -427,8 +422,7 @@ namespace HotelManagement.Bill
 				{
 					d10 += Convert.ToDecimal(dataGridView1.Rows[j].Cells["amount"].Value);
 				}
-				string text2 = d10.ToString();
-				num2 = Convert.ToDecimal(text2);
+				num2 = Convert.ToDecimal(d10.ToString());
 				// A 10% discount on 1000 gives 100.00 off and 900.00 payable.
 				decimal num4 = Convert.ToDecimal(num2) * Convert.ToDecimal(DiscountPrer_txt.Text);
 				decimal d11 = num4 / 100m;
@@ -473,8 +467,7 @@ namespace HotelManagement.Bill
 				// finalretail_txt must hold a number. Otherwise the conversion throws, and the
 				// caller shows the error.
 				num2 = Convert.ToDecimal(finalretail_txt.Text);
-				decimal num5 = Convert.ToDecimal(num2) * Convert.ToDecimal(DiscountPrer_txt.Text);
-				decimal d13 = num5 / 100m;
+				decimal d13 = Convert.ToDecimal(num2) * Convert.ToDecimal(DiscountPrer_txt.Text) / 100m;
 				DiscountAmt_txt.Text = d13.ToString("0.00");
 				decimal d14 = num2 - Convert.ToDecimal(DiscountAmt_txt.Text);
 				TotalAmount_txt.Text = Math.Round(d14).ToString("0.00");
@@ -483,17 +476,13 @@ namespace HotelManagement.Bill
 			// Each rate's bucket is reduced by the same discount percent before its tax is worked
 			// out.
 			decimal d16 = Convert.ToDecimal(d6);
-			decimal num6 = d16 * num / 100m;
-			decimal num7 = d16 - num6;
+			decimal num7 = d16 - d16 * num / 100m;
 			decimal d17 = Convert.ToDecimal(d7);
-			decimal num8 = d17 * num / 100m;
-			decimal num9 = d17 - num8;
+			decimal num9 = d17 - d17 * num / 100m;
 			decimal d18 = Convert.ToDecimal(d8);
-			decimal num10 = d18 * num / 100m;
-			decimal num11 = d18 - num10;
+			decimal num11 = d18 - d18 * num / 100m;
 			decimal d19 = Convert.ToDecimal(d9);
-			decimal num12 = d19 * num / 100m;
-			decimal num13 = d19 - num12;
+			decimal num13 = d19 - d19 * num / 100m;
 			string text4 = "2.5";
 			string text5 = "6";
 			string text6 = "9";
@@ -503,43 +492,35 @@ namespace HotelManagement.Bill
 			// total, and taxable 1000.
 			if (Status_txt.Text == "Including")
 			{
-				decimal num14 = Convert.ToDecimal(num7) * Convert.ToDecimal(text4);
-				d5 = num14 / 105m;
+				d5 = Convert.ToDecimal(num7) * Convert.ToDecimal(text4) / 105m;
 			}
 			else if (Status_txt.Text == "Excluding")
 			{
-				decimal num15 = Convert.ToDecimal(num7) * Convert.ToDecimal(text4);
-				d5 = num15 / 100m;
+				d5 = Convert.ToDecimal(num7) * Convert.ToDecimal(text4) / 100m;
 			}
 			if (Status_txt.Text == "Including")
 			{
-				decimal num16 = Convert.ToDecimal(num9) * Convert.ToDecimal(text5);
-				d = num16 / 112m;
+				d = Convert.ToDecimal(num9) * Convert.ToDecimal(text5) / 112m;
 			}
 			else if (Status_txt.Text == "Excluding")
 			{
-				decimal num17 = Convert.ToDecimal(num9) * Convert.ToDecimal(text5);
-				d = num17 / 100m;
+				d = Convert.ToDecimal(num9) * Convert.ToDecimal(text5) / 100m;
 			}
 			if (Status_txt.Text == "Including")
 			{
-				decimal num18 = Convert.ToDecimal(num11) * Convert.ToDecimal(text6);
-				d2 = num18 / 118m;
+				d2 = Convert.ToDecimal(num11) * Convert.ToDecimal(text6) / 118m;
 			}
 			else if (Status_txt.Text == "Excluding")
 			{
-				decimal num19 = Convert.ToDecimal(num11) * Convert.ToDecimal(text6);
-				d2 = num19 / 100m;
+				d2 = Convert.ToDecimal(num11) * Convert.ToDecimal(text6) / 100m;
 			}
 			if (Status_txt.Text == "Including")
 			{
-				decimal num20 = Convert.ToDecimal(num13) * Convert.ToDecimal(text7);
-				d3 = num20 / 128m;
+				d3 = Convert.ToDecimal(num13) * Convert.ToDecimal(text7) / 128m;
 			}
 			else if (Status_txt.Text == "Excluding")
 			{
-				decimal num21 = Convert.ToDecimal(num13) * Convert.ToDecimal(text7);
-				d3 = num21 / 100m;
+				d3 = Convert.ToDecimal(num13) * Convert.ToDecimal(text7) / 100m;
 			}
 			// d15 is one half. It is shown in both tax boxes, and both are taken off or added on.
 			decimal d15 = d5 + d + d2 + d3;

@@ -49,8 +49,7 @@ namespace HotelManagement.Bill
         // Centers the logo using its configured width. For example, a printable width of 300 and a
         // logo width of 200 give x = 50. Non-numeric ImgWidth or ImgHeight values throw here.
         float num = float.Parse(imgwidth);
-        float num2 = (e.PageSettings.PrintableArea.Width - num) / 2f;
-        int x = Convert.ToInt16(num2);
+        int x = Convert.ToInt16((e.PageSettings.PrintableArea.Width - num) / 2f);
         Image image = logoimg;
         e.Graphics.DrawImage(image, x, 10);
         // The next line starts 20 below the logo's configured height, not its real pixel height.
@@ -74,10 +73,9 @@ namespace HotelManagement.Bill
     else if (shopname != "")
     {
         Font font = new Font("Cambria", 16f, FontStyle.Bold);
-        float num3 = e.Graphics.MeasureString(shopname, font).Width;
         // Same centering rule as the logo. Text wider than the printable area gives a negative x,
         // and Convert.ToInt16 throws if the value falls outside the short range.
-        float num4 = (e.PageSettings.PrintableArea.Width - num3) / 2f;
+        float num4 = (e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(shopname, font).Width) / 2f;
         int x2 = Convert.ToInt16(num4);
         e.Graphics.DrawString(shopname, new Font("Cambria", 16f, FontStyle.Bold), Brushes.Black, new Point(x2, y));
     }
@@ -85,36 +83,28 @@ namespace HotelManagement.Bill
     if (address != "")
     {
         Font font2 = new Font("Calibri", 11f, FontStyle.Bold);
-        float num5 = e.Graphics.MeasureString(address, font2).Width;
-        float num6 = (e.PageSettings.PrintableArea.Width - num5) / 2f;
-        int x3 = Convert.ToInt16(num6);
+        int x3 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(address, font2).Width) / 2f);
         e.Graphics.DrawString(address, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x3, y += 25));
     }
 
     if (area2 != "")
     {
         Font font3 = new Font("Calibri", 11f, FontStyle.Bold);
-        float num7 = e.Graphics.MeasureString(area2, font3).Width;
-        float num8 = (e.PageSettings.PrintableArea.Width - num7) / 2f;
-        int x4 = Convert.ToInt16(num8);
+        int x4 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(area2, font3).Width) / 2f);
         e.Graphics.DrawString(area2, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x4, y += 16));
     }
 
     if (place != "")
     {
         Font font4 = new Font("Calibri", 11f, FontStyle.Bold);
-        float num9 = e.Graphics.MeasureString(place, font4).Width;
-        float num10 = (e.PageSettings.PrintableArea.Width - num9) / 2f;
-        int x5 = Convert.ToInt16(num10);
+        int x5 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString(place, font4).Width) / 2f);
         e.Graphics.DrawString(place, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x5, y += 16));
     }
 
     if (shopcontact != "")
     {
         Font font5 = new Font("Calibri", 11f, FontStyle.Bold);
-        float num11 = e.Graphics.MeasureString("Contact : " + shopcontact, font5).Width;
-        float num12 = (e.PageSettings.PrintableArea.Width - num11) / 2f;
-        int x6 = Convert.ToInt16(num12);
+        int x6 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString("Contact : " + shopcontact, font5).Width) / 2f);
         e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x6, y += 16));
     }
 
@@ -122,17 +112,13 @@ namespace HotelManagement.Bill
     if (!(gstno == "") && !(gstno == "0"))
     {
         Font font6 = new Font("Calibri", 11f, FontStyle.Bold);
-        float num13 = e.Graphics.MeasureString("GSTIN : " + gstno, font6).Width;
-        float num14 = (e.PageSettings.PrintableArea.Width - num13) / 2f;
-        int x7 = Convert.ToInt16(num14);
+        int x7 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString("GSTIN : " + gstno, font6).Width) / 2f);
         e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x7, y += 16));
     }
 
     e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, y += 15));
     Font font7 = new Font("Calibri", 14f, FontStyle.Bold);
-    float num15 = e.Graphics.MeasureString("Order Sales", font7).Width;
-    float num16 = (e.PageSettings.PrintableArea.Width - num15) / 2f;
-    int x8 = Convert.ToInt16(num16);
+    int x8 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString("Order Sales", font7).Width) / 2f);
     e.Graphics.DrawString("Order Sales", new Font("Calibri", 14f, FontStyle.Bold), Brushes.Black, new Point(x8, y += 13));
     e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, y += 15));
     e.Graphics.DrawString("BillNo : " + DocNo, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 13));
@@ -140,8 +126,7 @@ namespace HotelManagement.Bill
     // The printed date and time come from the clock at print time, not from the order.
     e.Graphics.DrawString("Date   : " + Convert.ToDateTime(Convert.ToDateTime(DateTime.Today)).ToString("dd/MM/yyyy"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 17));
     DateTime now = DateTime.Now;
-    string text = now.ToLongTimeString();
-    e.Graphics.DrawString("Time : " + text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(260, y));
+    e.Graphics.DrawString("Time : " + now.ToLongTimeString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(260, y));
     e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, y += 10));
     e.Graphics.DrawString("Customer : " + CustomerName_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 13));
     e.Graphics.DrawString("Contact    : " + Contact_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, y += 17));
@@ -176,22 +161,19 @@ namespace HotelManagement.Bill
     // the row prints with only quantity and name.
     if (NonGstStatus_Check.Checked)
     {
-        string text2 = dataGridView1.Rows[i].Cells[7].FormattedValue.ToString();
-        double number = Convert.ToDouble(text2);
+        double number = Convert.ToDouble(dataGridView1.Rows[i].Cells[7].FormattedValue.ToString());
         string s = number.ToString("0.00");
         e.Graphics.DrawString(s, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, l, format);
     }
     else if (Status_txt.Text == "Including")
     {
-        string text3 = dataGridView1.Rows[i].Cells[1].FormattedValue.ToString();
-        double number2 = Convert.ToDouble(text3);
+        double number2 = Convert.ToDouble(dataGridView1.Rows[i].Cells[1].FormattedValue.ToString());
         string s2 = number2.ToString("0.00");
         e.Graphics.DrawString(s2, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, l, format);
     }
     else if (Status_txt.Text == "Excluding")
     {
-        string text4 = dataGridView1.Rows[i].Cells[7].FormattedValue.ToString();
-        double number3 = Convert.ToDouble(text4);
+        double number3 = Convert.ToDouble(dataGridView1.Rows[i].Cells[7].FormattedValue.ToString());
         string s3 = number3.ToString("0.00");
         e.Graphics.DrawString(s3, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 245f, l, format);
     }
@@ -200,28 +182,24 @@ namespace HotelManagement.Bill
 
     if (NonGstStatus_Check.Checked)
     {
-        string text5 = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
-        double number4 = Convert.ToDouble(text5);
+        double number4 = Convert.ToDouble(dataGridView1.Rows[i].Cells[6].FormattedValue.ToString());
         string s4 = number4.ToString("0.00");
         e.Graphics.DrawString(s4, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, l, format);
     }
     else if (Status_txt.Text == "Including")
     {
-        string text6 = dataGridView1.Rows[i].Cells[5].FormattedValue.ToString();
-        double number5 = Convert.ToDouble(text6);
+        double number5 = Convert.ToDouble(dataGridView1.Rows[i].Cells[5].FormattedValue.ToString());
         string s5 = number5.ToString("0.00");
         e.Graphics.DrawString(s5, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, l, format);
     }
     else if (Status_txt.Text == "Excluding")
     {
-        string text7 = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
-        double number6 = Convert.ToDouble(text7);
+        double number6 = Convert.ToDouble(dataGridView1.Rows[i].Cells[6].FormattedValue.ToString());
         string s6 = number6.ToString("0.00");
         e.Graphics.DrawString(s6, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 370f, l, format);
     }
 
-    string text8 = dataGridView1.Rows[i].Cells[0].FormattedValue.ToString();
-    int length = text8.Length;
+    int length = dataGridView1.Rows[i].Cells[0].FormattedValue.ToString().Length;
     Graphics graphics = e.Graphics;
     SizeF layoutArea = graphics.MeasureString(dataGridView1.Rows[i].Cells[0].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), 152);
     graphics.DrawString(dataGridView1.Rows[i].Cells[0].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(7f, l), layoutArea), StringFormat.GenericTypographic);
@@ -249,8 +227,7 @@ namespace HotelManagement.Bill
 		{
 			num19 += Convert.ToDecimal(dataGridView1.Rows[num17].Cells["amount"].Value);
 		}
-		string text9 = num19.ToString();
-		decimal d = Convert.ToDecimal(text9);
+		decimal d = Convert.ToDecimal(num19.ToString());
 		if (Status_txt.Text == "Including")
 		{
 			final = Convert.ToDecimal(d);
@@ -271,8 +248,7 @@ namespace HotelManagement.Bill
 			{
 				num10 += Convert.ToDecimal(dataGridView1.Rows[int2].Cells[2].Value);
 			}
-			string text2 = num10.ToString();
-			decimal d2 = Convert.ToDecimal(text2);
+			decimal d2 = Convert.ToDecimal(num10.ToString());
 			// Only "", "0" and "0.00" suppress the discount line, so a value such as "0.000" still
 			// prints a zero discount.
 			if (DiscountAmt_txt.Text != "" && DiscountAmt_txt.Text != "0" && DiscountAmt_txt.Text != "0.00")
@@ -304,8 +280,7 @@ namespace HotelManagement.Bill
 			{
 				num10 += Convert.ToDecimal(dataGridView1.Rows[int2].Cells[2].Value);
 			}
-			string text3 = num10.ToString();
-			decimal d6 = Convert.ToDecimal(text3);
+			decimal d6 = Convert.ToDecimal(num10.ToString());
 			e.Graphics.DrawString("Total Qty   -: " + d6.ToString("0"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
 			e.Graphics.DrawString("SGST 2.5 % -: " + Sgstvalue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
 			e.Graphics.DrawString("CGST 2.5 % -: " + GstValue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l += 20, format);
@@ -329,8 +304,7 @@ namespace HotelManagement.Bill
 			{
 				num10 += Convert.ToDecimal(dataGridView1.Rows[int2].Cells[2].Value);
 			}
-			string text4 = num10.ToString();
-			decimal d8 = Convert.ToDecimal(text4);
+			decimal d8 = Convert.ToDecimal(num10.ToString());
 			e.Graphics.DrawString("Total Qty   -: " + d8.ToString("0"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));
 			e.Graphics.DrawString("CGST 2.5 % -: " + GstValue_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 370f, l, format);
 		}
@@ -338,9 +312,7 @@ namespace HotelManagement.Bill
 		// differ from the line above when a discount applies.
 		decimal num20 = Convert.ToDecimal(Payable_txt.Text);
 		Font font10 = new Font("Cambria", 17f, FontStyle.Bold);
-		float num21 = e.Graphics.MeasureString("Total : ₹ " + num20.ToString("0.00"), font10).Width;
-		float num22 = (e.PageSettings.PrintableArea.Width - num21) / 2f;
-		int x10 = Convert.ToInt16(num22);
+		int x10 = Convert.ToInt16((e.PageSettings.PrintableArea.Width - e.Graphics.MeasureString("Total : ₹ " + num20.ToString("0.00"), font10).Width) / 2f);
 		e.Graphics.DrawString("Total : ₹ " + num20.ToString("0.00"), new Font("Cambria", 17f, FontStyle.Bold), Brushes.Black, new Point(x10, l += 35));
 		e.Graphics.DrawString("Paid Amount -: " + PaidAmount_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 35));
 		e.Graphics.DrawString("Balance Amount -: " + BalanceAmount_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, l += 20));

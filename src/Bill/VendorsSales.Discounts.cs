@@ -94,9 +94,7 @@ namespace HotelManagement.Bill
                     decimal num5 = Convert.ToDecimal(GrandTotal_txt.Text) * Convert.ToDecimal(vendorPerc_txt.Text);
                     decimal num6_ = num5 / 100;
                     Vendorcom_txt.Text = num6_.ToString("0.00");
-                    decimal value2 = Convert.ToDecimal(GrandTotal_txt.Text) - num6_;
-                    decimal num8_ = Math.Round(value2);
-                    FinalTot_txt.Text = num8_.ToString("0.00");
+                    FinalTot_txt.Text = Math.Round(Convert.ToDecimal(GrandTotal_txt.Text) - num6_).ToString("0.00");
                 }
                 else
                 {
@@ -170,49 +168,41 @@ namespace HotelManagement.Bill
             text6 = "14";
             if (GstStatus == "Including")
             {
-                decimal value6 = Convert.ToDecimal(num12) * Convert.ToDecimal(text7);
                 // For a tax-inclusive amount, one half of the tax is amount × rate / (100 + 2 ×
                 // rate). Here 105 = 100 + 2 × 2.5, 112 = 100 + 2 × 6, 118 = 100 + 2 × 9 and 128 =
                 // 100 + 2 × 14. Example: 210 at 2.5 gives 210 × 2.5 / 105 = 5, so the bill splits
                 // as 200 + 5 + 5.
-                num11 = value6 / 105m;
+                num11 = Convert.ToDecimal(num12) * Convert.ToDecimal(text7) / 105m;
             }
             else if (GstStatus == "Excluding")
             {
-                decimal value5 = Convert.ToDecimal(num12) * Convert.ToDecimal(text7);
                 // An Excluding amount is pre-tax, so the half is a plain rate / 100. Example: 200
                 // at 2.5 gives 5.
-                num11 = value5 / 100m;
+                num11 = Convert.ToDecimal(num12) * Convert.ToDecimal(text7) / 100m;
             }
             if (GstStatus == "Including")
             {
-                decimal value8 = Convert.ToDecimal(num19) * Convert.ToDecimal(text8);
-                num13 = value8 / 112m;
+                num13 = Convert.ToDecimal(num19) * Convert.ToDecimal(text8) / 112m;
             }
             else if (GstStatus == "Excluding")
             {
-                decimal value7 = Convert.ToDecimal(num19) * Convert.ToDecimal(text8);
-                num13 = value7 / 100m;
+                num13 = Convert.ToDecimal(num19) * Convert.ToDecimal(text8) / 100m;
             }
             if (GstStatus == "Including")
             {
-                decimal value10 = Convert.ToDecimal(num23) * Convert.ToDecimal(text9);
-                num15 = value10 / 118m;
+                num15 = Convert.ToDecimal(num23) * Convert.ToDecimal(text9) / 118m;
             }
             else if (GstStatus == "Excluding")
             {
-                decimal value9 = Convert.ToDecimal(num23) * Convert.ToDecimal(text9);
-                num15 = value9 / 100m;
+                num15 = Convert.ToDecimal(num23) * Convert.ToDecimal(text9) / 100m;
             }
             if (GstStatus == "Including")
             {
-                decimal value12 = Convert.ToDecimal(num27) * Convert.ToDecimal(text6);
-                num17 = value12 / 128m;
+                num17 = Convert.ToDecimal(num27) * Convert.ToDecimal(text6) / 128m;
             }
             else if (GstStatus == "Excluding")
             {
-                decimal value11 = Convert.ToDecimal(num27) * Convert.ToDecimal(text6);
-                num17 = value11 / 100m;
+                num17 = Convert.ToDecimal(num27) * Convert.ToDecimal(text6) / 100m;
             }
             finalpr = num11 + num13 + num15 + num17;
             Sgstvalue_txt.Text = finalpr.ToString("0.00");
@@ -293,9 +283,7 @@ namespace HotelManagement.Bill
             }
             else
             {
-                decimal value5 = Convert.ToDecimal(DiscountAmt_txt.Text) * 100m;
-                decimal value6 = value5 / Convert.ToDecimal(finalretail_txt.Text);
-                DiscountPrer_txt.Text = value6.ToString("0.00");
+                DiscountPrer_txt.Text = (Convert.ToDecimal(DiscountAmt_txt.Text) * 100m / Convert.ToDecimal(finalretail_txt.Text)).ToString("0.00");
             }
             if (DiscountPrer_txt.Text == "")
             {
@@ -364,15 +352,11 @@ namespace HotelManagement.Bill
                 {
                     vendorPerc_txt.Text = "0";
                 }
-                decimal value10 = Convert.ToDecimal(vendorPerc_txt.Text);
-                if (value10 != decimal.Zero)
+                if (Convert.ToDecimal(vendorPerc_txt.Text) != decimal.Zero)
                 {
-                    decimal value11 = Convert.ToDecimal(GrandTotal_txt.Text) * Convert.ToDecimal(vendorPerc_txt.Text);
-                    decimal value12 = value11 / 100m;
+                    decimal value12 = Convert.ToDecimal(GrandTotal_txt.Text) * Convert.ToDecimal(vendorPerc_txt.Text) / 100m;
                     Vendorcom_txt.Text = value12.ToString("0.00");
-                    decimal value13 = Convert.ToDecimal(GrandTotal_txt.Text) - value12;
-                    decimal num21 = Math.Round(value13);
-                    FinalTot_txt.Text = num21.ToString("0.00");
+                    FinalTot_txt.Text = Math.Round(Convert.ToDecimal(GrandTotal_txt.Text) - value12).ToString("0.00");
                 }
                 else
                 {
@@ -415,8 +399,7 @@ namespace HotelManagement.Bill
                 }
                 num6 = Convert.ToDecimal(finalretail_txt.Text);
                 num4 = Convert.ToDecimal(num6) * Convert.ToDecimal(DiscountPrer_txt.Text);
-                decimal value15 = num6 - Convert.ToDecimal(DiscountAmt_txt.Text);
-                FinalTaxable_txt.Text = value15.ToString("0.00");
+                FinalTaxable_txt.Text = (num6 - Convert.ToDecimal(DiscountAmt_txt.Text)).ToString("0.00");
             }
             num23 = Convert.ToDecimal(num17);
             num24 = num23 * num2 / 100.0m;
@@ -438,57 +421,46 @@ namespace HotelManagement.Bill
             // Including bills and 100 for Excluding bills.
             if (GstStatus == "Including")
             {
-                decimal value20 = Convert.ToDecimal(num26) * Convert.ToDecimal(text3);
-                num5 = value20 / 105m;
+                num5 = Convert.ToDecimal(num26) * Convert.ToDecimal(text3) / 105m;
             }
             else if (GstStatus == "Excluding")
             {
-                decimal value19 = Convert.ToDecimal(num26) * Convert.ToDecimal(text3);
-                num5 = value19 / 100m;
+                num5 = Convert.ToDecimal(num26) * Convert.ToDecimal(text3) / 100m;
             }
             if (GstStatus == "Including")
             {
-                decimal value22 = Convert.ToDecimal(num29) * Convert.ToDecimal(text4);
-                num7 = value22 / 112m;
+                num7 = Convert.ToDecimal(num29) * Convert.ToDecimal(text4) / 112m;
             }
             else if (GstStatus == "Excluding")
             {
-                decimal value21 = Convert.ToDecimal(num29) * Convert.ToDecimal(text4);
-                num7 = value21 / 100m;
+                num7 = Convert.ToDecimal(num29) * Convert.ToDecimal(text4) / 100m;
             }
             if (GstStatus == "Including")
             {
-                decimal value24 = Convert.ToDecimal(num32) * Convert.ToDecimal(text5);
-                num9 = value24 / 118m;
+                num9 = Convert.ToDecimal(num32) * Convert.ToDecimal(text5) / 118m;
             }
             else if (GstStatus == "Excluding")
             {
-                decimal value23 = Convert.ToDecimal(num32) * Convert.ToDecimal(text5);
-                num9 = value23 / 100m;
+                num9 = Convert.ToDecimal(num32) * Convert.ToDecimal(text5) / 100m;
             }
             if (GstStatus == "Including")
             {
-                decimal value26 = Convert.ToDecimal(num36) * Convert.ToDecimal(text6);
-                num11 = value26 / 128m;
+                num11 = Convert.ToDecimal(num36) * Convert.ToDecimal(text6) / 128m;
             }
             else if (GstStatus == "Excluding")
             {
-                decimal value25 = Convert.ToDecimal(num36) * Convert.ToDecimal(text6);
-                num11 = value25 / 100m;
+                num11 = Convert.ToDecimal(num36) * Convert.ToDecimal(text6) / 100m;
             }
             decimal num54 = num5 + num7 + num9 + num11;
             Sgstvalue_txt.Text = num54.ToString("0.00");
             GstValue_txt.Text = num54.ToString("0.00");
             if (GstStatus == "Including")
             {
-                decimal value27 = Convert.ToDecimal(TotalAmount_txt.Text) - Convert.ToDecimal(GstValue_txt.Text) - Convert.ToDecimal(Sgstvalue_txt.Text);
-                FinalTaxable_txt.Text = value27.ToString("0.00");
+                FinalTaxable_txt.Text = (Convert.ToDecimal(TotalAmount_txt.Text) - Convert.ToDecimal(GstValue_txt.Text) - Convert.ToDecimal(Sgstvalue_txt.Text)).ToString("0.00");
             }
             else
             {
-                decimal value29 = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(GstValue_txt.Text) + Convert.ToDecimal(Sgstvalue_txt.Text);
-                decimal num55 = Math.Round(value29);
-                TotalAmount_txt.Text = num55.ToString("0.00");
+                TotalAmount_txt.Text = Math.Round(Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(GstValue_txt.Text) + Convert.ToDecimal(Sgstvalue_txt.Text)).ToString("0.00");
             }
             Save_btn.Focus();
             }

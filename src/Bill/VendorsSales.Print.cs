@@ -58,14 +58,10 @@ namespace HotelManagement.Bill
                     return;
                 }
                 string s2 = dataGridView1.Rows[i].Cells[7].FormattedValue.ToString();
-                double num3 = Convert.ToDouble(s2);
-                string text = num3.ToString("0.00");
-                e.Graphics.DrawString(text, new Font("Calibri  (Body)", 9f, FontStyle.Regular), Brushes.Black, 185f, num2, format);
+                e.Graphics.DrawString(Convert.ToDouble(s2).ToString("0.00"), new Font("Calibri  (Body)", 9f, FontStyle.Regular), Brushes.Black, 185f, num2, format);
                 e.Graphics.DrawString(dataGridView1.Rows[i].Cells[2].FormattedValue.ToString(), new Font("Calibri  (Body)", 9f, FontStyle.Regular), Brushes.Black, 215f, num2, format);
                 string s3 = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
-                double num4 = Convert.ToDouble(s3);
-                string text2 = num4.ToString("0.00");
-                e.Graphics.DrawString(text2, new Font("Calibri  (Body)", 9f, FontStyle.Regular), Brushes.Black, 275f, num2, format);
+                e.Graphics.DrawString(Convert.ToDouble(s3).ToString("0.00"), new Font("Calibri  (Body)", 9f, FontStyle.Regular), Brushes.Black, 275f, num2, format);
                 string text3 = dataGridView1.Rows[i].Cells[0].FormattedValue.ToString();
                 // Long item names are cut to 19 characters so they stay clear of the Rate column
                 // at x=150.
@@ -162,8 +158,7 @@ namespace HotelManagement.Bill
                     return;
                 }
                 string s2 = dataGridView1.Rows[i].Cells[1].FormattedValue.ToString();
-                double num3 = Convert.ToDouble(s2);
-                string text = num3.ToString("0.00");
+                string text = Convert.ToDouble(s2).ToString("0.00");
                 e.Graphics.DrawString(dataGridView1.Rows[i].Cells[2].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 197f, num2);
                 string text2 = dataGridView1.Rows[i].Cells[0].FormattedValue.ToString();
                 // Names get 25 characters here because there is no Rate or Amount column to
@@ -225,17 +220,13 @@ namespace HotelManagement.Bill
                     {
                         num += Convert.ToDecimal(dataGridView1.Rows[i].Cells[3].Value);
                     }
-                    string value4 = num.ToString();
-                    decimal num2 = Convert.ToDecimal(value4);
-                    GstValue_txt.Text = num2.ToString("0.00");
+                    GstValue_txt.Text = Convert.ToDecimal(num.ToString()).ToString("0.00");
                     decimal num3 = default(decimal);
                     for (int j = 0; j < dataGridView1.Rows.Count; j++)
                     {
                         num3 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[4].Value);
                     }
-                    string value5 = num3.ToString();
-                    decimal num4 = Convert.ToDecimal(value5);
-                    Sgstvalue_txt.Text = num4.ToString("0.00");
+                    Sgstvalue_txt.Text = Convert.ToDecimal(num3.ToString()).ToString("0.00");
                     double num5 = 0.0;
                     for (int k = 0; k < dataGridView1.Rows.Count; k++)
                     {
@@ -257,8 +248,7 @@ namespace HotelManagement.Bill
                         num8 += Convert.ToDouble(dataGridView1.Rows[l].Cells[6].Value);
                     }
                     string s2 = num8.ToString();
-                    double num9 = Convert.ToDouble(s2);
-                    finalretail_txt.Text = num9.ToString("0.00");
+                    finalretail_txt.Text = Convert.ToDouble(s2).ToString("0.00");
                     // Clearing these means a later row whose name finds no item fails instead of
                     // reusing this item's tax rates.
                     getcgste = "";
@@ -272,8 +262,7 @@ namespace HotelManagement.Bill
                         decimal num10 = d / 100m;
                         Vendorcom_txt.Text = num10.ToString("0.00");
                         decimal d2 = Convert.ToDecimal(FinalAmount_txt.Text) - num10;
-                        decimal num11 = Math.Round(d2);
-                        FinalTot_txt.Text = num11.ToString("0.00");
+                        FinalTot_txt.Text = Math.Round(d2).ToString("0.00");
                     }
                     // With no vendor chosen, FinalTot_txt is not recalculated, so this label shows
                     // whatever it held before.

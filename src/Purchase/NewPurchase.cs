@@ -450,8 +450,7 @@ namespace HotelManagement.Purchase
         private void PurAdd_btn_Click(object sender, EventArgs e)
         {
 
-            HotelManagement.Setting.SupplierSeting obj= new Setting.SupplierSeting(trailid);
-            obj.Show();
+            (new Setting.SupplierSeting(trailid)).Show();
         }
 
         private void PurRef_btn_Click(object sender, EventArgs e)

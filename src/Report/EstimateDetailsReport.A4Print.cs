@@ -269,16 +269,14 @@ namespace HotelManagement.Report
             {
                 sgsttot += Convert.ToDecimal(dataGridView1.Rows[sg].Cells["sgst"].Value);
             }
-            string value1 = sgsttot.ToString();
-            decimal value2 = Convert.ToDecimal(value1);
+            decimal value2 = Convert.ToDecimal(sgsttot.ToString());
 
             decimal cgsttot = 0;
             for (int sg = 0; sg < dataGridView1.Rows.Count; sg++)
             {
                 cgsttot += Convert.ToDecimal(dataGridView1.Rows[sg].Cells["cgst"].Value);
             }
-            string value3 = cgsttot.ToString();
-            decimal value4 = Convert.ToDecimal(value3);
+            decimal value4 = Convert.ToDecimal(cgsttot.ToString());
             if (gst != "NonGst")
             {
                 e.Graphics.DrawString("CGST", new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(95, 1011));

@@ -40,9 +40,8 @@ namespace HotelManagement.Report
 					if (sqlDataReader2.Read())
 					{
 						string text4 = sqlDataReader2[0].ToString();
-						int num = Convert.ToInt32(text4);
 						// Items with no sale lines in the range get no grid row.
-						if (num != 0)
+						if (Convert.ToInt32(text4) != 0)
 						{
 							// The row is added first so its index can be used to fill the bill
 							// cell before the name and count cells.
@@ -81,9 +80,7 @@ namespace HotelManagement.Report
 						// shows as "8.00".
 						num2 += Convert.ToDecimal(this.dataGridView1.Rows[i].Cells[1].Value);
 					}
-					string text7 = num2.ToString();
-					decimal num3 = Convert.ToDecimal(text7);
-					this.ProductCount_txt.Text = num3.ToString("0.00");
+					this.ProductCount_txt.Text = Convert.ToDecimal(num2.ToString()).ToString("0.00");
 				}
 			}
 			catch (Exception ex)

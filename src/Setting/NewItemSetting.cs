@@ -168,9 +168,8 @@ namespace HotelManagement.Setting
             {
                 string number = drs["sno"].ToString();
 
-                int num = Convert.ToInt32(number);
 
-                DocNo = num + 1;
+                DocNo = Convert.ToInt32(number) + 1;
 
                 Code_txt.Text = DocNo.ToString();
             }
