@@ -377,7 +377,8 @@ namespace HotelManagement.Bill
 				SqlDataReader sqlDataReader11 = sqlCommand30.ExecuteReader();
 				if (sqlDataReader11.Read())
 				{
-					string cmdText21 = "insert into Sync_tbl values(" + ((IDataRecord)sqlDataReader11)[0].ToString() + ",'OrderRound_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
+					string value6 = ((IDataRecord)sqlDataReader11)[0].ToString();
+					string cmdText21 = "insert into Sync_tbl values(" + value6 + ",'OrderRound_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 					SqlCommand sqlCommand31 = new SqlCommand(cmdText21, Database.con);
 					sqlCommand31.Parameters.AddWithValue("@trailid", trailid ?? "");
 					sqlCommand31.ExecuteNonQuery();
@@ -396,7 +397,8 @@ namespace HotelManagement.Bill
 				{
 					// The unquoted table name is passed as a parameter value. text2 and text24 are
 					// built the same way, so they are equal.
-					string cmdText24 = "insert into Sync_tbl values(" + ((IDataRecord)sqlDataReader12)[0].ToString() + ",@tablename,'Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
+					string value7 = ((IDataRecord)sqlDataReader12)[0].ToString();
+					string cmdText24 = "insert into Sync_tbl values(" + value7 + ",@tablename,'Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 					SqlCommand sqlCommand34 = new SqlCommand(cmdText24, Database.con);
 					sqlCommand34.Parameters.AddWithValue("@tablename", text2);
 					sqlCommand34.Parameters.AddWithValue("@trailid", trailid ?? "");
@@ -495,7 +497,8 @@ namespace HotelManagement.Bill
 					SqlDataReader sqlDataReader18 = sqlCommand44.ExecuteReader();
 					if (sqlDataReader18.Read())
 					{
-						string cmdText35 = "insert into Sync_tbl values(" + ((IDataRecord)sqlDataReader18)[0].ToString() + ",'OrderPayment_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
+						string value13 = ((IDataRecord)sqlDataReader18)[0].ToString();
+						string cmdText35 = "insert into Sync_tbl values(" + value13 + ",'OrderPayment_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 						SqlCommand sqlCommand45 = new SqlCommand(cmdText35, Database.con);
 						sqlCommand45.Parameters.AddWithValue("@trailid", trailid ?? "");
 						sqlCommand45.ExecuteNonQuery();
@@ -513,7 +516,8 @@ namespace HotelManagement.Bill
 					SqlDataReader sqlDataReader19 = sqlCommand47.ExecuteReader();
 					if (sqlDataReader19.Read())
 					{
-						string cmdText38 = "insert into Sync_tbl values(" + ((IDataRecord)sqlDataReader19)[0].ToString() + ",'Income_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
+						string value14 = ((IDataRecord)sqlDataReader19)[0].ToString();
+						string cmdText38 = "insert into Sync_tbl values(" + value14 + ",'Income_tbl','Order','Insert','" + Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd") + "','" + Convert.ToDateTime(DateTime.Now).ToString("hh:mm:ss tt") + "',@trailid,'Processing')";
 						SqlCommand sqlCommand48 = new SqlCommand(cmdText38, Database.con);
 						sqlCommand48.Parameters.AddWithValue("@trailid", trailid ?? "");
 						sqlCommand48.ExecuteNonQuery();
