@@ -450,7 +450,7 @@ namespace HotelManagement.Purchase
         private void PurAdd_btn_Click(object sender, EventArgs e)
         {
 
-            (new Setting.SupplierSeting(trailid)).Show();
+            new Setting.SupplierSeting(trailid).Show();
         }
 
         private void PurRef_btn_Click(object sender, EventArgs e)
