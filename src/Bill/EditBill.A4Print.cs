@@ -113,14 +113,12 @@ namespace HotelManagement.Bill
             Graphics addGph = e.Graphics;
             // Measuring at width 220 wraps the text into a rectangle of that size. The text is
             // clipped to the box that starts at y 203.
-            SizeF area21 = addGph.MeasureString(address, new Font(new FontFamily("cambria"), 9, FontStyle.Regular), 220);
+            SizeF area21 = addGph.MeasureString(Adress, new Font(new FontFamily("cambria"), 9, FontStyle.Regular), 220);
 
-            addGph.DrawString(address, new Font(new FontFamily("cambria"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(30, 203), area21), StringFormat.GenericTypographic);
+            addGph.DrawString(Adress, new Font(new FontFamily("cambria"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(30, 203), area21), StringFormat.GenericTypographic);
 
             e.Graphics.DrawString(Contact_txt.Text, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 250));
-            // This is the shop's gstno field, the same value printed in the header, not a value
-            // read from a customer field.
-            e.Graphics.DrawString(gstno, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 270));
+            e.Graphics.DrawString(GstNo_txt.Text, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 270));
 
             // The ship-to column is printed only when the CustomizeSetting_tbl row for this name
             // has status 'True'. Any returned row counts, and no columns are read.

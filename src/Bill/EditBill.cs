@@ -441,6 +441,9 @@ namespace HotelManagement.Bill
                 if (sqlDataReader.Read())
                 {
                     this.CustomerName_txt.Text = sqlDataReader["cusname"].ToString();
+                    // The bill-to address of the A4 and A5 prints is this customer's.
+                    this.Adress = "";
+                    this.customerdetails();
                     this.Contact_txt.Text = sqlDataReader["contact"].ToString();
                     this.Count_txt.Text = sqlDataReader["count"].ToString();
                     this.finalretail_txt.Text = sqlDataReader["amount"].ToString();

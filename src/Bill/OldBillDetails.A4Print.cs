@@ -135,12 +135,12 @@ namespace HotelManagement.Bill
             // The text is measured with a 220-unit width so it wraps inside the party column. The
             // returned size is used as the draw rectangle, which keeps the wrapped text to its own
             // height.
-            SizeF size1 = graph1.MeasureString(address, new Font(new FontFamily("cambria"), 9, FontStyle.Regular), 220);
-            graph1.DrawString(address, new Font(new FontFamily("cambria"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(30.0f, 203), size1), StringFormat.GenericTypographic);
+            SizeF size1 = graph1.MeasureString(Adress, new Font(new FontFamily("cambria"), 9, FontStyle.Regular), 220);
+            graph1.DrawString(Adress, new Font(new FontFamily("cambria"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(30.0f, 203), size1), StringFormat.GenericTypographic);
 
             e.Graphics.DrawString(Contact_txt.Text, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 250));
 
-            e.Graphics.DrawString(gstno, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 270));
+            e.Graphics.DrawString(CusgstNo, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 270));
 
             // This setting is read again on every page. The reader uses the shared connection, so
             // it has to be closed before any other command runs on Database.con. When no active

@@ -96,11 +96,11 @@ namespace HotelManagement.Report
             e.Graphics.DrawString("Bill to party", new Font("cambria", 10, FontStyle.Bold), Brushes.Black, new Point(30, 148));
             e.Graphics.DrawString(CustomerName_txt.Text, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 180));//CustName
             Graphics g = e.Graphics;
-            SizeF s1 = g.MeasureString(address, new Font(new System.Drawing.FontFamily("cambria"), 9, FontStyle.Regular), 220);
-            g.DrawString(address, new Font(new System.Drawing.FontFamily("cambria"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(30, 203), s1), StringFormat.GenericTypographic);//CustAddress
+            SizeF s1 = g.MeasureString(Adress, new Font(new System.Drawing.FontFamily("cambria"), 9, FontStyle.Regular), 220);
+            g.DrawString(Adress, new Font(new System.Drawing.FontFamily("cambria"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(30, 203), s1), StringFormat.GenericTypographic);//CustAddress
 
             e.Graphics.DrawString(Contact_txt.Text, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 250));//CustContact
-            e.Graphics.DrawString(gstno, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 270));//CustGstno
+            e.Graphics.DrawString(CusgstNo, new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(30, 270));//CustGstno
             string cmdd_str = "SELECT * FROM CustomizeSetting_tbl WHERE name = 'Ship to Party In Print' and status = 'True'";
             SqlCommand cmdd_oledb = new SqlCommand(cmdd_str, Database.con);
             SqlDataReader cmdd = cmdd_oledb.ExecuteReader();
