@@ -184,8 +184,8 @@ namespace HotelManagement.Bill
 
             e.Graphics.DrawString("BillNo : " + this.Billno_txt.Text.ToString(), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, z = z + 13));
             e.Graphics.DrawString("PayType : " + paymentType, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(98, z));
-            // The Date line shows the day of printing, while the Time line comes from SalesTime.
-            DateTime uovv = Convert.ToDateTime(System.DateTime.Today);
+            // The Date line shows the bill's date, and the Time line comes from SalesTime.
+            DateTime uovv = Convert.ToDateTime(dateTimePicker1.Text);
             DateTime dateTime = DateTime.Now;
             string xx = dateTime.ToString("hh:mm tt");
             e.Graphics.DrawString("Date : " + Convert.ToDateTime(uovv).ToString("dd/MM/yyyy"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, z = z + 17));

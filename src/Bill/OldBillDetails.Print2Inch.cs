@@ -166,8 +166,8 @@ namespace HotelManagement.Bill
             // This line has no assignment, so it reuses the Height of the previous line and sits
             // on the same row, at x = 98.
             e.Graphics.DrawString("PayType : " + paymentType, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(98, Height));
-            // The date line uses the current day, while the time comes from Time_txt.
-            DateTime TDate = System.Convert.ToDateTime(System.DateTime.Today);
+            // The date line uses the bill's date, and the time comes from Time_txt.
+            DateTime TDate = System.Convert.ToDateTime(dt);
 
             DateTime dd = DateTime.Now;
             String ltym = dd.ToString("hh:mm tt");

@@ -141,9 +141,8 @@ namespace HotelManagement.Report
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = (y + 15)));
             e.Graphics.DrawString("BillNo : " + BillNo_txt.Text.ToString(), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, y = (y + 13)));
             e.Graphics.DrawString("PayType : " + paymentType, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(98, y));
-            // The date printed is always today's date, while the time comes from the form's Time
-            // box.
-            DateTime date = Convert.ToDateTime(DateTime.Today);
+            // The date printed is the estimate's date, and the time comes from the form's Time box.
+            DateTime date = Convert.ToDateTime(dt);
             DateTime dtlog2 = DateTime.Now;
             var time2 = dtlog2.ToString("hh:mm tt");
             e.Graphics.DrawString("Date : " + Convert.ToDateTime(date).ToString("dd/MM/yyyy"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, y = (y + 17)));
