@@ -310,17 +310,15 @@ namespace HotelManagement.Bill
                         // items share one row.
                         int cont = dataGridView1.Rows.Count;
                         Count_txt.Text = cont.ToString();
-                        // This delete runs inside the item loop, once per order line, and after
-                        // the first pass it finds nothing more to remove. If a later line throws,
-                        // the table's saved orders are already gone while only the earlier lines
-                        // were moved to the bill.
-                        string del = "delete from TableOrders_tbl where tableno=@tableno";
-                        SqlCommand dely = new SqlCommand(del, Database.con);
-                        dely.Parameters.AddWithValue("@tableno", Table_txt.Text);
-                        dely.ExecuteNonQuery();
                         Amount_txt.Text = "";
                         ItemName_combo.Text = "";
                     }
+                    // The table's saved orders are deleted only once every order line is on the
+                    // bill. If a line throws, the catch shows it and the orders stay.
+                    string del = "delete from TableOrders_tbl where tableno=@tableno";
+                    SqlCommand dely = new SqlCommand(del, Database.con);
+                    dely.Parameters.AddWithValue("@tableno", Table_txt.Text);
+                    dely.ExecuteNonQuery();
                     label16.Visible = true;
                     label31.Visible = true;
                     label32.Visible = true;
