@@ -415,7 +415,7 @@ namespace HotelManagement.Bill
             {
                 // The break is checked before a row is drawn, so any row that starts at 1075 or
                 // less is still printed whole. Returning here skips the totals; they are printed
-                // only on the page where the rows run out.
+                // only after the last row.
                 if (yPos > 1075)
                 {
                     e.HasMorePages = true;
@@ -598,6 +598,13 @@ namespace HotelManagement.Bill
                     // Normal row pitch is 17. With a wrapped name, the row takes 32.
                     yPos = yPos + 17;
                 }
+            }
+            // What is drawn below the rows (totals, taxes, QR code and footer) takes up to 314 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (yPos + 314 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
             }
 
             e.Graphics.DrawString(

@@ -315,6 +315,13 @@ namespace HotelManagement.Bill
                 // The base row pitch is 17, so a wrapped name uses 32 in total.
                 yPos = yPos + 17;
             }
+            // What is drawn below the rows (totals, taxes, QR code and footer) takes up to 314 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (yPos + 314 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 3));
             decimal inttotalamt = 0;
             decimal amt1 = 0;

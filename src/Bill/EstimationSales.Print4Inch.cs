@@ -302,6 +302,13 @@ namespace HotelManagement.Bill
                     height += 17;
                 }
             }
+            // What is drawn below the rows (totals, taxes, QR code and footer) takes up to 314 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (height + 314 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
 
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (new Point(0, height = height + 3)));
 

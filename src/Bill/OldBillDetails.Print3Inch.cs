@@ -306,6 +306,13 @@ namespace HotelManagement.Bill
                 xLeft++;
                 y += 17;
             }
+            // What is drawn below the rows (totals, taxes, QR code and footer) takes up to 327 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (y + 327 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
 
             // Closes the item list slightly higher than the next row position would be.
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y - 2));

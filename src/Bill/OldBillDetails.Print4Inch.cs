@@ -268,6 +268,13 @@ namespace HotelManagement.Bill
                 y++;
                 yer += 17;
             }
+            // What is drawn below the rows (totals, taxes, QR code and footer) takes up to 327 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (yer + 327 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
             // Moving up by 2 pulls the closing rule slightly closer to the last item line.
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, yer -= 2));
             decimal d = default(decimal);

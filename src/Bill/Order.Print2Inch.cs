@@ -239,6 +239,13 @@ namespace HotelManagement.Bill
                     x = x + 17;
                 }
             }
+            // What is drawn below the rows (totals, paid and balance, QR code and footer) takes up to 319 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (x + 319 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
             //-------Footer-----//
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, x));
             // ret1 sums the "amount" column. Including mode prints that sum, while every other

@@ -254,6 +254,13 @@ namespace HotelManagement.Bill
                 id = id + 17;
 
             }
+            // What is drawn below the rows (totals, paid and balance, QR code and footer) takes up to 322 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (id + 322 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, id));
             decimal total = 0;
             // This sums every grid row, not just those on this page. The total printed on the last

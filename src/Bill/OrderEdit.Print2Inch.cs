@@ -267,6 +267,13 @@ namespace HotelManagement.Bill
                 w++;
                 r = r + 17;
             }
+            // What is drawn below the rows (totals, paid and balance, QR code and footer) takes up to 319 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (r + 319 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
 
 
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, r));

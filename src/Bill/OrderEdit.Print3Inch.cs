@@ -282,6 +282,13 @@ namespace HotelManagement.Bill
                 c++;
                 h = h + 17;
             }
+            // What is drawn below the rows (totals, paid and balance, QR code and footer) takes up to 322 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (h + 322 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, h));
             decimal final = 0;
             decimal valueamount = 0;

@@ -219,6 +219,13 @@ namespace HotelManagement.Bill
     m = num17 + 1;
     l += 17;
 }
+        // What is drawn below the rows (totals, paid and balance, QR code and footer) takes up to 322 more
+        // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+        if (l + 322 > 1075)
+        {
+            e.HasMorePages = true;
+            return;
+        }
         e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, l));
 		// The sum of the "amount" column is the printed total only in "Including" mode. The other
 		// modes print finalretail_txt instead.

@@ -70,6 +70,13 @@ namespace HotelManagement.Bill
                 num++;
                 num2 += 25;
             }
+            // What is drawn below the rows (totals, commission, taxes and footer) takes up to 190 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (num2 + 190 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
             e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(0, num2));
             e.Graphics.DrawString(finalretail_txt.Text, new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(230, num2 += 15));
             e.Graphics.DrawString("-------------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(230, num2 + 8));

@@ -232,7 +232,7 @@ namespace HotelManagement.Report
             {
                 // Once yPos passes 1075, the event asks for another page and returns. i is not
                 // reset, so the next call resumes at this row. The totals and footer are drawn
-                // only on the page where the loop finishes.
+                // only after the loop finishes.
                 if (yPos > 1075)
                 {
                     e.HasMorePages = true;
@@ -322,6 +322,13 @@ namespace HotelManagement.Report
 
                 yPos += 17;
 
+            }
+            // What is drawn below the rows (totals, taxes, QR code and footer) takes up to 327 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (yPos + 327 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
             }
 
             // The rule moves up 2 from the next row position so it sits close under the last item.

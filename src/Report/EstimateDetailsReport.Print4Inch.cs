@@ -276,6 +276,13 @@ namespace HotelManagement.Report
                 c = c + 1;
                 Height = Height + 17;
             }
+            // What is drawn below the rows (totals, taxes, QR code and footer) takes up to 327 more
+            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            if (Height + 327 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
 
             // This is pulled up 2 units so the closing rule sits tight under the last item row.
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, Height = Height - 2));
