@@ -1,6 +1,7 @@
 extern alias hm;
 
 using System;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -201,6 +202,25 @@ namespace HotelManagement.Tests
             Assert.Equal(1L, Scalar("select count(*) from SalesRound_tbl"));
         }
 
+        /// <summary>A bill whose lines end near the page foot prints its totals, taxes and footer on a second page.</summary>
+        [Theory]
+        [InlineData("3Inch")]
+        [InlineData("4Inch")]
+        public void TotalsThatDoNotFitUnderTheLinesGoOnASecondPage(string size)
+        {
+            Sql("insert into KitchenPrinter_tbl(type,name,printer,count,size) values('Sales','Sales','PDF','1',@p0)", size);
+            for (int n = 1; n <= 40; n++)
+                Sql("insert into NewItem_tbl(name,code,amount,wholeamount,cgstper,sgstper,finalamount,stock,stockvalue,makingcost) values(@p0,@p0,10,10,2.5,2.5,10,'NO',0,0)", "Item" + n);
+            Open();
+            var preview = new PreviewPrintController();
+            Get<PrintDocument>("Print" + size).PrintController = preview;
+            for (int n = 1; n <= 40; n++) Line("Item" + n, "1");
+            Answer = DialogResult.Yes;
+            Click("Save_btn");
+
+            Assert.Equal(2, preview.GetPreviewPageInfo().Length);
+        }
+
         [Fact]
         public void TableOrderIsSavedSwappedAndMovedIntoTheBill()
         {
@@ -233,6 +253,23 @@ namespace HotelManagement.Tests
             Assert.Equal("Tea", grid.Rows[0].Cells[0].Value);
             Assert.Equal("210.00", Get("FinalAmount_txt").Text);
             Assert.Equal(0L, Scalar("select count(*) from TableOrders_tbl"));
+        }
+
+        /// <summary>An order line that fails to move (here one saved without a quantity) leaves the table's orders saved.</summary>
+        [Fact]
+        public void TableOrdersStayWhenALineFailsToMove()
+        {
+            Sql("insert into TableCount_tbl(name,count,code) values('Hall','1','H')");
+            Sql("insert into TableName_tbl(tableno) values('H1')");
+            Sql("insert into TableOrders_tbl(tableno,item,amt,qty) values('H1','Coffee',224,1)");
+            Sql("insert into TableOrders_tbl(tableno,item,amt) values('H1','Tea',105)");
+            Open();
+            ((CheckBox)Get("checkBox3")).Checked = true;
+            Get("flowLayoutPanel1").Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == "H1").PerformClick();
+            Click("TableMove_btn");
+
+            Assert.Equal("Coffee", Get<DataGridView>("dataGridView1").Rows[0].Cells[0].Value);
+            Assert.Equal(2L, Scalar("select count(*) from TableOrders_tbl where tableno='H1'"));
         }
 
         [Fact]
