@@ -306,8 +306,8 @@ namespace HotelManagement.Bill
                 xLeft++;
                 y += 17;
             }
-            // What is drawn below the rows (totals, taxes, QR code and footer) takes up to 327 more
-            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            // Totals, taxes, QR code and footer below the rows take up to 327 more units. When they
+            // would pass 1075, they go on the next page, under the header.
             if (y + 327 > 1075)
             {
                 e.HasMorePages = true;

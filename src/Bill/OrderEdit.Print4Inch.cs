@@ -219,8 +219,8 @@ namespace HotelManagement.Bill
     m = num17 + 1;
     l += 17;
 }
-        // What is drawn below the rows (totals, paid and balance, QR code and footer) takes up to 322 more
-        // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+        // Totals, paid and balance, QR code and footer below the rows take up to 322 more units.
+        // When they would pass 1075, they go on the next page, under the header.
         if (l + 322 > 1075)
         {
             e.HasMorePages = true;

@@ -70,8 +70,8 @@ namespace HotelManagement.Bill
                 num++;
                 num2 += 25;
             }
-            // What is drawn below the rows (totals, commission, taxes and footer) takes up to 190 more
-            // units. When it would pass the rows' 1075 limit, it goes on a next page under the header.
+            // Totals, commission, taxes and footer below the rows take up to 190 more units. When
+            // they would pass 1075, they go on the next page, under the header.
             if (num2 + 190 > 1075)
             {
                 e.HasMorePages = true;
